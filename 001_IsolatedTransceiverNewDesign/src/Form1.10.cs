@@ -1,0 +1,282 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using System.ComponentModel;
+using calvoTor;
+
+
+namespace IsolatedTransceiver_NewDesign
+{
+    public partial class Form1 : Form
+    {
+        #region Custom API
+        #region Embedded Version Reading
+        public void EmbeddedVersion_Read_Function()
+        {     
+        try 
+	        {	        
+             int BufferSize =10025;
+             Byte[] RecData = new Byte[BufferSize];
+             // Receive blocks until the board sends data. Only the bytes it reports as read are
+             // decoded, so stale buffer contents are never shown.
+             String embedded_version_reading = Encoding.ASCII.GetString(RecData, 0, evalboard.clientSocket_config.Receive(RecData));
+             // A plain "ok" acknowledgement is not a version string and is not shown.
+             if (embedded_version_reading != "ok")
+	            {
+                  UpdateTextBoxEmbVR(embedded_version_reading);                  
+	            } 
+        }      
+          catch
+              {   
+              }
+        }
+        #endregion
+
+        #region Standard UART/RS485
+
+        public void RS485_TR_Read_Function()
+        {
+                UpdateTextBox2(" ");
+        }
+        public void RS485_TR_ReadHex_Function()
+        {
+            UpdateTextBox2(" ");
+        }
+        #endregion
+        #region RS232
+        public void RS232_TR_Read_Function()
+        {
+                UpdateTextBox_rs232_2(" ");
+        }
+        public void RS232_TR_ReadHex_Function()
+        {
+                UpdateTextBox_rs232_2(" ");
+        }
+        #endregion
+        #region SPI_only_transmission
+        public void SPI_TR_Read_Function()
+        {  
+                UpdateTextBox_spi2(" ");
+        }
+        public void SPI_TR_ReadHex_Function()
+        {
+                UpdateTextBox_spi2(" ");
+        }
+        #endregion
+        #region I2C_transmission
+        public void I2C_TR_Read_Function()
+        {
+            UpdateTextBox_i2c_2(" ");
+        }
+        public void I2C_TR_ReadHex_Function()
+        {  
+            int BufferSize= 10025;
+            Byte[] RecData = new Byte[BufferSize];
+            Int32 Rbytes=0;
+            try {
+                Rbytes = user.clientSocket_I2C.Receive(RecData);              
+                // The whole buffer is converted, so dashes and trailing zero bytes past Rbytes
+                // must be cut off by the Substring that follows.
+                string dataRec = BitConverter.ToString(RecData, 0);              
+                // Each received byte becomes two hex digits plus a dash, except the last, so n
+                // bytes give n*3-1 characters (3 bytes: "0A-1B-2C" is 8). Math.Max keeps the
+                // length at 0 when nothing was received.
+                string S1 = dataRec.Substring(0, Math.Max(0, Rbytes * 3 - 1));              
+                string S2 = S1.Replace("-", "");
+                UpdateTextBox_i2c_2(S2);
+            }            
+            catch
+            {  
+            }
+        }
+        #endregion
+        #region SPORT_transmission
+        public void SPORT_TR_Read_Function()
+        {  
+            int BufferSize= 10025;
+            try {            
+                Byte[] RecData = new Byte[BufferSize];
+                // A failed Receive is ignored here, so the buffer (all zeros if nothing came) is
+                // still decoded and shown.
+                try {
+                    user.clientSocket_SPORT.Receive(RecData);
+                } catch {
+                }
+                // The length comes from the socket's ReceiveBufferSize, not from the received
+                // count, so unused zero bytes of RecData are decoded too. A length larger than
+                // RecData throws, and the outer catch drops the reply.
+                string SPORT_Receive_Parameter = Encoding.ASCII.GetString(RecData, 0, user.clientSocket_SPORT.ReceiveBufferSize);
+                UpdateTextBox_sport_2(SPORT_Receive_Parameter);
+            }
+            catch{               
+            }
+        }
+        public void LVDS_TR_ReadHex_Function()
+        {
+            int BufferSize= 10025;
+            int Rbytes= 0;
+            Byte[] RecData = new Byte[BufferSize];
+            try {
+                Rbytes = user.clientSocket_SPORT.Receive(RecData);             
+                string dataRec = BitConverter.ToString(RecData, 0, user.clientSocket_SPORT.ReceiveBufferSize);
+                // Only the first ReceiveBufferSize characters of the dashed hex string are kept,
+                // and every byte takes three characters, so this covers about a third of that many
+                // bytes.
+                string S1 = dataRec.Substring(0, user.clientSocket_SPORT.ReceiveBufferSize);               
+                 // "-00" is removed before the dashes become spaces, so every zero byte after the
+                 // first is dropped, wherever it falls in the reply.
+                 string S2 = S1.Replace("-00", "");
+                string S3 = S2.Replace("-", " ");
+                UpdateTextBox_sport_2(" "+S3);
+            }
+            catch{
+            }
+        }
+
+        #endregion
+        #region CAN_Transmission
+
+        public void CAN_TR_ReadHex_Function()
+        {
+            try{
+                UpdateTextBox_can2(" ");
+            }
+            catch { }
+        }
+        #endregion
+        #region Update_Receive_Data_I2C
+
+        public void UpdateTextBox_i2c_2(string data44)
+        {
+            // Receive runs off the UI thread, so the text box may only be written through Invoke.
+            // Otherwise the callback runs directly.
+            if (I2C_ReceiveData_TextBox.InvokeRequired)
+                I2C_ReceiveData_TextBox.Invoke(new OutputUpdateDelegate44(OutputUpdateCallback_i2c_2), new object[] { data44 });
+            else
+                OutputUpdateCallback_i2c_2(data44);
+        }
+        private void OutputUpdateCallback_i2c_2(string data44)
+        {
+            // Replies are appended, so successive reads build up in the box.
+            I2C_ReceiveData_TextBox.Text += data44;
+        }
+
+        private void textBox13_TextChanged(object sender, EventArgs e)
+        {
+            // Moving the caret to the end and scrolling keeps the newest text visible as the box
+            // grows.
+            I2C_SendDatatextBox.SelectionStart = I2C_SendDatatextBox.Text.Length;
+            I2C_SendDatatextBox.ScrollToCaret();
+        }
+        #endregion     
+        #endregion
+        
+        #region Form Buttons     
+        private void CancelChangesBoardbutton_Click(object sender, EventArgs e)
+        {
+            // Only the board setup panel is left visible, and all interface and data panels are
+            // hidden.
+            Board_Config_panel.Visible = true;
+            RS485_panel00.Visible = false;
+            RS232panel.Visible = false;
+            SPI_panel.Visible = false;
+            CAN0_panel.Visible = false;
+            LVDS_panel.Visible = false;
+            I2C_panel.Visible = false;
+            GPIO_panel.Visible = false;
+            CAN1_panel.Visible = false;
+            SPI_Data_panel.Visible = false;
+            RS232_Data_panel.Visible = false;
+            RS485_Data_panel.Visible = false;
+            CAN0_DataTransferpanel.Visible = false;
+            CAN1_Data_panel.Visible = false;
+            LVDS_Data_panel.Visible = false;
+            RS485_Data_panel.Visible = false;
+
+        }
+       
+
+        private void Enter_IP_Address_Validating(object sender, CancelEventArgs e)
+        {
+           
+            try
+            {
+                // Parse throws on bad input, which triggers the message. The parsed value itself
+                // is not kept.
+                IPAddress ip = IPAddress.Parse(Enter_IP_Address_textbox.Text);
+            }
+            catch
+            {
+                // The dialog is closed automatically after 800, so a wrong entry does not leave a
+                // dialog waiting. e.Cancel is never set, so focus can still leave the box.
+                using (new TimedDialog(800))
+                    MessageBox.Show("Invalid IP");
+            }
+        }
+
+        private void RS485_Data_panel_Paint(object sender, PaintEventArgs e)
+        {
+            // This runs on every repaint of the panel, so the combined "protocol/interface" label
+            // follows the setup panel's choices.
+            RS485_Interface_comboBox.Text = RS485_ProtocolcomboBox00.Text + "/" + RS485_InterfacecomboBox00.Text;
+        }
+
+        private void CAN0_DataTransferpanel_Paint(object sender, PaintEventArgs e)
+        {
+            CAN0Data_InterfacecomboBox.Text = CAN_Protocol_comboBox00.Text + "/" + CAN_Interface_comboBox00.Text;
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void panel2_Paint_1(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+            // This returns to the initial panel and hides every other panel, including board
+            // setup.
+            Initial_panel.Visible = true;
+            Board_Config_panel.Visible = false;
+            RS485_panel00.Visible = false;
+            RS232panel.Visible = false;
+            SPI_panel.Visible = false;
+            CAN0_panel.Visible = false;
+            LVDS_panel.Visible = false;
+            I2C_panel.Visible = false;
+            GPIO_panel.Visible = false;
+            CAN1_panel.Visible = false;
+            SPI_Data_panel.Visible = false;
+            RS232_Data_panel.Visible = false;
+            RS485_Data_panel.Visible = false;
+            CAN0_DataTransferpanel.Visible = false;
+            CAN1_Data_panel.Visible = false;
+            LVDS_Data_panel.Visible = false;
+            RS485_Data_panel.Visible = false;
+        }
+
+        private void panel4_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void Board_Config_panel_Paint_1(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void CAN1_panel_Paint_1(object sender, PaintEventArgs e)
+        {
+
+        }
+        #endregion Form Buttons
+
+        
+    }
+}

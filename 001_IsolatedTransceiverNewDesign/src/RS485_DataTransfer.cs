@@ -1,0 +1,1357 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using System.IO;
+using calvoTor;
+using System.Net.Sockets;
+using System.Xml;
+
+namespace IsolatedTransceiver_NewDesign
+{
+    public partial class RS485_DataTransfer : Form
+    {
+        /// <summary>
+        /// This is a new Form1, separate from any window already open. createNode_CloseConnection
+        /// and the channel button colour are reached through this instance.
+        /// </summary>
+        public Form1 mainform = new Form1();
+        
+        /// <summary>
+        /// This is the default log path, relative to the working directory. Choosing a file with
+        /// Log To File replaces it.
+        /// </summary>
+        public string RS485_Location = "log.txt";
+        string RS485_ReceiveDataFormat="ASCII";
+        /// <summary>
+        /// This stays empty until the send format combo changes. The Send button reads it.
+        /// </summary>
+        string RS485_SendDataFormat="";
+        
+        public string ip_address = "";
+
+        public UART RS485_TRX;
+        public Transceiver user;
+        public Evaluation_Board evalboard;
+
+        Thread ctThreadcanread22;
+        Thread ctThread;
+        ThreadStart thr;
+        
+        public RS485_DataTransfer()
+        {
+            InitializeComponent();
+
+            RS485_ReceiveDataFormat_comboBox.Text = "ASCII";
+            RS485_senddataformat_comboBox.Text = "ASCII";
+
+            RS485_SendData_textBox.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, RS485_SendData_textBox.Font.Size);
+            RS485_RecData_textBox.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, RS485_RecData_textBox.Font.Size);
+
+          
+        }
+
+
+        /// <summary>
+        /// Close Window. If connected, it sends the close-connection XML and disconnects. Then,
+        /// after a short pause, it reconnects and starts a reader before closing the form.
+        /// FormClosed then runs the same close and reconnect again.
+        /// </summary>
+        private void button20_Click(object sender, EventArgs e) //close
+        {
+            if (user.clientSocket_RS485.Connected)
+            {
+                string initial_state = "3";
+                string xmlpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+                try
+                {
+                    XmlTextWriter xmlWrite;
+                    xmlWrite = new XmlTextWriter(xmlpath, System.Text.Encoding.UTF8); 
+                    xmlWrite.WriteStartDocument(true);
+                    xmlWrite.Formatting = Formatting.Indented;
+                    xmlWrite.Indentation = 2;
+                    xmlWrite.WriteStartElement("root");
+                    // The node written here is the one that tells the board to close the channel.
+                    // "3" is the state that this XML carries, and the same value is used in the
+                    // other close paths.
+                    mainform.createNode_CloseConnection(initial_state, xmlWrite); 
+      
+                    xmlWrite.WriteEndElement();
+                    xmlWrite.WriteEndDocument();
+                    xmlWrite.Close();
+                }
+                catch
+                {
+                   
+                }
+
+                string compact1;
+                System.Text.StringBuilder sb1 = new System.Text.StringBuilder();
+                try
+                {
+
+                    string input1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+                    try
+                    {
+                        // The file that was just written is read back and rewritten into a string,
+                        // so the command is sent as XML text on the config socket. XmlResolver is
+                        // set to null so that nothing outside the file is fetched while reading.
+                        using (XmlTextReader reader = new XmlTextReader(input1))
+                        {
+                            reader.XmlResolver = null;
+                            XmlWriterSettings ws = new XmlWriterSettings();
+                            ws.Indent = true;
+                            using (XmlWriter writer1 = XmlWriter.Create(sb1, ws))
+                            {
+                                while (reader.Read())
+                                {
+                                    switch (reader.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer1.WriteStartElement(reader.Name);
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer1.WriteString(reader.Value);
+                                            break;
+                                        // The XML declaration is written back as a processing
+                                        // instruction with the same name and value, so the sent
+                                        // text keeps its header.
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction :
+                                            writer1.WriteProcessingInstruction(reader.Name, reader.Value);
+                                            break;
+                                        case XmlNodeType.Comment:
+                                            writer1.WriteComment(reader.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            // WriteFullEndElement always writes an explicit end
+                                            // tag, even for an element with no content.
+                                            writer1.WriteFullEndElement();
+                                            break;
+                                    }
+                                }
+
+                            }
+                        }
+                    }
+                    catch { }
+                    compact1 = sb1.ToString();
+
+                    try
+                    {
+                        // The close command goes on the board's config socket, not on the channel
+                        // socket that is being closed.
+                        user.Send_Data_To_Transceiver(evalboard.clientSocket_config, compact1);
+                    }
+                    catch { }
+                }
+                catch{ }
+
+
+                try
+                {
+                    user.Disconnect_Transceiver(user.clientSocket_RS485);
+                    RS485_ON_checkBox.BackColor = System.Drawing.Color.Transparent;
+                    RS485_OFF_checkBox.BackColor = System.Drawing.Color.Red;
+
+                }
+                catch { }
+            }
+            else
+            {
+            }
+
+
+           
+
+
+                        // The 100 ms pause comes before the Connected test, giving the disconnect
+                        // time to take effect so that the reconnect below sees a closed socket.
+                        System.Threading.Thread.Sleep(100);
+                
+        if (!user.clientSocket_RS485.Connected)
+        {
+            // A new socket is created for every connect, because a socket that has been
+            // disconnected is not reconnected here. The new one replaces user.clientSocket_RS485,
+            // which other code on the user object shares.
+            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+            user.clientSocket_RS485 = newSocket;
+            try
+            {
+                // Begin asynchronous connection
+                IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, this.RS485_TRX.Transceiver_TCP_Port, null, null);
+
+                // Wait for the connection to complete or timeout after 2000ms
+                bool success = result.AsyncWaitHandle.WaitOne(2000, true);
+
+                if (success)
+                {
+                   
+                    RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
+                    RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;
+                    ///////////channel enable/disable
+                    mainform.rs485_chekbutton.BackColor = System.Drawing.Color.DodgerBlue;
+                    
+                }
+                
+                else
+                {
+                    RS485_ON_checkBox.BackColor = System.Drawing.Color.Transparent;
+                    RS485_OFF_checkBox.BackColor = System.Drawing.Color.Red;
+
+                }
+            }
+            catch { }
+            
+        }
+        else
+        {
+        }
+
+
+                  
+            try
+            {
+                // One reader is started to match the current receive format. After that,
+                // TextChanged keeps starting new reads.
+                if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")
+                {
+                    ctThreadcanread22 = new Thread(RS485_TR_ReadHex_Function);
+                    ctThreadcanread22.Start();
+                }
+                else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")
+                {
+                    ctThread = new Thread(RS485_TR_Read_Function);
+                    ctThread.Start();
+                }
+            }
+            catch
+            {
+            }
+                
+
+  Close();
+        }
+        
+    
+    /// <summary>
+    /// This runs on every change to the receive box, and that includes the appends made by the
+    /// reader threads. Each change starts one more single-shot read thread while the socket is
+    /// connected, so incoming data keeps the reading going.
+    /// </summary>
+    private void RS485_ReceiveData_textBox_TextChanged(object sender, EventArgs e)
+    {
+        // Moving the caret to the end and scrolling keeps the newest data in view.
+        RS485_RecData_textBox.SelectionStart = RS485_RecData_textBox.Text.Length;
+        RS485_RecData_textBox.ScrollToCaret();
+
+        RS485_ReceiveDataFormat = RS485_ReceiveDataFormat_comboBox.Text;
+
+        if(user.clientSocket_RS485.Connected)
+        {
+            
+
+    // Begin the to another thread
+    thr = new ThreadStart(delegate()
+    {
+
+        
+        string returndata = "";
+        string returndata3 = "";
+        string returndata4 = "";
+        string returndatax = "";
+        string returndata5 = "";
+
+        //buffer of 10025 bytes
+        int bufferSize = 10025;
+        //this byte array the same lenght of buffer and it will hold bytes coming from Receive() method
+        byte[] receivedData = new byte[bufferSize];
+        //Receive() method returns int. variable Size hold that return value so That variable can
+        //be used as length in conjunction with byte array for getstring() method to get string from byte array
+        int size = 0;
+        
+        try
+        {
+            size = user.clientSocket_RS485.Receive(receivedData);
+
+            if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")
+            {
+
+                 // Both paths pass ReceiveBufferSize rather than the byte count from Receive as
+                 // the length, so the conversion covers that many bytes of the 10025-byte array
+                 // and not only what arrived. If ReceiveBufferSize were larger than 10025 the call
+                 // would throw and the catch would drop the whole read.
+                 returndata = BitConverter.ToString(receivedData, 0, user.clientSocket_RS485.ReceiveBufferSize);
+                                     // BitConverter gives three characters per byte ("41-42-"), so
+                                     // cutting to ReceiveBufferSize characters keeps only about a
+                                     // third of the converted bytes. For example, with
+                                     // ReceiveBufferSize 8192 the text stops partway through byte
+                                     // 2731.
+                                     returndata3 = returndata.Substring(0, user.clientSocket_RS485.ReceiveBufferSize);
+                                     // Removing "-00" drops every zero byte after the first, and
+                                     // with it the unused tail of the buffer. A zero byte at index
+                                     // 0 stays as "00", and so does a real zero byte in the data
+                                     // that is preceded by a dash.
+                                     returndata4 = returndata3.Replace("-00", "");
+                                     // A CR LF pair shows as a line break. The replace only works
+                                     // while the dash before "0D" is still there, so it has to run
+                                     // before the dashes become spaces.
+                                     returndatax = returndata4.Replace("0D-0A", System.Environment.NewLine);
+                                     // The dashes are turned into spaces last, so that the two
+                                     // replaces above can still match on dashes. For example,
+                                     // "41-42-0D-0A-43" becomes "41 42" + newline + "-43", and
+                                     // then "41 42" + newline + " 43".
+                                     returndata5 = returndatax.Replace("-", " ");
+                               
+
+                                     UpdateTextBox222(" " + returndata5);
+
+
+                                     if (RS485_LogFile_checkBox.Checked)
+                                     {
+
+                                         StreamWriter testWriter;
+                                         // StreamWriter creates a new file, and AppendText adds to
+                                         // an existing one. Each block is written as a timestamp
+                                         // line, the data, and then a blank line.
+                                         if (!File.Exists(RS485_Location))
+                                         {
+                                             testWriter = new StreamWriter(RS485_Location);
+                                         }
+                                         else
+                                         {
+                                             testWriter = File.AppendText(RS485_Location);
+                                         }
+
+
+                                         testWriter.WriteLine(DateTime.Now);
+                                         // The log file gets the dashed form with the zero bytes
+                                         // removed (returndata4). It does not get the spaced text
+                                         // that is shown on screen.
+                                         testWriter.WriteLine(returndata4);
+                                         testWriter.WriteLine();
+                                         testWriter.Close();
+
+
+                                     }
+                                     else
+                                     {
+
+                                     }
+
+
+            }
+            else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")
+            {
+
+  // The whole 10025-byte array is decoded, not just the size bytes received. The text therefore
+  // ends in NUL characters up to the full buffer length.
+  returndata = System.Text.Encoding.ASCII.GetString(receivedData);
+
+                                 UpdateTextBox222(returndata);
+
+                                 if (RS485_LogFile_checkBox.Checked)
+                                 {
+
+
+
+                                     StreamWriter testWriter;
+                                     if (!File.Exists(RS485_Location))
+                                     {
+                                         testWriter = new StreamWriter(RS485_Location);
+                                     }
+                                     else
+                                     {
+                                         testWriter = File.AppendText(RS485_Location);
+                                     }
+
+
+                                     testWriter.WriteLine(DateTime.Now);
+                                     testWriter.WriteLine(returndata);
+                                     testWriter.WriteLine();
+                                     testWriter.Close();
+
+
+                                 }
+                                 else
+                                 {
+
+                                 }
+
+
+
+            }
+        }
+        catch
+        {
+        }
+
+
+    });
+
+    // start the thread through ThreadStart delegate
+    new Thread(thr).Start();
+            
+        }
+
+
+    }
+
+
+
+    delegate void OutputUpdateDelegate(string data);
+
+    public void UpdateTextBox(string data)
+    {
+
+        // Reader threads call this. Invoke marshals the write onto the thread that owns the
+        // control, because Windows Forms controls may only be changed from that thread.
+        if (this.RS485_RecData_textBox.InvokeRequired)
+            this.RS485_RecData_textBox.Invoke(new OutputUpdateDelegate(OutputUpdateCallback), new object[] { data });
+        else//Invoke not needed
+            OutputUpdateCallback(data);
+
+    }
+
+    void OutputUpdateCallback(string data)
+    {
+        // This replaces the whole text. UpdateTextBox222 appends instead.
+        this.RS485_RecData_textBox.Text = data;
+    }
+
+
+
+    delegate void OutputUpdateDelegate000(string data0);
+
+    public void UpdateTextBox222(string data0)
+    {
+
+        if (this.RS485_RecData_textBox.InvokeRequired)
+            this.RS485_RecData_textBox.Invoke(new OutputUpdateDelegate000(OutputUpdateCallback222), new object[] { data0 });
+        else//Invoke not needed
+            OutputUpdateCallback222(data0);
+
+    }
+
+    void OutputUpdateCallback222(string data0)
+    {
+        // This appends to the existing text. The change fires TextChanged, and that starts the
+        // next read.
+        this.RS485_RecData_textBox.Text = (this.RS485_RecData_textBox.Text + data0);
+    }
+
+    
+
+    /// <summary>
+    /// Parses hex digit pairs into bytes, one byte per two characters. An odd last character is
+    /// dropped by the length / 2. A pair that does not parse is caught and leaves that byte at 0.
+    /// For example, "0A1G" gives {0x0A, 0x00}.
+    /// </summary>
+    public static byte[] ToByteArray2(String HexString)
+    {
+        int NumberChars = HexString.Length;
+        byte[] bytes = new byte[NumberChars / 2];
+        for (int i = 0; i < NumberChars; i += 2)
+        {
+            try
+            {
+                bytes[i / 2] = Convert.ToByte(HexString.Substring(i, 2), 16);
+            }
+            catch
+            {
+               
+            }
+        }
+        return bytes;
+    }
+    /// <summary>
+    /// This holds the first hex digit typed in Auto HEX mode until its partner arrives.
+    /// </summary>
+    string RS485FirstHexChar;
+    private void RS485_SendData_button_Click(object sender, EventArgs e) //send button
+    {
+    
+     try
+        {
+            // This reads the field set by the format combo's SelectedIndexChanged, not the combo
+            // text. The field starts out empty, so until a format is picked from the list this
+            // button sends nothing, even though the combo shows "ASCII".
+            if (RS485_SendDataFormat == "HEX")
+                    {
+
+                        string pairHex;
+                        string HexPaired;
+
+                        // Each line of the send box is sent as its own separate Send call. Line
+                        // breaks themselves are never sent in HEX mode.
+                        foreach (string str in RS485_SendData_textBox.Lines)
+                        {
+                            HexPaired = str;
+                            // An odd-length line gets a 0 put in front of its last digit, so "ABC"
+                            // is sent as "AB0C" = {0xAB, 0x0C}.
+                            if (HexPaired.Length % 2 != 0)
+                            {
+                                pairHex = HexPaired.Substring(0, HexPaired.Length - 1) + "0" + HexPaired.Substring(HexPaired.Length - 1, 1);
+                            }
+                            else
+                            {
+                                pairHex = HexPaired;
+                            }
+                            byte[] buffer_RS485 = ToByteArray2(pairHex);
+
+                            try
+                            {
+                               
+ user.clientSocket_RS485.Send(buffer_RS485);
+                                // The length - 1 count leaves the last byte uncleared. The buffer
+                                // is not used again after the send.
+                                System.Array.Clear(buffer_RS485, 0, buffer_RS485.Length - 1);
+                            }
+                            catch
+                            {
+                            }
+
+
+
+                        }
+                    }
+
+                    else if(RS485_SendDataFormat == "ASCII")
+                    {
+                    try
+                    {
+                        user.Send_Data_To_Transceiver(user.clientSocket_RS485, RS485_SendData_textBox.Text);
+                    
+                    }
+                    catch{using (new TimedDialog(800)) { System.Windows.Forms.MessageBox.Show("Data Not Sent"); }}
+                           
+                   
+
+                    }
+
+        }
+       
+     catch
+     {
+     }
+
+   
+        
+
+    }
+
+    private void RS485_LoaddFile_button_Click(object sender, EventArgs e)
+    {
+
+        RS485_SendData_textBox.Text = "";
+        OpenFileDialog m = new OpenFileDialog();
+        m.Title = "Browse txt file";
+
+        if (m.ShowDialog() == DialogResult.Cancel)
+        {
+
+        }
+        else
+        {
+            try
+            {
+           
+                
+                StreamReader sr = new StreamReader(m.FileName);
+                string Data = sr.ReadToEnd();
+                sr.Close();
+
+
+                string DataWithoutReturns = Data;
+
+                
+                if (RS485_senddataformat_comboBox.Text == "HEX")
+                {
+                    // Blank lines are removed before checking. Only the characters 0-9 and
+                    // uppercase A-F count, so lowercase hex or spaces make q differ from y and the
+                    // file is rejected.
+                    string[] lineArr_ab = DataWithoutReturns.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+
+                    int lndaa = lineArr_ab.Length;
+                    int u = lndaa;
+                    int q = 0;
+                    int y = 0;
+
+                    for (int l = 0; l < lndaa; l++)
+                    {
+                        u = lineArr_ab[l].Length;
+                        y = y + u;
+
+                        string strz = lineArr_ab[l];
+
+                        for (int m1 = 0; m1 < strz.Length; m1++)
+                        {
+
+                            char hexchar = strz[m1];
+                            string hc = hexchar.ToString();
+
+                            if (hc == "1" || hc == "2" || hc == "3" || hc == "4" || hc == "5" || hc == "6" || hc == "7"
+                                || hc == "8" || hc == "9" || hc == "0" || hc == "A" || hc == "B" || hc == "C" || hc == "D"
+                                 || hc == "E" || hc == "F")
+                            {
+                                q = q + 1;
+                            }
+                            else
+                            {
+                            }
+                        }
+                    }
+
+                    // q == y means every character that is not a newline was an accepted hex
+                    // digit. An empty or all-blank file gives 0 == 0 and is accepted.
+                    if (q == y)
+                    {
+                        RS485_SendData_textBox.Text = Data;
+                    }
+                    else
+                    {
+                        System.Windows.Forms.MessageBox.Show("Wrong File Format");
+                    }
+
+                    string pairHex;
+                    string HexPaired;
+
+                    // This sends from the box, not from the file. When the check fails the box is
+                    // already empty, so nothing is sent. When it passes, the load itself sends the
+                    // data at once, one Send per line.
+                    foreach (string str in RS485_SendData_textBox.Lines)
+                    {
+                        HexPaired = str;
+                        if (HexPaired.Length % 2 != 0)
+                        {
+                            pairHex = HexPaired.Substring(0, HexPaired.Length - 1) + "0" + HexPaired.Substring(HexPaired.Length - 1, 1);
+                        }
+                        else
+                        {
+                            pairHex = HexPaired;
+                        }
+                        byte[] buffer_RS485 = ToByteArray2(pairHex);
+
+                        try
+                        {
+                           
+user.clientSocket_RS485.Send(buffer_RS485);
+                            System.Array.Clear(buffer_RS485, 0, buffer_RS485.Length - 1);
+                        }
+                        catch
+                        {
+                        }
+
+
+
+                    }
+
+
+
+                }
+                else
+                {
+                    RS485_SendData_textBox.Text = Data;
+                    // In ASCII mode the file text is sent as is, line breaks included. Characters
+                    // above 0x7F become '?' under the ASCII encoding.
+                    byte[] buffer_RS485 = System.Text.Encoding.ASCII.GetBytes(DataWithoutReturns);
+                    user.clientSocket_RS485.Send(buffer_RS485);
+                }
+
+                
+
+
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("Data Not Sent !!!, Try again");
+            }
+        }
+
+    }
+
+    
+
+    private void RS485_Auto_checkBox40_CheckedChanged(object sender, EventArgs e)
+    {
+
+    }
+
+    private void RS485_Data_panel_Paint(object sender, PaintEventArgs e)
+    {
+
+    }
+
+    private void RS485_SaveToFile_button_Click(object sender, EventArgs e)
+    {
+        SaveFileDialog saveFile1 = new SaveFileDialog();
+        saveFile1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+        saveFile1.FilterIndex = 2;
+        saveFile1.RestoreDirectory = true;
+
+        if (saveFile1.ShowDialog() == DialogResult.OK)
+        {
+             
+             // This saves the receive box exactly as shown, overwriting the chosen file.
+             StreamWriter testWriter = new StreamWriter(saveFile1.FileName.ToString());
+
+                var              returndata4 = RS485_RecData_textBox.Text;
+                            
+                         
+                            testWriter.Write(returndata4);
+                            testWriter.Close();
+
+                            RS485_SavePath_textBox29.Text = saveFile1.FileName;
+
+        }
+    }
+
+    private void button1_Click(object sender, EventArgs e)
+    {
+        RS485_SendData_textBox.Text = "";
+    }
+
+    private void button2_Click(object sender, EventArgs e)
+    {
+        RS485_RecData_textBox.Text = "";
+    }
+
+    private void RS485_LogFile_button_Click(object sender, EventArgs e)
+    {
+
+    }
+
+    private void RS485_ReceiveDataFormat_comboBox_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        
+        RS485_ReceiveDataFormat = RS485_ReceiveDataFormat_comboBox.Text;
+       
+
+        try
+        {
+            // Changing the format starts another single-shot reader at once, alongside any read
+            // that is already waiting.
+            if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")
+            {
+                ctThreadcanread22 = new Thread(RS485_TR_ReadHex_Function);
+                ctThreadcanread22.Start();
+            }
+            else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")
+            {
+                ctThread = new Thread(RS485_TR_Read_Function);
+                ctThread.Start();
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    private void RS485_LogFilecheckBox_CheckedChanged(object sender, EventArgs e)
+    {
+        if (RS485_LogFile_checkBox.Checked)
+        {
+
+            SaveFileDialog saveFile1 = new SaveFileDialog();
+            saveFile1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            saveFile1.FilterIndex = 2;
+            saveFile1.RestoreDirectory = true;
+
+            if (saveFile1.ShowDialog() == DialogResult.OK)
+            {
+
+                // Picking a log file overwrites it with the current receive text, with the
+                // timestamp written right in front of it. Later blocks are then appended to that
+                // file through RS485_Location. If the dialog is cancelled, the path stays as it
+                // was (log.txt by default).
+                StreamWriter testWriter = new StreamWriter(saveFile1.FileName.ToString());
+
+                var returndata44 = RS485_RecData_textBox.Text;
+
+
+                testWriter.Write(DateTime.Now);
+                testWriter.Write(returndata44);
+                testWriter.Close();
+
+                RS485_Location = saveFile1.FileName;
+
+            }
+        }
+    }
+    public void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
+    {
+       
+    }
+
+
+
+    public void RS485_TR_Read_Function()
+    {
+        
+        try
+        {
+            //this byte array the same lenght of buffer and it will hold bytes coming from Receive() method
+            int bufferSize = 10025;
+            byte[] receivedData = new byte[bufferSize];
+            // Only the bytes that Receive reports are decoded. Each thread does one Receive and
+            // ends, so a new read has to be started for each block that arrives.
+            String returndata = System.Text.Encoding.ASCII.GetString(receivedData, 0, user.clientSocket_RS485.Receive(receivedData));
+            UpdateTextBox222(returndata);
+        
+        }
+        catch
+        {
+          
+          
+        }
+    }
+
+    
+    public void RS485_TR_ReadHex_Function()
+    {
+      
+        string returndataComma;
+        string returndata3;
+        string returndata;
+        string returndataCarrige;
+        string returndata2;
+
+        // this variable holds recieved bytes as buffer to be converted to text
+        returndata = "";
+        returndata3 = "";
+        returndataComma = "";
+        returndataCarrige = "";
+        returndata2 = "";
+
+        //buffer of 10025 bytes
+        int bufferSize = 10025;
+        //this byte array the same lenght of buffer and it will hold bytes coming from Receive() method
+        byte[] receivedData = new byte[bufferSize];
+        //Receive() method returns int. variable Size hold that return value so That variable can
+        //be used as length in conjunction with byte array for getstring() method to get string from byte array
+        int size = 0;
+
+      try
+        {
+            size = user.clientSocket_RS485.Receive(receivedData);
+
+
+            // This uses the same ReceiveBufferSize-based length and the same replace order as the
+            // HEX branch in the TextChanged reader. Keep the two in step.
+            returndata = BitConverter.ToString(receivedData, 0, user.clientSocket_RS485.ReceiveBufferSize);
+            returndata3 = returndata.Substring(0, user.clientSocket_RS485.ReceiveBufferSize);
+            returndataComma = returndata3.Replace("-00", "");
+            returndataCarrige = returndataComma.Replace("0D-0A", System.Environment.NewLine);
+            returndata2 = returndataCarrige.Replace("-", " ");
+
+
+            UpdateTextBox222(" " + returndata2);
+
+           
+
+        }
+        catch
+        {
+            
+           
+
+        }
+
+
+     
+    }
+
+    /// <summary>
+    /// In Auto mode each keystroke is sent straight away. In HEX mode only 0-9 and A-F get through
+    /// (lowercase is upper-cased), and two typed digits make one byte.
+    /// </summary>
+    private void RS485_KEYPRESS(object sender, KeyPressEventArgs e)
+    {
+    int n;
+        if (RS485_Auto_checkBox.Checked)
+        {
+            // Enter sends a newline only in ASCII mode. In HEX mode it is passed on to the box and
+            // nothing is sent.
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                if (RS485_senddataformat_comboBox.Text == "HEX")
+                {
+
+                }
+                else if (RS485_senddataformat_comboBox.Text == "ASCII")
+                {
+                    RS485_TRX.Send_Data_To_Transceiver(user.clientSocket_RS485, System.Environment.NewLine);
+
+                }
+
+            }
+            else if (e.KeyChar == 8)
+            {
+
+            }
+            else if (RS485_senddataformat_comboBox.Text == "HEX")
+            {
+
+                // n holds the upper-cased key code, and 65..70 is 'A'..'F'. This is why the later
+                // test is n > 64 && n < 71.
+                n = char.ToUpper(e.KeyChar);
+                // IsControl also lets control keys through to the box. Backspace is caught
+                // earlier, so it never changes the digit pairing here.
+                if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
+                {
+                    e.Handled = false;
+
+                    // KeyPress fires before the character reaches the box, so Length + 1 is the
+                    // length the box will have afterwards. An odd result means this is the first
+                    // digit of a pair, which is kept in RS485FirstHexChar. An even result sends
+                    // the stored digit together with this one as one byte. For example, typing "3"
+                    // then "F" sends 0x3F.
+                    if ((RS485_SendData_textBox.Text.Length + 1) % 2 != 0)
+                    {
+
+                        RS485FirstHexChar = e.KeyChar.ToString();
+
+
+                    }
+                    else
+                    {
+
+                        byte[] buffer_RS485 = ToByteArray2(RS485FirstHexChar + e.KeyChar.ToString());
+                        try
+                        {
+                            user.clientSocket_RS485.Send(buffer_RS485);
+                            System.Array.Clear(buffer_RS485, 0, buffer_RS485.Length - 1);
+                        }
+                        catch
+                        {
+
+
+                        }
+                    }
+
+
+
+                }
+                else if (n > 64 && n < 71)
+                {
+                    e.KeyChar = (char)n;
+                    e.Handled = false;
+
+
+                    if ((RS485_SendData_textBox.Text.Length + 1) % 2 != 0)
+                    {
+
+                        RS485FirstHexChar = e.KeyChar.ToString();
+
+
+                    }
+                    else
+                    {
+
+                        byte[] buffer_RS485 = ToByteArray2(RS485FirstHexChar + e.KeyChar.ToString());
+                        try
+                        {
+                            user.clientSocket_RS485.Send(buffer_RS485);
+                            System.Array.Clear(buffer_RS485, 0, buffer_RS485.Length - 1);
+                        }
+                        catch
+                        {
+
+
+                        }
+                    }
+
+                }
+                else
+                {
+                    e.Handled = true;
+
+                }
+            }
+            else
+            {
+              
+                        RS485_TRX.Send_Data_To_Transceiver(user.clientSocket_RS485,e.KeyChar.ToString());
+              
+
+
+            }
+
+
+
+
+        }
+        else
+        {
+            // With Auto off nothing is sent. In HEX mode only hex digits and control keys reach
+            // the box.
+            if (RS485_senddataformat_comboBox.Text == "HEX")
+            {
+                n = char.ToUpper(e.KeyChar);
+                if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
+                {
+                    e.Handled = false;
+
+                }
+                else if (n > 64 && n < 71)
+                {
+                    e.KeyChar = (char)n;
+                    e.Handled = false;
+
+                }
+                else
+                {
+                    e.Handled = true;
+
+                }
+            }
+        }
+
+
+
+    
+    }
+
+    /// <summary>
+    /// OFF handler. It unchecks itself first, so that OFF stays a push button. The un-check fires
+    /// this handler again, but that second run finds the socket already disconnected and does
+    /// nothing.
+    /// </summary>
+    private void checkBox2_CheckedChanged(object sender, EventArgs e)
+    {
+        if (RS485_OFF_checkBox.Checked)
+        {
+            RS485_OFF_checkBox.Checked = false;
+        }
+
+        if (user.clientSocket_RS485.Connected)
+        {
+            string initial_state = "3";
+            string xmlpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+            try
+            {
+                XmlTextWriter xmlWrite;
+                xmlWrite = new XmlTextWriter(xmlpath, System.Text.Encoding.UTF8);
+                xmlWrite.WriteStartDocument(true);
+                xmlWrite.Formatting = Formatting.Indented;
+                xmlWrite.Indentation = 2;
+
+                xmlWrite.WriteStartElement("root");
+                mainform.createNode_CloseConnection(initial_state, xmlWrite);  //write in it
+
+                xmlWrite.WriteEndElement();
+                xmlWrite.WriteEndDocument();
+                xmlWrite.Close();
+
+
+            }
+            catch
+            {
+                
+            }
+
+            string compact1;
+            System.Text.StringBuilder sb1 = new System.Text.StringBuilder();
+            string input1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+            try
+            {
+                using (XmlTextReader reader = new XmlTextReader(input1))
+                {
+                    reader.XmlResolver = null;
+                    XmlWriterSettings ws = new XmlWriterSettings();
+                    ws.Indent = true;
+                    using (XmlWriter writer1 = XmlWriter.Create(sb1, ws))
+                    {
+                        while (reader.Read())
+                        {
+                            switch (reader.NodeType)
+                            {
+                                case XmlNodeType.Element:
+                                    writer1.WriteStartElement(reader.Name);
+                                    break;
+                                case XmlNodeType.Text:
+                                    writer1.WriteString(reader.Value);
+                                    break;
+                                case XmlNodeType.XmlDeclaration:
+                                case XmlNodeType.ProcessingInstruction:
+                                    writer1.WriteProcessingInstruction(reader.Name, reader.Value);
+                                    break;
+                                case XmlNodeType.Comment:
+                                    writer1.WriteComment(reader.Value);
+                                    break;
+                                case XmlNodeType.EndElement:
+                                    writer1.WriteFullEndElement();
+                                    break;
+                            }
+                        }
+
+                    }
+                }
+                compact1 = sb1.ToString();
+
+                try
+                {
+                    user.Send_Data_To_Transceiver(evalboard.clientSocket_config, compact1);
+                }
+                catch { }
+            }
+            catch { }
+
+
+            try
+            {
+                user.Disconnect_Transceiver(user.clientSocket_RS485);
+                RS485_ON_checkBox.BackColor = System.Drawing.Color.Transparent;
+                RS485_OFF_checkBox.BackColor = System.Drawing.Color.Red;
+
+            }
+            catch { }
+        }
+
+        else
+        {
+        }
+
+    }
+
+    /// <summary>
+    /// UpdateTextBox222 appends a space. If the socket is connected, the TextChanged this causes
+    /// starts the first read. The ON/OFF colours show the current socket state.
+    /// </summary>
+    private void RS485_DataTransfer_Load(object sender, EventArgs e)
+    {
+        
+        UpdateTextBox222(" ");
+
+        if(!user.clientSocket_RS485.Connected)
+        {
+            RS485_OFF_checkBox.BackColor = System.Drawing.Color.Red;
+            RS485_ON_checkBox.BackColor = System.Drawing.Color.Transparent;
+        }
+        else
+        {
+            RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
+            RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;
+        }
+
+       
+    }
+
+    /// <summary>
+    /// ON handler. It unchecks itself and clears the receive box, and the un-check re-enters this
+    /// handler. The connect only happens when the socket is not already connected.
+    /// </summary>
+    private void RS485_ON_checkBox_CheckedChanged(object sender, EventArgs e)
+    {
+        if (RS485_ON_checkBox.Checked)
+        {
+            RS485_ON_checkBox.Checked = false;
+            RS485_RecData_textBox.Text = "";
+        }
+
+        if (!user.clientSocket_RS485.Connected)
+        {
+            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+            user.clientSocket_RS485 = newSocket;
+            try
+            {
+                // Begin asynchronous connection
+                IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, this.RS485_TRX.Transceiver_TCP_Port, null, null);
+
+                // Wait for the connection to complete or timeout after 2000ms
+                bool success = result.AsyncWaitHandle.WaitOne(2000, true);
+
+                if (success)
+                {
+                   
+                    RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
+                    RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;
+                    mainform.rs485_chekbutton.BackColor = System.Drawing.Color.DodgerBlue;
+                    
+                }
+                
+                else
+                {
+                    // Handle connection timeout
+                    throw new Exception("Connection Timeout: Failed to establish connection.");
+                }
+            }
+            catch { }
+            try
+            {
+                if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")
+                {
+                    ctThreadcanread22 = new Thread(RS485_TR_ReadHex_Function);
+                    ctThreadcanread22.Start();
+                }
+                else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")
+                {
+                    ctThread = new Thread(RS485_TR_Read_Function);
+                    ctThread.Start();
+                }
+            }
+            catch
+            {
+            }
+        }
+        else
+        {
+        }
+
+    }
+
+    /// <summary>
+    /// On close, the receive box is cleared, the board is told to close the channel, and the socket
+    /// is disconnected. Then a new socket is connected again, so the main form's channel stays open
+    /// after this window goes away.
+    /// </summary>
+    private void RS485NewScreenClosed(object sender, FormClosedEventArgs e)
+    {
+        RS485_RecData_textBox.Text = "";
+
+        if (user.clientSocket_RS485.Connected)
+        {
+            string initial_state = "3";
+            string xmlpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+            try
+            {
+                XmlTextWriter xmlWrite;
+                xmlWrite = new XmlTextWriter(xmlpath, System.Text.Encoding.UTF8);
+                xmlWrite.WriteStartDocument(true);
+                xmlWrite.Formatting = Formatting.Indented;
+                xmlWrite.Indentation = 2;
+
+                xmlWrite.WriteStartElement("root");
+                mainform.createNode_CloseConnection(initial_state, xmlWrite);  //write in it
+
+                xmlWrite.WriteEndElement();
+                xmlWrite.WriteEndDocument();
+                xmlWrite.Close();
+
+
+            }
+            catch
+            {
+                
+            }
+
+            string compact1;
+            System.Text.StringBuilder sb1 = new System.Text.StringBuilder();
+            try
+            {
+
+                string input1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionRS485.xml");
+                try
+                {
+                    using (XmlTextReader reader = new XmlTextReader(input1))
+                    {
+                        reader.XmlResolver = null;
+                        XmlWriterSettings ws = new XmlWriterSettings();
+                        ws.Indent = true;
+                        using (XmlWriter writer1 = XmlWriter.Create(sb1, ws))
+                        {
+                            while (reader.Read())
+                            {
+                                switch (reader.NodeType)
+                                {
+                                    case XmlNodeType.Element:
+                                        writer1.WriteStartElement(reader.Name);
+                                        break;
+                                    case XmlNodeType.Text:
+                                        writer1.WriteString(reader.Value);
+                                        break;
+                                    case XmlNodeType.XmlDeclaration:
+                                    case XmlNodeType.ProcessingInstruction:
+                                        writer1.WriteProcessingInstruction(reader.Name, reader.Value);
+                                        break;
+                                    case XmlNodeType.Comment:
+                                        writer1.WriteComment(reader.Value);
+                                        break;
+                                    case XmlNodeType.EndElement:
+                                        writer1.WriteFullEndElement();
+                                        break;
+                                }
+                            }
+
+                        }
+                    }
+                }
+                catch { }
+                compact1 = sb1.ToString();
+
+                try
+                {
+                    user.Send_Data_To_Transceiver(evalboard.clientSocket_config, compact1);
+                }
+                catch { }
+            }
+            catch { }
+
+
+            try
+            {
+                user.Disconnect_Transceiver(user.clientSocket_RS485);
+                RS485_ON_checkBox.BackColor = System.Drawing.Color.Transparent;
+                RS485_OFF_checkBox.BackColor = System.Drawing.Color.Red;
+
+            }
+            catch { }
+        }
+        else
+        {
+        }
+
+
+            System.Threading.Thread.Sleep(100);
+            if (!user.clientSocket_RS485.Connected)
+            {
+                System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+                user.clientSocket_RS485 = newSocket;
+                try
+                {
+                    // Begin asynchronous connection
+                    IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, this.RS485_TRX.Transceiver_TCP_Port, null, null);
+
+                    // Wait for the connection to complete or timeout after 2000ms
+                    bool success = result.AsyncWaitHandle.WaitOne(2000, true);
+
+                    if (success)
+                    {
+                        RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
+                        RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;
+                        mainform.rs485_chekbutton.BackColor = System.Drawing.Color.DodgerBlue;
+                    }
+                    else
+                    {
+                        // Handle connection timeout
+                        throw new Exception("Connection Timeout: Failed to establish connection.");
+                    }
+                }
+                catch { }
+
+
+            }
+            else
+            {
+            }
+
+    }
+
+    private void RS485_SendData_textBox_TextChanged(object sender, EventArgs e)
+    {
+        RS485_SendData_textBox.SelectionStart = RS485_SendData_textBox.Text.Length;
+        RS485_SendData_textBox.ScrollToCaret();
+    }
+
+    private void RS485_senddataformat_comboBox_SelectedIndexChanged(object sender, EventArgs e) //rs485 send data format switch
+    {
+        RS485_SendDataFormat = RS485_senddataformat_comboBox.Text;
+    }
+
+    private void rs485Click(object sender, EventArgs e)
+    {
+        // Clicking Auto clears any half-entered digit, so the next pair starts fresh.
+        RS485FirstHexChar = "";
+    }
+
+    }
+}
