@@ -2,7 +2,6 @@ namespace IsolatedTransceiver_NewDesign
 {
     using System;
     using System.Windows.Forms;
-    using ezLinxSystemLib;
 
     public partial class ConfigurationLoadInterface : Form
     {

@@ -2,7 +2,7 @@ namespace IsolatedTransceiver_NewDesign
 {
     public partial class ConfigurationLoadInterface : System.Windows.Forms.Form
     {
-        public class NameUpdatedEventArgsSPIInterface : System.EventArgs
+        public partial class NameUpdatedEventArgsSPIInterface : System.EventArgs
         {
         }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using calvoTor;
-using TRXMGR_evalboard;
 using System.Xml;
 using System.IO;
 using System.Data.SqlClient;

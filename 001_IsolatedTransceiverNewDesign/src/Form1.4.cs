@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using ConfigurationLoadInterface;
 
 namespace IsolatedTransceiver_NewDesign
 {

@@ -423,7 +423,6 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        private delegate void OutputUpdateDelegate55(string data55);
         /// <summary>
         /// This may be called from a thread other than the UI thread. In that case the append is
         /// marshalled through Invoke, because WinForms controls may only be changed on the thread

@@ -52,7 +52,7 @@ namespace calvoTor
 				// Wait up to 20 seconds for the board to answer
                 IAsyncResult result = clientSocket_config.BeginConnect(ipAddress_config, Configuration_TCP_Port, null, null);
                 bool success = result.AsyncWaitHandle.WaitOne(20000, true);
-                if (success)
+                if (success && clientSocket_config.Connected)
                 {
                     port_value = true;
                 }
@@ -80,8 +80,6 @@ namespace calvoTor
 
 		public void Generate_Change_IP_Address_XML_File( string IP, string MASK, string GATEWAY)
         {
-            MASK = IP_Mask;
-            GATEWAY = this.GATEWAY;
             // Relative file name. Send_Change_IP_Address reads the same name back from the current
             // directory, so this method has to run first.
             System.Xml.XmlTextWriter textWritter1 = new System.Xml.XmlTextWriter("IP_config" + "_send" + ".xml", System.Text.Encoding.UTF8);

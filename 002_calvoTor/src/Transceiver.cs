@@ -7,14 +7,12 @@ using System.Xml;
 
 namespace calvoTor
 {
-    public class Transceiver
+    public partial class Transceiver
     {
        
         private int lineNumber;
 
         private string DataSent;
-
-        public Socket Socket_Transceiver;
 
         /// <summary>
         /// Connect to TCP/IP transceiver 
@@ -28,10 +26,10 @@ namespace calvoTor
             try
             {
                 IAsyncResult result = Socket_Transceiver.BeginConnect(IP_Address, Transceiver_Port, null, null);
-                // Waits up to 10000 ms for the connect to finish. A true result only means the
-                // attempt completed in time.
+                // Waits up to 10000 ms for the connect to finish. The attempt completing in time
+                // is not enough: a refused connection completes too, so Connected decides.
                 bool success = result.AsyncWaitHandle.WaitOne(10000, true);             
-                if (success)
+                if (success && Socket_Transceiver.Connected)
                 {
                     connectState = true;
                    
@@ -40,8 +38,8 @@ namespace calvoTor
                 {     
 
                     connectState = false;
-                    // On timeout the socket is closed, so the caller cannot reuse it and must
-                    // create a new Socket before trying again.
+                    // On timeout or refusal the socket is closed, so the caller cannot reuse it and
+                    // must create a new Socket before trying again.
                     Socket_Transceiver.Close();
 
                 }

@@ -438,5 +438,12 @@ namespace IsolatedTransceiver_NewDesign.Properties {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static global::System.Drawing.Bitmap Transceivers_NewScreen {
+            get {
+                object obj = ResourceManager.GetObject("Transceivers_NewScreen", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }
