@@ -12,6 +12,24 @@ namespace IsolatedTransceiver_NewDesign
     public partial class Form1 : Form
     {
         #region Custom API
+        /// <summary>
+        /// Runs a channel's receive routine (Form1.20.cs) for each chunk that arrives, for as long as
+        /// the socket stays connected: the reader threads started by the panels run this.
+        /// </summary>
+        private void ReceiveWhileConnected(Socket socket, Action receive)
+        {
+            try
+            {
+                while (socket.Connected && socket.Poll(-1, SelectMode.SelectRead) && socket.Available > 0)
+                {
+                    receive();
+                }
+            }
+            catch
+            {
+            }
+        }
+
         #region Embedded Version Reading
         public void EmbeddedVersion_Read_Function()
         {     
@@ -38,37 +56,37 @@ namespace IsolatedTransceiver_NewDesign
 
         public void RS485_TR_Read_Function()
         {
-                UpdateTextBox2(" ");
+                ReceiveWhileConnected(user.clientSocket_RS485, RS485_Receive_Data);
         }
         public void RS485_TR_ReadHex_Function()
         {
-            UpdateTextBox2(" ");
+            ReceiveWhileConnected(user.clientSocket_RS485, RS485_Receive_Data);
         }
         #endregion
         #region RS232
         public void RS232_TR_Read_Function()
         {
-                UpdateTextBox_rs232_2(" ");
+                ReceiveWhileConnected(user.clientSocket_RS232, Receive_Data_rs232);
         }
         public void RS232_TR_ReadHex_Function()
         {
-                UpdateTextBox_rs232_2(" ");
+                ReceiveWhileConnected(user.clientSocket_RS232, Receive_Data_rs232);
         }
         #endregion
         #region SPI_only_transmission
         public void SPI_TR_Read_Function()
         {  
-                UpdateTextBox_spi2(" ");
+                ReceiveWhileConnected(user.clientSocket_SPI, SPI_Receive_Data);
         }
         public void SPI_TR_ReadHex_Function()
         {
-                UpdateTextBox_spi2(" ");
+                ReceiveWhileConnected(user.clientSocket_SPI, SPI_Receive_Data);
         }
         #endregion
         #region I2C_transmission
         public void I2C_TR_Read_Function()
         {
-            UpdateTextBox_i2c_2(" ");
+            ReceiveWhileConnected(user.clientSocket_I2C, I2C_Receive_Data);
         }
         public void I2C_TR_ReadHex_Function()
         {  
@@ -94,45 +112,12 @@ namespace IsolatedTransceiver_NewDesign
         #endregion
         #region SPORT_transmission
         public void SPORT_TR_Read_Function()
-        {  
-            int BufferSize= 10025;
-            try {            
-                Byte[] RecData = new Byte[BufferSize];
-                // A failed Receive is ignored here, so the buffer (all zeros if nothing came) is
-                // still decoded and shown.
-                try {
-                    user.clientSocket_SPORT.Receive(RecData);
-                } catch {
-                }
-                // The length comes from the socket's ReceiveBufferSize, not from the received
-                // count, so unused zero bytes of RecData are decoded too. A length larger than
-                // RecData throws, and the outer catch drops the reply.
-                string SPORT_Receive_Parameter = Encoding.ASCII.GetString(RecData, 0, user.clientSocket_SPORT.ReceiveBufferSize);
-                UpdateTextBox_sport_2(SPORT_Receive_Parameter);
-            }
-            catch{               
-            }
+        {
+            ReceiveWhileConnected(user.clientSocket_SPORT, Receive_Data);
         }
         public void LVDS_TR_ReadHex_Function()
         {
-            int BufferSize= 10025;
-            int Rbytes= 0;
-            Byte[] RecData = new Byte[BufferSize];
-            try {
-                Rbytes = user.clientSocket_SPORT.Receive(RecData);             
-                string dataRec = BitConverter.ToString(RecData, 0, user.clientSocket_SPORT.ReceiveBufferSize);
-                // Only the first ReceiveBufferSize characters of the dashed hex string are kept,
-                // and every byte takes three characters, so this covers about a third of that many
-                // bytes.
-                string S1 = dataRec.Substring(0, user.clientSocket_SPORT.ReceiveBufferSize);               
-                 // "-00" is removed before the dashes become spaces, so every zero byte after the
-                 // first is dropped, wherever it falls in the reply.
-                 string S2 = S1.Replace("-00", "");
-                string S3 = S2.Replace("-", " ");
-                UpdateTextBox_sport_2(" "+S3);
-            }
-            catch{
-            }
+            ReceiveWhileConnected(user.clientSocket_SPORT, Receive_Data);
         }
 
         #endregion
@@ -140,10 +125,7 @@ namespace IsolatedTransceiver_NewDesign
 
         public void CAN_TR_ReadHex_Function()
         {
-            try{
-                UpdateTextBox_can2(" ");
-            }
-            catch { }
+            ReceiveWhileConnected(user.clientSocket_CAN, CAN0_Receive_Data);
         }
         #endregion
         #region Update_Receive_Data_I2C

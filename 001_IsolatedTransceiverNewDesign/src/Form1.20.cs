@@ -52,14 +52,11 @@ namespace IsolatedTransceiver_NewDesign
 
             try
             {
-                // Sized larger than the socket's ReceiveBufferSize is expected to be. If
-                // ReceiveBufferSize exceeds 10025, BitConverter.ToString below throws, and the
-                // empty catch drops the whole receive.
                 System.Byte[] buffer = new System.Byte[10025];
                 string returndata, returndata3, returndata4, returndata5;
                 int size = 0;
-                // Blocks until data arrives. Returns the byte count, but the code after this
-                // converts by ReceiveBufferSize or by the whole buffer, never by size.
+                // Blocks until data arrives and returns the byte count; only those bytes are
+                // converted below.
                 size = user.clientSocket_SPI.Receive(buffer);
                 if (SPI_ReceiveFormatcomboBox.Text == "HEX")
                 {
@@ -75,16 +72,11 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         spaceSPI = false;
                     }
-                    // Gives "AA-BB-..." for ReceiveBufferSize bytes, which is 3 × N − 1
-                    // characters. Bytes past the received count are still zero from allocation.
-                    returndata = BitConverter.ToString(buffer, 0, user.clientSocket_SPI.ReceiveBufferSize);
-                    // Cuts to N characters, not N bytes. With N = 8192 that keeps 8192 characters,
-                    // which is 2730 whole bytes and part of the next one.
-                    returndata3 = returndata.Substring(0, user.clientSocket_SPI.ReceiveBufferSize);
-                    // Drops every zero byte except the first, because the first has no leading
-                    // dash. "41-00-42-00" becomes "41-42". This also removes the zero padding
-                    // after the received data.
-                    returndata4 = returndata3.Replace("-00", "");
+                    // Gives "AA-BB-..." for the received bytes, which is 3 × size − 1 characters.
+                    returndata = BitConverter.ToString(buffer, 0, size);
+                    returndata3 = returndata.Substring(0, returndata.Length);
+                    // Zero bytes are data too and stay.
+                    returndata4 = returndata3;
                     // For display, dashes become spaces ("41-42" to "41 42"). The log below keeps
                     // the dashed form.
                     returndata5 = returndata4.Replace("-", " ");
@@ -126,9 +118,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                             spaceSPI = false;
                         }
-                        // Decodes all 10025 bytes, not just the received count. The unused tail
-                        // shows as NUL characters after the data.
-                        returndata = System.Text.Encoding.ASCII.GetString(buffer);
+                        returndata = System.Text.Encoding.ASCII.GetString(buffer, 0, size);
                         UpdateTextBox_spi2(returndata);
                         if (SPI_LogFilecheckBox.Checked == true)
                         {
@@ -184,15 +174,12 @@ namespace IsolatedTransceiver_NewDesign
                 int size = 0;
                 try
                 {
-                    // The inner catch lets a failed receive fall through. The all-zero buffer is
-                    // then decoded, shown and logged as if data had arrived.
+                    // The inner catch lets a failed receive fall through with size 0.
                     size = user.clientSocket_I2C.Receive(buffer);
 
                 }
                 catch { }
-                // Uses the whole 10025-byte buffer whatever size is, the same as the other ASCII
-                // paths.
-                returndata = System.Text.Encoding.ASCII.GetString(buffer);
+                returndata = System.Text.Encoding.ASCII.GetString(buffer, 0, size);
                 UpdateTextBox_i2c_2(returndata);
 
                 if (I2C_logtofilecheckBox.Checked == true)
@@ -226,21 +213,18 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         spaceRS485 = false;
                     }
-                    // Unlike the SPI, LVDS and RS232 paths, the next line keeps the full dashed
-                    // string. Every received byte up to ReceiveBufferSize stays in it.
-                    returndata = BitConverter.ToString(buffer, 0, user.clientSocket_RS485.ReceiveBufferSize);
+                    // The full dashed string of the received bytes, zero bytes included.
+                    returndata = BitConverter.ToString(buffer, 0, size);
                     returndata3 = returndata.Substring(0, returndata.Length);
-                    returndata4 = returndata3.Replace("-00", "");
+                    returndata4 = returndata3;
                     returndata5 = returndata4.Replace("-", " ");
                     UpdateTextBox2(" " + returndata5);
                     // Cleared first so a throw from the next line leaves it empty rather than
                     // holding the previous chunk.
                     returndata3FiveByte = "";
                     // Keeps the first five characters of the dashed hex, which is the first two
-                    // bytes, such as "41-42". Throws if ReceiveBufferSize is below 2. A
-                    // zero-length dashed string can't reach here, because BitConverter would
-                    // already have produced it as empty and Substring(0, 5) would throw.
-                    returndata3FiveByte = returndata3.Substring(0, 5);                   
+                    // bytes, such as "41-42", or the one byte received.
+                    returndata3FiveByte = returndata3.Substring(0, Math.Min(5, returndata3.Length));                   
 
                     if (RS485_LogFile_checkBox.Checked == true)
                     {
@@ -269,7 +253,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                             spaceRS485 = false;
                         }
-                        returndata = System.Text.Encoding.ASCII.GetString(buffer);
+                        returndata = System.Text.Encoding.ASCII.GetString(buffer, 0, size);
                         UpdateTextBox2(returndata);
                       
                         if (RS485_LogFile_checkBox.Checked == true)
@@ -299,13 +283,11 @@ namespace IsolatedTransceiver_NewDesign
                 // this path never strips spaces from the text box.
                 if (LVDS_ReceiveDataFormat == "HEX")
                 {
-                    returndata = BitConverter.ToString(buffer, 0, user.clientSocket_SPORT.ReceiveBufferSize);
+                    returndata = BitConverter.ToString(buffer, 0, size);
                 
-                    // Character cut by ReceiveBufferSize, the same as SPI. It covers about a third
-                    // of that many bytes.
-                    returndata3 = returndata.Substring(0, user.clientSocket_SPORT.ReceiveBufferSize);
+                    returndata3 = returndata.Substring(0, returndata.Length);
                 
-                    returndata4 = returndata3.Replace("-00", "");
+                    returndata4 = returndata3;
                     returndata5 = returndata4.Replace("-", " ");
                     UpdateTextBox_sport_2(" " + returndata5);
                     if (LVDS_LogFilecheckBox.Checked == true)
@@ -327,7 +309,7 @@ namespace IsolatedTransceiver_NewDesign
                 {
                     if (LVDS_ReceiveDataFormat == "ASCII")
                     {
-                        returndata = System.Text.Encoding.ASCII.GetString(buffer);
+                        returndata = System.Text.Encoding.ASCII.GetString(buffer, 0, size);
                         
                         UpdateTextBox_sport_2(returndata);
                         if (LVDS_LogFilecheckBox.Checked == true)
@@ -367,12 +349,11 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         spaceRS232 = false;
                     }
-                    // Same hex conversion as SPI. The buffer must be at least ReceiveBufferSize
-                    // long.
-                    returndata = BitConverter.ToString(buffer, 0, user.clientSocket_RS232.ReceiveBufferSize);
-                    returndata3 = returndata.Substring(0, user.clientSocket_RS232.ReceiveBufferSize);
-                    returndata4 = returndata3.Replace("-00", "");
-                    // Must run after the "-00" removal and before the dashes become spaces,
+                    // Same hex conversion as SPI, of the received bytes.
+                    returndata = BitConverter.ToString(buffer, 0, size);
+                    returndata3 = returndata.Substring(0, returndata.Length);
+                    returndata4 = returndata3;
+                    // Must run before the dashes become spaces,
                     // because the match relies on the dash between 0D and 0A. A CR LF pair shows
                     // as a line break, "41-0D-0A-42" becoming "41" then "42" on the next line.
                     returndatax = returndata4.Replace("0D-0A",Environment.NewLine);
@@ -390,7 +371,7 @@ namespace IsolatedTransceiver_NewDesign
                             sw = File.AppendText(RS232_Location);
                         }
                         sw.WriteLine(System.DateTime.Now);
-                        // The log gets the dashed form with the zero bytes removed. It keeps
+                        // The log gets the dashed form, zero bytes included. It keeps
                         // "0D-0A" as text, not the line breaks used for display.
                         sw.WriteLine(returndata4); sw.WriteLine(); sw.Close();
                     }
@@ -409,9 +390,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                             spaceRS232 = false;
                         }
-                        // Decodes the full buffer, so trailing NULs follow the received text in
-                        // both the box and the log.
-                        returndata = System.Text.Encoding.ASCII.GetString(buffer);
+                        returndata = System.Text.Encoding.ASCII.GetString(buffer, 0, size);
                         UpdateTextBox_rs232_2(returndata);
                         if (RS232_LogFilecheckBox.Checked == true)
                         {

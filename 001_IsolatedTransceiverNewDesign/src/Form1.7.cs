@@ -108,9 +108,10 @@ namespace IsolatedTransceiver_NewDesign
                         // timeout instead of the socket's much longer default.
                         IAsyncResult result_ConnectToBoard = evalboard.clientSocket_config.BeginConnect(ip_address, evalboard.Configuration_TCP_Port,null,null);
                         // This blocks the UI thread for up to 2000 ms. A false result means the
-                        // connect had not finished within that time. It says nothing about why.
+                        // connect had not finished within that time; a refused connect finishes
+                        // too, so the socket must also be connected.
                         bool success = result_ConnectToBoard.AsyncWaitHandle.WaitOne(2000, true);
-                        if (success)
+                        if (success && evalboard.clientSocket_config.Connected)
                         {
                             try
                             {

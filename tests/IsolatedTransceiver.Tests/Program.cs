@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using IsolatedTransceiver_NewDesign;
+
+namespace IsolatedTransceiver.Tests
+{
+    /// <summary>
+    /// Runs the program's main window as Program.Main does, on a UI thread of its own, and acts as
+    /// the user: sets controls on that thread and answers the modal boxes its paths open (under
+    /// Mono a message box or file dialog is a form of its own), recording each message box text.
+    /// </summary>
+    internal sealed class Program : IDisposable
+    {
+        public Form1 Form;
+        private readonly Thread ui;
+        private readonly Thread watcher;
+        private volatile bool stopped;
+        private readonly List<string> boxes = new List<string>();
+        private readonly Dictionary<string, DialogResult> answers = new Dictionary<string, DialogResult>();
+        private readonly Queue<string> files = new Queue<string>();
+
+        public Program()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Exception failure = null;
+            ui = new Thread(() =>
+            {
+                try
+                {
+                    Form = new Form1();
+                    Form.Load += (s, e) => ready.Set();
+                    Application.Run(Form);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    ready.Set();
+                }
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            watcher = new Thread(Watch) { IsBackground = true };
+            watcher.Start();
+            if (!ready.WaitOne(60000) || failure != null)
+            {
+                throw new InvalidOperationException("the main window did not open", failure);
+            }
+        }
+
+        /// <summary>Message box texts seen so far.</summary>
+        public string[] Boxes
+        {
+            get { lock (boxes) { return boxes.ToArray(); } }
+        }
+
+        /// <summary>The answer for the next message boxes whose text contains the given part.</summary>
+        public void Answer(string part, DialogResult answer)
+        {
+            lock (answers) { answers[part] = answer; }
+        }
+
+        /// <summary>The file name typed into the next file dialog (an empty string cancels it).</summary>
+        public void ChooseFile(string path)
+        {
+            lock (files) { files.Enqueue(path); }
+        }
+
+        /// <summary>Runs the action on the UI thread, as a user's click would, and waits for it.</summary>
+        public void Do(Action action)
+        {
+            IAsyncResult done = Form.BeginInvoke(action);
+            if (!done.AsyncWaitHandle.WaitOne(120000))
+            {
+                throw new TimeoutException("the window did not finish: " + string.Join(" | ", Boxes));
+            }
+            Form.EndInvoke(done);
+        }
+
+        public T Get<T>(Func<Form1, T> read)
+        {
+            T value = default(T);
+            Do(() => value = read(Form));
+            return value;
+        }
+
+        /// <summary>A member of the window that its pieces keep private.</summary>
+        public T Field<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        /// <summary>A control of the window, found by its name.</summary>
+        public Control Control(string name)
+        {
+            return Field<Control>(name);
+        }
+
+        /// <summary>Reads a control's property on the UI thread.</summary>
+        public T Read<T>(string name, Func<Control, T> read)
+        {
+            Control control = Control(name);
+            return Get(f => read(control));
+        }
+
+        /// <summary>Waits until the condition, read on the UI thread, holds (10 s at most).</summary>
+        public bool WaitUntil(Func<Form1, bool> condition, int milliseconds = 10000)
+        {
+            for (int waited = 0; waited < milliseconds; waited += 50)
+            {
+                if (Get(condition)) return true;
+                Thread.Sleep(50);
+            }
+            return Get(condition);
+        }
+
+        private void Watch()
+        {
+            while (!stopped)
+            {
+                Form[] open;
+                try { open = Application.OpenForms.Cast<Form>().ToArray(); }
+                catch (InvalidOperationException) { continue; }
+                foreach (Form box in open)
+                {
+                    string kind = box.GetType().Name;
+                    if (kind == "MessageBoxForm" && box.IsHandleCreated && !box.Disposing)
+                    {
+                        AnswerBox(box);
+                    }
+                    else if (kind == "DialogForm" && box.IsHandleCreated && box.Visible)
+                    {
+                        AnswerFileDialog(box);
+                    }
+                }
+                Thread.Sleep(25);
+            }
+        }
+
+        private void AnswerBox(Form box)
+        {
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            Button[] buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            if (box.Tag != null) return;
+            box.Tag = "answered";
+            lock (boxes) { boxes.Add(text); }
+            DialogResult answer = DialogResult.OK;
+            lock (answers)
+            {
+                foreach (KeyValuePair<string, DialogResult> pair in answers)
+                {
+                    if (text != null && text.Contains(pair.Key)) answer = pair.Value;
+                }
+            }
+            try
+            {
+                box.BeginInvoke(new MethodInvoker(() =>
+                {
+                    Button button = buttons == null ? null : buttons.FirstOrDefault(b => b != null && b.DialogResult == answer);
+                    if (button != null) button.PerformClick(); else box.Close();
+                }));
+            }
+            catch (Exception) { }
+        }
+
+        private void AnswerFileDialog(Form dialog)
+        {
+            if (dialog.Tag != null) return;
+            string path;
+            lock (files)
+            {
+                if (files.Count == 0) return;
+                path = files.Dequeue();
+            }
+            dialog.Tag = "answered";
+            try
+            {
+                dialog.BeginInvoke(new MethodInvoker(() =>
+                {
+                    List<Control> all = new List<Control>();
+                    Stack<Control> todo = new Stack<Control>(new[] { (Control)dialog });
+                    while (todo.Count > 0)
+                    {
+                        Control c = todo.Pop();
+                        all.Add(c);
+                        foreach (Control child in c.Controls) todo.Push(child);
+                    }
+                    if (path == "")
+                    {
+                        all.OfType<Button>().First(b => b.DialogResult == DialogResult.Cancel || b.Text.Contains("Cancel")).PerformClick();
+                        return;
+                    }
+                    all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    all.OfType<Button>().First(b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
+                }));
+            }
+            catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Leaves the program as a test ends without closing its window (closing it ends the
+        /// process): its sockets are closed, its heartbeat threads stopped and its loop ended.
+        /// </summary>
+        public void Dispose()
+        {
+            try
+            {
+                Do(() =>
+                {
+                    foreach (Socket socket in new[] { Form.evalboard.clientSocket_config, Form.user.clientSocket_RS485, Form.user.clientSocket_RS232,
+                        Form.user.clientSocket_CAN, Form.user.clientSocket_SPORT, Form.user.clientSocket_I2C, Form.user.clientSocket_SPI })
+                    {
+                        try { socket.Close(); } catch (Exception) { }
+                    }
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                    {
+                        other.Hide();
+                    }
+                    Form.Hide();
+                });
+            }
+            catch (Exception) { }
+            foreach (string name in new[] { "t1", "t2" })
+            {
+                Thread thread = Field<Thread>(name);
+                try
+                {
+#pragma warning disable 618
+                    if ((thread.ThreadState & ThreadState.Suspended) != 0) thread.Resume();
+                    if (thread.IsAlive) thread.Abort();
+#pragma warning restore 618
+                }
+                catch (Exception) { }
+            }
+            stopped = true;
+            try { Form.BeginInvoke(new MethodInvoker(Application.ExitThread)); } catch (Exception) { }
+            ui.Join(10000);
+        }
+    }
+}
