@@ -13,16 +13,21 @@ namespace IsolatedTransceiver_NewDesign
     {
         #region Custom API
         /// <summary>
-        /// Runs a channel's receive routine (Form1.20.cs) for each chunk that arrives, for as long as
-        /// the socket stays connected: the reader threads started by the panels run this.
+        /// Runs a channel's receive routine (Form1.20.cs), which waits for the next chunk, for as
+        /// long as the socket stays connected: the reader threads started by the panels run this.
+        /// It ends when the socket is closed (Poll throws) or the board closed it (readable, empty).
         /// </summary>
         private void ReceiveWhileConnected(Socket socket, Action receive)
         {
             try
             {
-                while (socket.Connected && socket.Poll(-1, SelectMode.SelectRead) && socket.Available > 0)
+                while (socket.Connected)
                 {
                     receive();
+                    if (socket.Poll(0, SelectMode.SelectRead) && socket.Available == 0)
+                    {
+                        break;
+                    }
                 }
             }
             catch

@@ -195,7 +195,9 @@ namespace calvoTor
         // Disconnecting from the board Ethernet Socket
         public void Disconnect_Board(Socket clientSocket_config)
         {
-            // Closes the socket passed in, which need not be the clientSocket_config field.
+            // Closes the socket passed in, which need not be the clientSocket_config field. It is
+            // shut down first, as Transceiver.Disconnect_Transceiver does.
+            try { clientSocket_config.Shutdown(SocketShutdown.Both); } catch (Exception) { }
             clientSocket_config.Close();
         }
 

@@ -481,7 +481,9 @@ namespace calvoTor
         {
            
             // Once closed, the socket cannot be connected again. A new Socket is needed for the
-            // next connection.
+            // next connection. Shutting it down first ends a read that waits on it, and leaves
+            // Connected false on every runtime (under Mono a bare Close keeps it true then).
+            try { Transceiver_Socket.Shutdown(SocketShutdown.Both); } catch (Exception) { }
             Transceiver_Socket.Close();
 
         }
