@@ -397,16 +397,16 @@ namespace IsolatedTransceiver_NewDesign
                                         read_Input_Tr2 = Tr2.ReadString();
                                         if(read_Input_Tr2 == "2")
                                         {
-                                            this.RS232_InputTransceiver_textBox.Text = "UART2";
+                                            this.RS232_InputTransceivertextBox.Text = "UART2";
                                         }
                                         else if(read_Input_Tr2 == "3")
                                         {
-                                            this.RS232_InputTransceiver_textBox.Text = "UART3";
+                                            this.RS232_InputTransceivertextBox.Text = "UART3";
                                         }
 
                                         else
                                         {
-                                            this.RS232_InputTransceiver_textBox.Text = "UART2";
+                                            this.RS232_InputTransceivertextBox.Text = "UART2";
                                         }
                                         break;
                                     }
@@ -1159,17 +1159,17 @@ namespace IsolatedTransceiver_NewDesign
                                             create_output_file5 = Tr5.ReadString();
                                             if(create_output_file5 == "1")
                                             {
-                                                this.checkBox1.Checked = true;
+                                                this.LVDS_TR_Enable_checkBox.Checked = true;
                                             }
                                             else
                                             {
-                                                this.checkBox1.Checked = false;
+                                                this.LVDS_TR_Enable_checkBox.Checked = false;
                                             }
                                             break;
                                         }
                                         else
                                         {
-                                            this.checkBox1.Checked = false;
+                                            this.LVDS_TR_Enable_checkBox.Checked = false;
                                         }
                                         break;
                                     }
@@ -1180,11 +1180,11 @@ namespace IsolatedTransceiver_NewDesign
                                         // value keeps the current selection.
                                         if(read_LVDS_Word_size == "8")
                                         {
-                                            this.WordSize_comboBox.Text = "8";
+                                            this.LVDS_WordSizecomboBox.Text = "8";
                                         }
                                         else if(read_LVDS_Word_size == "16")
                                         {
-                                            this.WordSize_comboBox.Text = "16";
+                                            this.LVDS_WordSizecomboBox.Text = "16";
                                         }
                                         break;
                                     }
