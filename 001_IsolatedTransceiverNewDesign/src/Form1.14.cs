@@ -961,9 +961,6 @@ namespace IsolatedTransceiver_NewDesign
         private void I2C_Interface_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             I2C_checkBox.Text = I2C_Protocol_comboBox.Text + System.Environment.NewLine + I2C_Interface_comboBox.Text;
-            // The I2C interface choice is written into the SPI input text box; the LVDS and SPI
-            // handlers write into their own boxes.
-            SPI_InputTransceiver_textBox.Text = I2C_Interface_comboBox.Text;
         }
 
         private void SPI_Protocol_comboBox_SelectedIndexChanged(object sender, EventArgs e)
