@@ -541,157 +541,157 @@ namespace IsolatedTransceiver_NewDesign
         {
             // This version also empties the text boxes of the opposite pair, and it empties its
             // own box when unchecked, so cleared IDs cannot be sent later.
-            if (checkBox29.Checked)
+            if (CAN1checkBox63.Checked)
             {
-                textBox22.Enabled = true;
-                checkBox48.Checked = false;
-                checkBox47.Checked = false;
-                textBox45.Text = "";
-                textBox44.Text = "";
+                CAN1textBox54.Enabled = true;
+                CAN1checkBox71.Checked = false;
+                CAN1checkBox70.Checked = false;
+                CAN1textBox60.Text = "";
+                CAN1textBox59.Text = "";
             }
             else
             {
-                textBox22.Enabled = false;
-                textBox22.Text = "";
+                CAN1textBox54.Enabled = false;
+                CAN1textBox54.Text = "";
             }
 
         }
 
         private void checkBox28CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox28.Checked)
+            if (CAN1checkBox10.Checked)
             {
-                textBox13.Enabled = true;
-                checkBox48.Checked = false;
-                checkBox47.Checked = false;
-                textBox45.Text = "";
-                textBox44.Text = "";
+                CAN1textBox53.Enabled = true;
+                CAN1checkBox71.Checked = false;
+                CAN1checkBox70.Checked = false;
+                CAN1textBox60.Text = "";
+                CAN1textBox59.Text = "";
             }
             else
             {
-                textBox13.Enabled = false;
-                textBox13.Text = "";
+                CAN1textBox53.Enabled = false;
+                CAN1textBox53.Text = "";
             }
 
         }
         private void checkBox48CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox48.Checked)
+            if (CAN1checkBox71.Checked)
             {
-                textBox45.Enabled = true;
-                checkBox29.Checked = false;
-                checkBox28.Checked = false;
-                textBox22.Text = "";
-                textBox13.Text = "";
+                CAN1textBox60.Enabled = true;
+                CAN1checkBox63.Checked = false;
+                CAN1checkBox10.Checked = false;
+                CAN1textBox54.Text = "";
+                CAN1textBox53.Text = "";
             }
             else
             {
-                textBox45.Enabled = false;
-                textBox45.Text = "";
+                CAN1textBox60.Enabled = false;
+                CAN1textBox60.Text = "";
             }
         }
 
         private void checkBox47CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox47.Checked)
+            if (CAN1checkBox70.Checked)
             {
-                textBox44.Enabled = true;
-                checkBox29.Checked = false;
-                checkBox28.Checked = false;
-                textBox22.Text = "";
-                textBox13.Text = "";
+                CAN1textBox59.Enabled = true;
+                CAN1checkBox63.Checked = false;
+                CAN1checkBox10.Checked = false;
+                CAN1textBox54.Text = "";
+                CAN1textBox53.Text = "";
             }
             else
             {
-                textBox44.Enabled = false;
-                textBox44.Text = "";
+                CAN1textBox59.Enabled = false;
+                CAN1textBox59.Text = "";
             }
         }
 
         private void checkBox43CAN1_CheckedChanged(object sender, EventArgs e)
         {
 
-            if (checkBox43.Checked)
+            if (CAN1checkBox66.Checked)
             {
-                textBox23.Enabled = true;
-                checkBox50.Checked = false;
-                checkBox49.Checked = false;
-                textBox47.Text = "";
-                textBox46.Text = "";
+                CAN1textBox55.Enabled = true;
+                CAN1checkBox73.Checked = false;
+                CAN1checkBox72.Checked = false;
+                CAN1textBox63.Text = "";
+                CAN1textBox62.Text = "";
             }
             else
             {
-                textBox23.Enabled = false;
-                textBox23.Text = "";
+                CAN1textBox55.Enabled = false;
+                CAN1textBox55.Text = "";
             }
         }
 
         private void checkBox49CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox49.Checked)
+            if (CAN1checkBox72.Checked)
             {
-                textBox46.Enabled = true;
-                checkBox45.Checked = false;
-                checkBox43.Checked = false;
-                textBox25.Text = "";
-                textBox23.Text = "";
+                CAN1textBox62.Enabled = true;
+                CAN1checkBox68.Checked = false;
+                CAN1checkBox66.Checked = false;
+                CAN1textBox56.Text = "";
+                CAN1textBox55.Text = "";
             }
             else
             {
-                textBox46.Enabled = false;
-                textBox46.Text = "";
+                CAN1textBox62.Enabled = false;
+                CAN1textBox62.Text = "";
             }
         }
 
         private void checkBox45CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox45.Checked)
+            if (CAN1checkBox68.Checked)
             {
-                textBox25.Enabled = true;
-                checkBox50.Checked = false;
-                checkBox49.Checked = false;
-                textBox47.Text = "";
-                textBox46.Text = "";
+                CAN1textBox56.Enabled = true;
+                CAN1checkBox73.Checked = false;
+                CAN1checkBox72.Checked = false;
+                CAN1textBox63.Text = "";
+                CAN1textBox62.Text = "";
             }
             else
             {
-                textBox25.Enabled = false;
-                textBox25.Text = "";
+                CAN1textBox56.Enabled = false;
+                CAN1textBox56.Text = "";
             }
         }
 
         private void checkBox50CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox50.Checked)
+            if (CAN1checkBox73.Checked)
             {
-                textBox47.Enabled = true;
-                checkBox45.Checked = false;
-                checkBox43.Checked = false;
-                textBox25.Text = "";
-                textBox23.Text = "";
+                CAN1textBox63.Enabled = true;
+                CAN1checkBox68.Checked = false;
+                CAN1checkBox66.Checked = false;
+                CAN1textBox56.Text = "";
+                CAN1textBox55.Text = "";
 
             }
             else
             {
-                textBox47.Enabled = false;
-                textBox47.Text = "";
+                CAN1textBox63.Enabled = false;
+                CAN1textBox63.Text = "";
             }
         }
 
         private void checkBox44CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox44.Checked)
+            if (CAN1checkBox67.Checked)
             {
-                textBox26.Enabled = true;
-                checkBox52.Checked = false;
-                checkBox51.Checked = false;
-                textBox49.Text = "";
-                textBox48.Text = "";
+                CAN1textBox57.Enabled = true;
+                CAN1checkBox75.Checked = false;
+                CAN1checkBox74.Checked = false;
+                CAN1textBox65.Text = "";
+                CAN1textBox64.Text = "";
             }
             else
             {
-                textBox26.Enabled = false;
-                textBox26.Text = "";
+                CAN1textBox57.Enabled = false;
+                CAN1textBox57.Text = "";
             }
         }
 
@@ -716,18 +716,18 @@ namespace IsolatedTransceiver_NewDesign
 
         private void checkBox46CAN1_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox46.Checked)
+            if (CAN1checkBox69.Checked)
             {
-                textBox34.Enabled = true;
-                checkBox52.Checked = false;
-                checkBox51.Checked = false;
-                textBox49.Text = "";
-                textBox48.Text = "";
+                CAN1textBox58.Enabled = true;
+                CAN1checkBox75.Checked = false;
+                CAN1checkBox74.Checked = false;
+                CAN1textBox65.Text = "";
+                CAN1textBox64.Text = "";
             }
             else
             {
-                textBox34.Enabled = false;
-                textBox34.Text = "";
+                CAN1textBox58.Enabled = false;
+                CAN1textBox58.Text = "";
             }
         }
 
@@ -805,7 +805,7 @@ namespace IsolatedTransceiver_NewDesign
             LVDS_Data_panel.Visible = false;
             RS485_Data_panel.Visible = false;
             string CANTransceiverEnable_Enable_Checkbox0 = string.Empty;
-            if (CAN_TransceiverEnable_checkBox00.Checked)
+            if (CAN1_TREnable_checkBox.Checked)
             {
                 CANTransceiverEnable_Enable_Checkbox0 = "1";  // If checked, CAN Transceiver channel will be enabled.
             }
@@ -814,7 +814,7 @@ namespace IsolatedTransceiver_NewDesign
                 CANTransceiverEnable_Enable_Checkbox0 = "0";  // If unchecked, CAN Transceiver channel will be disabled.
             }
             string CAN_Filterenable_0 = string.Empty;// CAN Filter Enable/Disable Select Register.
-            if (CAN_ErrFilter_checkBox00.Checked)
+            if (checkBox76.Checked)
             {
                 CAN_Filterenable_0 = "1";  // If checked, Error Filter will be enabled.
             }
@@ -945,42 +945,41 @@ namespace IsolatedTransceiver_NewDesign
             }
             // CMD Filter/ Mask selection for CAN Configuration Parameter 14.
             int FilterMaskSelectionCAN1 = 0;
-            // SelectedIndex holds only one value, so at most one of these branches runs. The
-            // result is either 0 or a single bit from 1 (index 0) up to 256 (index 8), never a sum
-            // of several selections. When checkBox76 is unchecked the result is always 0.
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 0 & checkBox76.Checked)
+            // Item i of checkedListBox2 adds 2^i, as CAN0 does with its own list. When checkBox76
+            // is unchecked the result is always 0.
+            if (checkedListBox2.GetItemChecked(0) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 1;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 1 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(1) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 2;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 2 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(2) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 4;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 3 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(3) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 8;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 4 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(4) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 16;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 5 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(5) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 32;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 6 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(6) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 64;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 7 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(7) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 128;
             }
-            if (ErrMaskListcheckedListBox00.SelectedIndex == 8 & checkBox76.Checked)
+            if (checkedListBox2.GetItemChecked(8) & checkBox76.Checked)
             {
                 FilterMaskSelectionCAN1 += 256;
             }
@@ -1001,9 +1000,7 @@ namespace IsolatedTransceiver_NewDesign
             CANcommunication_0 = "2"; // 0->Packet Mode, 1-> UART Mode, 2-> CAN Interface Mode
             // Destination register of CAN Configuration Parameter 17.
             string InterfacedestReg_0 = string.Empty;
-            // The first test for "UART2" gives 1, so the later "UART2" branch that gives 4 can
-            // never be reached. Any text not in this list falls through to 2, the same value as
-            // "CAN0".
+            // Any text not in this list falls through to 2, the same value as "CAN0".
             if (comboBox24.Text == "UART2")
             {
                 InterfacedestReg_0 = "1";
@@ -1016,7 +1013,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 InterfacedestReg_0 = "3";
             }
-            else if (comboBox24.Text == "UART2")
+            else if (comboBox24.Text == "UART3")
             {
                 InterfacedestReg_0 = "4";
             }

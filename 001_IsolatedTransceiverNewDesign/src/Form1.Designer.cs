@@ -5391,6 +5391,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox69.TabIndex = 5;
             this.CAN1checkBox69.Text = "";
             this.CAN1checkBox69.UseVisualStyleBackColor = true;
+            this.CAN1checkBox69.CheckedChanged += new System.EventHandler(this.checkBox46CAN1_CheckedChanged);
             // 
             // CAN1textBox58
             // 
@@ -5435,6 +5436,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox67.TabIndex = 10;
             this.CAN1checkBox67.Text = "";
             this.CAN1checkBox67.UseVisualStyleBackColor = true;
+            this.CAN1checkBox67.CheckedChanged += new System.EventHandler(this.checkBox44CAN1_CheckedChanged);
             // 
             // CAN1textBox57
             // 
@@ -5479,6 +5481,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox68.TabIndex = 15;
             this.CAN1checkBox68.Text = "";
             this.CAN1checkBox68.UseVisualStyleBackColor = true;
+            this.CAN1checkBox68.CheckedChanged += new System.EventHandler(this.checkBox45CAN1_CheckedChanged);
             // 
             // CAN1textBox56
             // 
@@ -5497,6 +5500,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox73.TabIndex = 17;
             this.CAN1checkBox73.Text = "";
             this.CAN1checkBox73.UseVisualStyleBackColor = true;
+            this.CAN1checkBox73.CheckedChanged += new System.EventHandler(this.checkBox50CAN1_CheckedChanged);
             // 
             // CAN1textBox63
             // 
@@ -5523,6 +5527,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox66.TabIndex = 20;
             this.CAN1checkBox66.Text = "";
             this.CAN1checkBox66.UseVisualStyleBackColor = true;
+            this.CAN1checkBox66.CheckedChanged += new System.EventHandler(this.checkBox43CAN1_CheckedChanged);
             // 
             // CAN1textBox55
             // 
@@ -5541,6 +5546,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox72.TabIndex = 22;
             this.CAN1checkBox72.Text = "";
             this.CAN1checkBox72.UseVisualStyleBackColor = true;
+            this.CAN1checkBox72.CheckedChanged += new System.EventHandler(this.checkBox49CAN1_CheckedChanged);
             // 
             // CAN1textBox62
             // 
@@ -5568,6 +5574,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox63.TabIndex = 25;
             this.CAN1checkBox63.Text = "";
             this.CAN1checkBox63.UseVisualStyleBackColor = true;
+            this.CAN1checkBox63.CheckedChanged += new System.EventHandler(this.checkBox29can1_CheckedChanged);
             // 
             // CAN1textBox54
             // 
@@ -5586,6 +5593,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox71.TabIndex = 27;
             this.CAN1checkBox71.Text = "";
             this.CAN1checkBox71.UseVisualStyleBackColor = true;
+            this.CAN1checkBox71.CheckedChanged += new System.EventHandler(this.checkBox48CAN1_CheckedChanged);
             // 
             // CAN1textBox60
             // 
@@ -5613,6 +5621,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox10.TabIndex = 30;
             this.CAN1checkBox10.Text = "";
             this.CAN1checkBox10.UseVisualStyleBackColor = true;
+            this.CAN1checkBox10.CheckedChanged += new System.EventHandler(this.checkBox28CAN1_CheckedChanged);
             // 
             // CAN1textBox53
             // 
@@ -5631,6 +5640,7 @@ namespace IsolatedTransceiver_NewDesign
             this.CAN1checkBox70.TabIndex = 32;
             this.CAN1checkBox70.Text = "";
             this.CAN1checkBox70.UseVisualStyleBackColor = true;
+            this.CAN1checkBox70.CheckedChanged += new System.EventHandler(this.checkBox47CAN1_CheckedChanged);
             // 
             // CAN1textBox59
             // 
