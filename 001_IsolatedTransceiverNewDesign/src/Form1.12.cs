@@ -29,7 +29,8 @@ namespace IsolatedTransceiver_NewDesign
         /// reader threads, and picks the data panel and status text. If asked, it also changes the
         /// board's IP address and drops every connection. Finally it syncs the interface check
         /// list. Every file lives in the application base directory and is overwritten on each
-        /// click.
+        /// click, except IP_config_send.xml, which goes to the working directory where
+        /// Send_Change_IP_Address reads it.
         /// </summary>
         private void UseChangesBoard_button_Click_1(object sender, EventArgs e)
         {
@@ -2834,7 +2835,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (gateway_textbox.Text != "") { gateway = gateway_textbox.Text; }
                 else { gateway = "192.168.10.1"; }
 
-                string strPathIP = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "IP_config_send.xml");
+                string strPathIP = "IP_config_send.xml";
                 try
                 {
                     XmlTextWriter textWriterIP = new XmlTextWriter(strPathIP, Encoding.UTF8);
