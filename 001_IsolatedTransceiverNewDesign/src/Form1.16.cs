@@ -656,16 +656,16 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// Shows the stored Embedded_Version only while the board is connected. The check box is
-        /// cleared only on success, so after the warning it stays checked.
+        /// cleared first, as the other one-shot buttons are, so the next click reads again.
         /// </summary>
         private void PCandEmbeddedVersioncheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (EmbeddedVersioncheckBox.Checked)
             {
+                EmbeddedVersioncheckBox.Checked = false;
                 if (evalboard.clientSocket_config.Connected)
                 {
                     EmbeddedVersiontextBox.Text = Embedded_Version;
-                    EmbeddedVersioncheckBox.Checked = false;
                 }
                 else
                 {

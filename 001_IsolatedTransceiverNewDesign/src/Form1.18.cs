@@ -378,9 +378,9 @@ namespace IsolatedTransceiver_NewDesign
        
         private void PCVersiontextBox_TextChanged(object sender, EventArgs e)
         {
-            // A relative path resolves against the current working directory, not the executable
-            // folder, and the file is rewritten on every keystroke.
-            TextWriter ProjectVersion = new StreamWriter("PC_Software_Version.txt");
+            // The file goes beside the executable, where Form1_Load reads it, and is rewritten on
+            // every keystroke.
+            TextWriter ProjectVersion = new StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PC_Software_Version.txt"));
             ProjectVersion.WriteLine(PCVersiontextBox.Text);
             ProjectVersion.Close();
         }

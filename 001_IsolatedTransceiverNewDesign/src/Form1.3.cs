@@ -24,17 +24,14 @@ namespace IsolatedTransceiver_NewDesign
             try
             {
                 // The first line of this text file becomes the PC software version shown on the
-                // form. A missing file, or one with no lines, ends the try early, so the DLL
-                // version box is not filled either.
+                // form. A missing file, or one with no lines, ends the try early.
                 lines3 = System.IO.File.ReadAllLines(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PC_Software_Version.txt"));
                 PCVersiontextBox.Text = lines3[0];
-                // This sits after the file read in the same try, so it only runs when the version
-                // file was read and had at least one line.
-                textBox27.Text = evalboard.Check_Dll_Version();
             }
             catch
             {
             }
+            textBox27.Text = evalboard.Check_Dll_Version();
 
             //UART0============Start============
             //Enable Transceiver

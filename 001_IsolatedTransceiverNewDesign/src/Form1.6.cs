@@ -361,8 +361,9 @@ namespace IsolatedTransceiver_NewDesign
                     try
                     {
                         // Blocks until the board sends something. An exception here, such as a
-                        // closed socket, ends the loop through the catch.
-                        evalboard.clientSocket_config.Receive(buffer);
+                        // closed socket, ends the loop through the catch; so does a receive of
+                        // nothing, which means the board closed the link.
+                        if (evalboard.clientSocket_config.Receive(buffer) == 0) throw new SocketException((int)SocketError.ConnectionReset);
                         response = Encoding.ASCII.GetString(buffer);
                         Match ok_match = Regex.Match(response, "ok");
                         if (ok_match.Success)

@@ -148,10 +148,10 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
                                         // The same 2000 ms limit as the board link applies. On
-                                        // timeout the OFF indicator turns red, and the receive
-                                        // thread below is still started on this socket.
+                                        // timeout or refusal the OFF indicator turns red, and the
+                                        // receive thread below is still started on this socket.
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_RS485.Connected)
                                         {
                                             // Hiding click_confpanel is tied to a successful
                                             // interface connect. It is hidden again
@@ -223,7 +223,7 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_RS232.Connected)
                                         {
                                             click_confpanel.Visible = false;
                                             RS232_checkBox.BackColor = Color.RoyalBlue;
@@ -285,7 +285,7 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null,null);
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_CAN.Connected)
                                         {
                                             click_confpanel.Visible = false;
                                             CAN0_Checkbutton.BackColor = Color.RoyalBlue;
@@ -340,7 +340,7 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_SPORT.Connected)
                                         {
                                             click_confpanel.Visible = false;
                                             LVDS_checkBox.BackColor = Color.RoyalBlue;
@@ -403,7 +403,7 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_SPI.Connected)
                                         {
                                             click_confpanel.Visible = false;
                                             SPI_checkBox.BackColor = Color.RoyalBlue;
@@ -462,7 +462,7 @@ namespace IsolatedTransceiver_NewDesign
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
                                         bool success_transmitter = result_Transmitter.AsyncWaitHandle.WaitOne(2000, true);
-                                        if (success_transmitter)
+                                        if (success_transmitter && user.clientSocket_I2C.Connected)
                                         {
                                             
                                             I2C_checkBox.BackColor = Color.RoyalBlue;
