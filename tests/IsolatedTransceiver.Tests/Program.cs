@@ -230,6 +230,8 @@ namespace IsolatedTransceiver.Tests
                 Thread thread = Field<Thread>(name);
                 try
                 {
+                    // One that cannot be stopped (a busy loop) then does not keep the runner alive.
+                    thread.IsBackground = true;
 #pragma warning disable 618
                     if ((thread.ThreadState & ThreadState.Suspended) != 0) thread.Resume();
                     if (thread.IsAlive) thread.Abort();
