@@ -693,20 +693,16 @@ namespace IsolatedTransceiver_NewDesign
                         byte[] data_transmitted = new byte[10025];
                         int size = user.clientSocket_SPORT.Receive(data_transmitted);
                         String returndata;
-                        String returndata3;
                         String returndata4;
                         String returndata5;
 
                         if (LVDS_ReceiveDataFormat == "HEX")
                         {
                             // BitConverter gives three characters per byte ("41-00-42" for 41 00
-                            // 42). Cutting at ReceiveBufferSize characters keeps about a third
-                            // that many bytes. Dropping "-00" turns that example into "41-42",
-                            // then "41 42". A 00 in the first position has no leading dash, so it
-                            // stays.
-                            returndata = BitConverter.ToString(data_transmitted, 0, user.clientSocket_SPORT.ReceiveBufferSize);
-                            returndata3 = returndata.Substring(0, user.clientSocket_SPORT.ReceiveBufferSize);
-                            returndata4 = returndata3.Replace("-00", "");
+                            // 42), for the size bytes received; that example is shown as
+                            // "41 00 42".
+                            returndata = BitConverter.ToString(data_transmitted, 0, size);
+                            returndata4 = returndata;
                             returndata5 = returndata4.Replace("-", " ");
                             UpdateTextBox_sport_2(" " + returndata5 + "");
 
@@ -736,7 +732,7 @@ namespace IsolatedTransceiver_NewDesign
 
                         else if (LVDS_ReceiveDataFormat == "ASCII")
                         {
-                            returndata = System.Text.Encoding.ASCII.GetString(data_transmitted);
+                            returndata = System.Text.Encoding.ASCII.GetString(data_transmitted, 0, size);
 
                             UpdateTextBox_sport_2(returndata);
 
@@ -1194,9 +1190,10 @@ namespace IsolatedTransceiver_NewDesign
             try
             {
                 byte[] data_transmitted = new byte[sizeserver];
+                int size = 0;
                 try
                 {
-                    user.clientSocket_SPORT.Receive(data_transmitted);
+                    size = user.clientSocket_SPORT.Receive(data_transmitted);
                 }
                 catch
                 {
@@ -1204,10 +1201,8 @@ namespace IsolatedTransceiver_NewDesign
                 }
 
 
-                // Decodes ReceiveBufferSize bytes of the buffer rather than the count received, so
-                // the unused zero bytes past the data are appended as well. A size above 10025
-                // throws and is swallowed.
-                String returndata = System.Text.Encoding.ASCII.GetString(data_transmitted, 0, user.clientSocket_SPORT.ReceiveBufferSize);
+                // Decodes only the size bytes received.
+                String returndata = System.Text.Encoding.ASCII.GetString(data_transmitted, 0, size);
 
 
                 UpdateTextBox_sport_2(returndata);
@@ -1221,7 +1216,6 @@ namespace IsolatedTransceiver_NewDesign
         public void LVDS_TR_ReadHex_Function()
         {
             String returndata;
-            String returndata3;
             String returndata4;
             String returndata5;
 
@@ -1233,9 +1227,8 @@ namespace IsolatedTransceiver_NewDesign
             {
                 availabledata = user.clientSocket_SPORT.Receive(Availabledata);
 
-                returndata = BitConverter.ToString(Availabledata, 0, user.clientSocket_SPORT.ReceiveBufferSize);
-                returndata3 = returndata.Substring(0, user.clientSocket_SPORT.ReceiveBufferSize);
-                returndata4 = returndata3.Replace("-00", "");
+                returndata = BitConverter.ToString(Availabledata, 0, availabledata);
+                returndata4 = returndata;
                 returndata5 = returndata4.Replace("-", " ");
 
                 UpdateTextBox_sport_2(" " + returndata5);

@@ -256,7 +256,6 @@ namespace IsolatedTransceiver_NewDesign
 
         
         string returndata = "";
-        string returndata3 = "";
         string returndata4 = "";
         string returndatax = "";
         string returndata5 = "";
@@ -276,22 +275,10 @@ namespace IsolatedTransceiver_NewDesign
             if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")
             {
 
-                 // Both paths pass ReceiveBufferSize rather than the byte count from Receive as
-                 // the length, so the conversion covers that many bytes of the 10025-byte array
-                 // and not only what arrived. If ReceiveBufferSize were larger than 10025 the call
-                 // would throw and the catch would drop the whole read.
-                 returndata = BitConverter.ToString(receivedData, 0, user.clientSocket_RS485.ReceiveBufferSize);
-                                     // BitConverter gives three characters per byte ("41-42-"), so
-                                     // cutting to ReceiveBufferSize characters keeps only about a
-                                     // third of the converted bytes. For example, with
-                                     // ReceiveBufferSize 8192 the text stops partway through byte
-                                     // 2731.
-                                     returndata3 = returndata.Substring(0, user.clientSocket_RS485.ReceiveBufferSize);
-                                     // Removing "-00" drops every zero byte after the first, and
-                                     // with it the unused tail of the buffer. A zero byte at index
-                                     // 0 stays as "00", and so does a real zero byte in the data
-                                     // that is preceded by a dash.
-                                     returndata4 = returndata3.Replace("-00", "");
+                 // Only the size bytes received are converted, real 0x00 bytes included
+                 // ("41-00-42").
+                 returndata = BitConverter.ToString(receivedData, 0, size);
+                                     returndata4 = returndata;
                                      // A CR LF pair shows as a line break. The replace only works
                                      // while the dash before "0D" is still there, so it has to run
                                      // before the dashes become spaces.
@@ -324,9 +311,8 @@ namespace IsolatedTransceiver_NewDesign
 
 
                                          testWriter.WriteLine(DateTime.Now);
-                                         // The log file gets the dashed form with the zero bytes
-                                         // removed (returndata4). It does not get the spaced text
-                                         // that is shown on screen.
+                                         // The log file gets the dashed form (returndata4). It
+                                         // does not get the spaced text that is shown on screen.
                                          testWriter.WriteLine(returndata4);
                                          testWriter.WriteLine();
                                          testWriter.Close();
@@ -343,9 +329,8 @@ namespace IsolatedTransceiver_NewDesign
             else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")
             {
 
-  // The whole 10025-byte array is decoded, not just the size bytes received. The text therefore
-  // ends in NUL characters up to the full buffer length.
-  returndata = System.Text.Encoding.ASCII.GetString(receivedData);
+  // Only the size bytes received are decoded.
+  returndata = System.Text.Encoding.ASCII.GetString(receivedData, 0, size);
 
                                  UpdateTextBox222(returndata);
 
@@ -810,14 +795,12 @@ user.clientSocket_RS485.Send(buffer_RS485);
     {
       
         string returndataComma;
-        string returndata3;
         string returndata;
         string returndataCarrige;
         string returndata2;
 
         // this variable holds recieved bytes as buffer to be converted to text
         returndata = "";
-        returndata3 = "";
         returndataComma = "";
         returndataCarrige = "";
         returndata2 = "";
@@ -835,11 +818,10 @@ user.clientSocket_RS485.Send(buffer_RS485);
             size = user.clientSocket_RS485.Receive(receivedData);
 
 
-            // This uses the same ReceiveBufferSize-based length and the same replace order as the
-            // HEX branch in the TextChanged reader. Keep the two in step.
-            returndata = BitConverter.ToString(receivedData, 0, user.clientSocket_RS485.ReceiveBufferSize);
-            returndata3 = returndata.Substring(0, user.clientSocket_RS485.ReceiveBufferSize);
-            returndataComma = returndata3.Replace("-00", "");
+            // This converts the size bytes received, with the same replace order as the HEX
+            // branch in the TextChanged reader. Keep the two in step.
+            returndata = BitConverter.ToString(receivedData, 0, size);
+            returndataComma = returndata;
             returndataCarrige = returndataComma.Replace("0D-0A", System.Environment.NewLine);
             returndata2 = returndataCarrige.Replace("-", " ");
 

@@ -464,21 +464,10 @@ namespace IsolatedTransceiver_NewDesign
                         {
 
                             // BitConverter.ToString renders each byte as two hex digits joined by
-                            // '-', so n bytes become 3n-1 characters. The range here is
-                            // ReceiveBufferSize bytes, not the count Receive returned, so
-                            // zero-filled tail bytes are rendered too.
-                            string returndata = BitConverter.ToString(info, 0, user.clientSocket_SPI.ReceiveBufferSize);
-                            
-
-                            // The cut keeps ReceiveBufferSize characters, about a third of that
-                            // many bytes. Example: with a buffer size of 9, "41-42-00-43-..."
-                            // keeps "41-42-00-" and so shows three bytes.
-                            string returndata3 = returndata.Substring(0, user.clientSocket_SPI.ReceiveBufferSize);
-                            // Dropping "-00" removes zero bytes that follow another byte, which is
-                            // what strips the zero-filled tail from the display and the log. A
-                            // real 0x00 in the data is dropped the same way; only a leading 00
-                            // survives, since it has no '-' in front.
-                            string returndata4 = returndata3.Replace("-00", "");
+                            // '-', so n bytes become 3n-1 characters. Only the size bytes Receive
+                            // returned are rendered, real 0x00 bytes included.
+                            string returndata = BitConverter.ToString(info, 0, size);
+                            string returndata4 = returndata;
                             // The remaining separators become spaces, so "41-42-43" is shown as
                             // "41 42 43".
                             string returndata5 = returndata4.Replace("-", " ");
@@ -719,7 +708,7 @@ namespace IsolatedTransceiver_NewDesign
         /// </summary>
         public void SPI_TR_ReadHex_Function()
         {
-            string returndata, returndata1, returndata2, returndata3;
+            string returndata, returndata2, returndata3;
             int size = 10025;
 
             byte[] info = new byte[size];
@@ -727,14 +716,9 @@ namespace IsolatedTransceiver_NewDesign
             try
             {
                 rr = user.clientSocket_SPI.Receive(info);
-                // Same rendering as the text-changed handler. BitConverter.ToString is given
-                // ReceiveBufferSize as the byte count, not rr, so the zero-filled part of info is
-                // rendered and then trimmed by the "-00" replace below.
-                returndata = BitConverter.ToString(info, 0, user.clientSocket_SPI.ReceiveBufferSize);
-                // The substring keeps ReceiveBufferSize characters, which is about a third of that
-                // many bytes at three characters per byte.
-                returndata1 = returndata.Substring(0, user.clientSocket_SPI.ReceiveBufferSize);
-                returndata2 = returndata1.Replace("-00", "");
+                // Same rendering as the text-changed handler, for the rr bytes received.
+                returndata = BitConverter.ToString(info, 0, rr);
+                returndata2 = returndata;
                 returndata3 = returndata2.Replace("-", " ");
                 UpdateTextBox_spi222(" " + returndata3);
             }
