@@ -1606,21 +1606,20 @@ namespace IsolatedTransceiver_NewDesign
                     foreach (string line in textBox1.Lines)
                     {
                         j++;
-                        // KeyPress runs before Enter inserts its line break, so the line that
-                        // holds the end of the text is the one just typed. Every other line is
-                        // skipped.
-                        if (textBox1.GetLineFromCharIndex(textBox1.Text.Length) + 1 == j)
+                        // KeyPress runs before Enter inserts its line break, so the last line is
+                        // the one just typed. Every other line is skipped. (The count of Lines
+                        // finds it on every runtime: GetLineFromCharIndex counts from 1 under Mono
+                        // and counts wrapped lines on Windows.)
+                        if (textBox1.Lines.Length == j)
                         {
                             try
                             {
                                 // A line without ':' gives a one-element array, so readvalue[1]
                                 // throws and the catch drops the line without a message.
                                 string[] readvalue = line.Split(':');
-                                // The ID is parsed as decimal. An ID containing A–F throws, and so
-                                // does one above 2147483647, so such lines are dropped silently by
-                                // the catch below. The upper bound 4294967295 in the next test is
-                                // above int.MaxValue and cannot be reached.
-                                int decValue = int.Parse(readvalue[0]);
+                                // The ID is parsed as hex (up to FFFFFFFF = 4294967295). An ID
+                                // that is not hex throws, and the catch below drops the line.
+                                long decValue = Convert.ToInt64(readvalue[0], 16);
                                 // For a 3- or 4-character ID, the value must be 0–2047 or
                                 // 134217728–4294967295, and the data must be "R" or an even length
                                 // from 2 to 16. An ID of 5 to 8 characters satisfies the left side
@@ -1787,7 +1786,7 @@ namespace IsolatedTransceiver_NewDesign
                     int j1 = 0;
                     int rec_send_count = 0;
                     int linecount = 0;
-                    int decValue = 0;
+                    long decValue = 0;
                     position_textbox = 0;
 
                     // An empty file is reported as a wrong format.
@@ -1878,11 +1877,9 @@ namespace IsolatedTransceiver_NewDesign
                                         }
                                     }
 
-                                    // The ID is parsed as decimal here. An ID with A–F letters
-                                    // passes the hex check above but throws here, and the catch
-                                    // does not mark the file as bad. Such a line is then skipped
-                                    // in the send pass.
-                                    decValue = int.Parse(readvalue[0]);
+                                    // The ID is parsed as hex here, as the check above
+                                    // expects.
+                                    decValue = Convert.ToInt64(readvalue[0], 16);
                                     // IDs from 2048 to 134217727 fail the check, so a numeric ID
                                     // must be in 0–2047 or at least 134217728.
                                     if(((decValue > 2047) && (decValue < 134217728)) || (decValue > 4294967295))
@@ -1925,7 +1922,7 @@ namespace IsolatedTransceiver_NewDesign
                                         // An ID that cannot be parsed throws here. That goes to
                                         // the catch around the stream and reopens the file from
                                         // line 1.
-                                        decValue = int.Parse(readvalue[0]);
+                                        decValue = Convert.ToInt64(readvalue[0], 16);
 
                                         try
                                         {
