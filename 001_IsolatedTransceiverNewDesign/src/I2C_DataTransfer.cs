@@ -46,7 +46,7 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// A new Form1 is made here and is never the main window shown elsewhere. Colour changes to
-        /// its I2C_checkBox, and the flag combo box read in KeyPress, belong to this private copy.
+        /// its I2C_checkBox belong to this private copy.
         /// </summary>
         Form1 mainform = new Form1();
 
@@ -704,7 +704,7 @@ namespace IsolatedTransceiver_NewDesign
             int ikey = 0;
             if(I2C_Auto_checkBox.Checked)
             {  
-                if (mainform.I2C_WR_FlagcomboBox.Text == "Write")
+                if (I2C_WR_Flag == "Write")
                 {  
                     if (e.KeyChar != (int)Keys.Back)
                     {
@@ -763,7 +763,7 @@ namespace IsolatedTransceiver_NewDesign
                         I2C4CharData = "";
                     } 
                 }
-                else if (mainform.I2C_WR_FlagcomboBox.Text == "Read")
+                else if (I2C_WR_Flag == "Read")
                 {
 
                     if (e.KeyChar != (int)Keys.Back)
@@ -866,22 +866,19 @@ namespace IsolatedTransceiver_NewDesign
         }
 
         /// <summary>
-        /// Checks the total text length, not each line's own length. When the length is a multiple
-        /// of 4, each line is sent as it stands. Otherwise the first (length minus length mod 4)
-        /// characters of the whole text are sent, once per line, and a message asks for the rest.
-        /// For example, a length of 10 gives 10 % 2 = 0 and 5 % 2 = 1, so 10 - 2 = 8 characters are
-        /// sent.
+        /// Checks each line's own length. When the length is a multiple of 4, the line is sent as it
+        /// stands. Otherwise the first (length minus length mod 4) characters of the line are sent,
+        /// and a message asks for the rest. For example, a length of 10 gives 10 % 2 = 0 and
+        /// 5 % 2 = 1, so 10 - 2 = 8 characters are sent.
         /// </summary>
         private void button11_Click(object sender, EventArgs e)
         {
-            // The text length counts line breaks too, so multi-line input changes which branch
-            // runs.
-            int iData_i2c9_02 = I2C_SendDatatextBox.TextLength;
-            string BytetoSend_i2cdatatransfer = I2C_SendDatatextBox.Text;
             try
             {
                 foreach (string line in I2C_SendDatatextBox.Lines)
                 {
+                    int iData_i2c9_02 = line.Length;
+                    string BytetoSend_i2cdatatransfer = line;
                     // i2c9_1 and i2c9_2 together hold the length mod 4 as two bits: i2c9_1 is bit
                     // 0 and i2c9_2 is bit 1. This means i2c9_1 + 2 * i2c9_2 equals length % 4.
                     int i2c9_1 = iData_i2c9_02 % 2;
@@ -937,8 +934,7 @@ namespace IsolatedTransceiver_NewDesign
                             System.Windows.Forms.MessageBox.Show("Please add another 4 bits to get a pair number of data");
 
                         }
-                        // Texts shorter than 4 characters send nothing and only show a prompt,
-                        // once per line.
+                        // Lines shorter than 4 characters send nothing and only show a prompt.
                         if ((iData_i2c9_02 < 4))
                         {
                             System.Windows.Forms.MessageBox.Show("Please enter a pair number of Bytes");
@@ -1653,20 +1649,23 @@ namespace IsolatedTransceiver_NewDesign
                                             I2C_SendDatatextBox.Text += line_i2c_1 + Environment.NewLine;
                                             j++;
 
-                                            // In Write mode only the last line of the file goes
-                                            // out on the socket directly. The earlier lines are
-                                            // shown in the text box but are not sent.
+                                            // As in Read mode, the lines go out once the last
+                                            // one has been added to the text box: every line of
+                                            // the text box is sent on the socket directly.
                                             if (j == iData_i2c4_01)
                                             {
                                                 try
                                                 {
-                                                    byte[] data_2C_2 = Encoding.ASCII.GetBytes(line_i2c_1);
-                                                    try
+                                                    foreach (string line in I2C_SendDatatextBox.Lines)
                                                     {
-                                                        user.clientSocket_I2C.Send(data_2C_2);
-                                                    }
-                                                    catch
-                                                    {
+                                                        byte[] data_2C_2 = Encoding.ASCII.GetBytes(line);
+                                                        try
+                                                        {
+                                                            user.clientSocket_I2C.Send(data_2C_2);
+                                                        }
+                                                        catch
+                                                        {
+                                                        }
                                                     }
                                                 }
                                                 catch
