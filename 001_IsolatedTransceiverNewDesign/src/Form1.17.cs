@@ -20,31 +20,25 @@ namespace IsolatedTransceiver_NewDesign
         #region TRXX_COMBO
 
         /// <summary>
-        /// Runs on every change of the interface picker. It builds six fresh data-transfer windows
-        /// and stores each in its field, replacing whatever those fields held before, even though
-        /// at most one of them is shown. It then sets the six delete flags, optionally closes and
-        /// reopens the TCP link for the chosen interface, and opens that interface's window.
+        /// Runs on every change of the interface picker. It builds six fresh data-transfer windows,
+        /// sets the six delete flags, optionally closes and reopens the TCP link for the chosen
+        /// interface, and opens that interface's window. Only the window that is shown is stored in
+        /// its field, so the fields keep the open windows that disconnecting closes.
         /// </summary>
         private void comboBox4_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             RS485_DataTransfer DataTransferRS485_Form = new RS485_DataTransfer();
-            RS485_Data = DataTransferRS485_Form;
 
 
             RS232_DataTransfer DataTransferRS232_Form = new RS232_DataTransfer();
-            RS232_DataTransfer = DataTransferRS232_Form;
 
             CAN0_DataTransfer DataTransferCAN0_Form = new CAN0_DataTransfer();
-            CAN0_Data = DataTransferCAN0_Form;
 
             LVDS_DataTransfer DataTransferLVDS_Form = new LVDS_DataTransfer();
-            LVDS_Data = DataTransferLVDS_Form;
 
             SPI_DataTransfer DataTransferSPI_Form = new SPI_DataTransfer();
-            SPI_Data = DataTransferSPI_Form;
 
             I2C_DataTransfer DataTransferI2C_Form = new I2C_DataTransfer();
-            I2C_Data = DataTransferI2C_Form;
 
 
 
@@ -325,6 +319,7 @@ namespace IsolatedTransceiver_NewDesign
                         // text. Because the form is new each time, it is appended once per window.
                         DataTransferRS485_Form.BoardAddresslabel.Text = DataTransferRS485_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferRS485_Form.Show();
+                        RS485_Data = DataTransferRS485_Form;
                         // The picker is hidden once a window opens. It stays hidden until other
                         // code makes it visible again.
                         comboBox4.Visible = false;
@@ -465,6 +460,7 @@ namespace IsolatedTransceiver_NewDesign
                         DataTransferRS232_Form.RS232_Interface_comboBox.Text = RS232_Protocol_comboBox.Text + "/" + RS232_Interface_comboBox.Text;
                         DataTransferRS232_Form.BoardAddresslabel.Text = DataTransferRS232_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferRS232_Form.Show();
+                        RS232_DataTransfer = DataTransferRS232_Form;
                         comboBox4.Visible = false;
                     }
 
@@ -602,6 +598,7 @@ namespace IsolatedTransceiver_NewDesign
                         DataTransferCAN0_Form.comboBox9.Text = CAN_Protocol_comboBox00.Text + "/" + CAN_Interface_comboBox00.Text;
                         DataTransferCAN0_Form.BoardAddresslabel.Text = DataTransferCAN0_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferCAN0_Form.Show();
+                        CAN0_Data = DataTransferCAN0_Form;
                         comboBox4.Visible = false;
                     }
                 }
@@ -746,6 +743,7 @@ namespace IsolatedTransceiver_NewDesign
                         DataTransferLVDS_Form.BoardAddresslabel.Text = DataTransferLVDS_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferLVDS_Form.LVDS_InterfacecomboBox.Text = LVDS_Protocol_comboBox.Text + "/" + LVDS_Interface_comboBox.Text;
                         DataTransferLVDS_Form.Show();
+                        LVDS_Data = DataTransferLVDS_Form;
                         comboBox4.Visible = false;
                     }
                 }
@@ -885,6 +883,7 @@ namespace IsolatedTransceiver_NewDesign
                         DataTransferSPI_Form.SPI_InterfacecomboBox.Text = SPI_Protocol_comboBox.Text + "/" + SPI_Interface_comboBox.Text;
                         DataTransferSPI_Form.BoardAddresslabel.Text = DataTransferSPI_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferSPI_Form.Show();
+                        SPI_Data = DataTransferSPI_Form;
                         comboBox4.Visible = false;
 
                     }
@@ -1035,6 +1034,7 @@ namespace IsolatedTransceiver_NewDesign
                         DataTransferI2C_Form.BoardAddresslabel.Text = DataTransferI2C_Form.BoardAddresslabel.Text + Enter_IP_Address_textbox.Text;
                         DataTransferI2C_Form.I2CInterfacecomboBox.Text = I2C_Protocol_comboBox.Text + "/" + I2C_Interface_comboBox.Text;
                         DataTransferI2C_Form.Show();
+                        I2C_Data = DataTransferI2C_Form;
                         comboBox4.Visible = false;
 
                     }
