@@ -108,6 +108,39 @@ namespace IsolatedTransceiver.Tests
             return Get(f => read(control));
         }
 
+        /// <summary>The open window of the given type (another form than the main window), or null.</summary>
+        public T Window<T>() where T : Form
+        {
+            return Get(f => Application.OpenForms.OfType<T>().FirstOrDefault());
+        }
+
+        /// <summary>A control of another window, found by its name.</summary>
+        public Control Control(Form window, string name)
+        {
+            return Get(f => window.Controls.Find(name, true).FirstOrDefault());
+        }
+
+        /// <summary>
+        /// Types the characters into a text box as the keyboard would ('\r' is Enter): each one
+        /// goes through the box's KeyPress handlers and, unless they handle it, into the box.
+        /// </summary>
+        public void Type(Control box, string keys)
+        {
+            MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char key in keys)
+            {
+                Do(() =>
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(key);
+                    onKeyPress.Invoke(box, new object[] { e });
+                    if (!e.Handled)
+                    {
+                        box.Text += e.KeyChar == '\r' ? Environment.NewLine : e.KeyChar.ToString();
+                    }
+                });
+            }
+        }
+
         /// <summary>Waits until the condition, read on the UI thread, holds (10 s at most).</summary>
         public bool WaitUntil(Func<Form1, bool> condition, int milliseconds = 10000)
         {
