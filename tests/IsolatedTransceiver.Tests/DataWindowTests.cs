@@ -21,14 +21,14 @@ namespace IsolatedTransceiver.Tests
             public int Index;
             public string Bar, Enable;
             public Type Window;
-            public string ReceiveFormat, SendFormat, SendBox, Send, ReceiveBox, On, Off, Log;
+            public string ReceiveFormat, SendFormat, SendBox, Send, ReceiveBox, Clear, On, Off, Log;
         }
 
         private static readonly Channel RS485 = new Channel
         {
             Index = 0, Bar = "rs485_chekbutton", Enable = "RS485_TR_EnablecheckBox", Window = typeof(RS485_DataTransfer),
             ReceiveFormat = "RS485_ReceiveDataFormat_comboBox", SendFormat = "RS485_senddataformat_comboBox", SendBox = "RS485_SendData_textBox",
-            Send = "RS485_SendData_button", ReceiveBox = "RS485_RecData_textBox", On = "RS485_ON_checkBox", Off = "RS485_OFF_checkBox", Log = "RS485_LogFile_checkBox",
+            Send = "RS485_SendData_button", ReceiveBox = "RS485_RecData_textBox", Clear = "button2", On = "RS485_ON_checkBox", Off = "RS485_OFF_checkBox", Log = "RS485_LogFile_checkBox",
         };
         private static readonly Channel RS232 = new Channel
         {
@@ -44,13 +44,13 @@ namespace IsolatedTransceiver.Tests
         {
             Index = 3, Bar = "LVDS_checkBox", Enable = "LVDS_TR_Enable_checkBox", Window = typeof(LVDS_DataTransfer),
             ReceiveFormat = "LVDS_ReceiveDataFormat_comboBox", SendFormat = "LVDS_SendDatFormat_comboBox", SendBox = "LVDS_SendData_textbox",
-            Send = "button11", ReceiveBox = "LVDS_ReceiveData_textbox", On = "LVDS_ONcheckBox", Off = "LVDS_OFFcheckBox", Log = "LVDS_LogFilecheckBox",
+            Send = "button11", ReceiveBox = "LVDS_ReceiveData_textbox", Clear = "LVDS_ReceiveDatabutton", On = "LVDS_ONcheckBox", Off = "LVDS_OFFcheckBox", Log = "LVDS_LogFilecheckBox",
         };
         private static readonly Channel SPI = new Channel
         {
             Index = 4, Bar = "SPI_checkBox", Enable = "SPI_TR_Enable_checkBox", Window = typeof(SPI_DataTransfer),
             ReceiveFormat = "SPI_ReceiveDataFormatcomboBox", SendFormat = "SPI_SendDataFormatcomboBox", SendBox = "SPI_SendData_textBox",
-            Send = "SPI_SendDatabutton", ReceiveBox = "SPI_RecData_textBox", On = "SPI_ONcheckBox", Off = "SPI_OFFcheckBox",
+            Send = "SPI_SendDatabutton", ReceiveBox = "SPI_RecData_textBox", Clear = "SPI_ClearReceivebutton", On = "SPI_ONcheckBox", Off = "SPI_OFFcheckBox",
         };
         private static readonly Channel I2C = new Channel
         {
@@ -127,8 +127,9 @@ namespace IsolatedTransceiver.Tests
                 Connect(program, RS232, RS485);
                 Form window = Open(program, RS232);
                 StandIn.WaitFor(board, "9600 root/deconnect: Socket=2");
-                Assert.Equal("RS232/UART3", program.Control(window, "RS232_Interface_comboBox").Text);
-                Assert.Equal("IP:" + StandIn.Address, program.Control(window, "BoardAddresslabel").Text);
+                Control caption = program.Control(window, "RS232_Interface_comboBox"), address = program.Control(window, "BoardAddresslabel");
+                Assert.Equal("RS232/UART3", program.Get(f => caption.Text));
+                Assert.Equal("IP:" + StandIn.Address, program.Get(f => address.Text));
 
                 Send(program, window, RS232, "hello");
                 StandIn.WaitFor(board, "8600 echo 5 bytes: 68-65-6C-6C-6F");
@@ -156,7 +157,11 @@ namespace IsolatedTransceiver.Tests
             }
         }
 
-        /// <summary>HEX receive shows exactly the bytes received, 0x00 included (both readers: ON's and the chain's).</summary>
+        /// <summary>
+        /// HEX receive shows exactly the bytes received, 0x00 included: the first block is read by
+        /// the reader ON starts (the box was cleared while OFF, so it is the only one), the next by
+        /// the chain the receive box starts.
+        /// </summary>
         [Theory]
         [InlineData("RS485")]
         [InlineData("LVDS")]
@@ -170,16 +175,17 @@ namespace IsolatedTransceiver.Tests
                 Connect(program, channel, RS232);
                 Form window = Open(program, channel);
                 Send(program, window, channel, "hi");
-                Received(program, window, channel, "hi");
+                Assert.Contains("hi", Received(program, window, channel, "hi"));
 
                 Set(program, window, channel.ReceiveFormat, "HEX");
                 Set(program, window, channel.SendFormat, "HEX");
                 Click(program, window, channel.Off);
+                Click(program, window, channel.Clear);
                 Click(program, window, channel.On);
                 Send(program, window, channel, "41004200");
-                Assert.EndsWith(" 41 00 42 00", Received(program, window, channel, "41 00 42 00"));
+                Assert.Equal(" 41 00 42 00", Received(program, window, channel, "41 00 42 00"));
                 Send(program, window, channel, "0043");
-                Assert.EndsWith(" 41 00 42 00 00 43", Received(program, window, channel, "00 43"));
+                Assert.Equal(" 41 00 42 00 00 43", Received(program, window, channel, "00 43"));
             }
         }
 
@@ -198,7 +204,7 @@ namespace IsolatedTransceiver.Tests
                 Connect(program, channel, RS232);
                 Form window = Open(program, channel);
                 Send(program, window, channel, "hi");
-                Received(program, window, channel, "hi");
+                Assert.Contains("hi", Received(program, window, channel, "hi"));
 
                 program.ChooseFile(log);
                 Click(program, window, channel.Log);
@@ -212,7 +218,7 @@ namespace IsolatedTransceiver.Tests
         }
 
         [Fact]
-        public void CanIdsWithHexLettersAreSentTypedAndFromAFile()
+        public void CanIdsWithHexLettersAreSentTypedAndFromAFileAndCheckedAsHex()
         {
             string file = Path.Combine(Path.GetTempPath(), "i11-can.txt");
             File.WriteAllText(file, "7A5:R\r\n1A2B3C4D:0102\r\n");
@@ -229,6 +235,12 @@ namespace IsolatedTransceiver.Tests
                 Click(program, window, "LoadFILECan0");
                 StandIn.WaitFor(board, "9600 CAN_Data/CAN_ID1: CAN_ID1=7A5 CAN_COMMAND1=R");
                 StandIn.WaitFor(board, "9600 CAN_Data/CAN_ID1: CAN_ID1=1A2B3C4D CAN_COMMAND1=0102");
+
+                File.WriteAllText(file, "FFF:R\r\n");
+                program.ChooseFile(file);
+                Click(program, window, "LoadFILECan0");
+                Assert.Contains(" File Format Is Wrong", program.Boxes);
+                Assert.DoesNotContain(board.Log, l => l.Contains("CAN_ID1=FFF"));
             }
         }
 
@@ -279,7 +291,6 @@ namespace IsolatedTransceiver.Tests
             {
                 Form window = OpenI2C(program, "Master", "Write");
                 Send(program, window, I2C, "AB12\r\nCD34");
-                Received(program, window, I2C, "CD34");
                 Assert.Equal("AB12CD34", Received(program, window, I2C, "CD34"));
                 Assert.Empty(program.Boxes.Where(b => !b.Contains("Configuration Is Sent")));
             }

@@ -108,12 +108,6 @@ namespace IsolatedTransceiver.Tests
             return Get(f => read(control));
         }
 
-        /// <summary>The open window of the given type (another form than the main window), or null.</summary>
-        public T Window<T>() where T : Form
-        {
-            return Get(f => Application.OpenForms.OfType<T>().FirstOrDefault());
-        }
-
         /// <summary>A control of another window, found by its name.</summary>
         public Control Control(Form window, string name)
         {
