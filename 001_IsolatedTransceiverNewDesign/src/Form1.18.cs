@@ -210,10 +210,10 @@ namespace IsolatedTransceiver_NewDesign
                             linenumberoperator = linenumberoperator + 1;
 
                             k++;
-                            // Only the last line of the box is parsed: GetLineFromCharIndex of the
-                            // text length is the zero-based index of the final line, so with three
-                            // lines k must reach 3.
-                            if (k == this.textBox8.GetLineFromCharIndex(this.textBox8.Text.Length)+1)
+                            // Only the last line of the box is parsed: with three lines k must
+                            // reach 3. The line count is the same on every runtime, while
+                            // GetLineFromCharIndex counts lines from 1 under Mono.
+                            if (k == this.textBox8.Lines.Length)
                             {
                                 // Split on ':' gives the identifier in [0] and data in [1]; a line
                                 // without ':' leaves only [0], and reading [1] then throws, which

@@ -67,9 +67,6 @@ namespace IsolatedTransceiver_NewDesign
                             AIGestPulseWidth_lbl.Text = "";
                             ChargingDuration_lbl.Text = "";
                             AIGestAdaptTime_lbl.Text = "";
-                            label25.Text = "";
-                            label35.Text = "";
-                            label36.Text = "";
                             txtIndex.Text = "";
                             // A fixed splitter position of 470 pixels is set each time this panel
                             // opens.
@@ -211,9 +208,9 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         else
                         {
-                            // After this warning the file is still sent below; the check does not
-                            // stop the send.
+                            // After this warning nothing is sent.
                             MessageBox.Show("Wrong File Format");
+                            return;
                         }
                         // Sending walks the box lines rather than the split array, so empty lines
                         // are sent too, as zero-length arrays.
@@ -611,6 +608,7 @@ namespace IsolatedTransceiver_NewDesign
                         else
                         {
                             MessageBox.Show("Wrong File Format");
+                            return;
                         }
                         foreach (string line in RS485_SendData_textBox.Lines)
                         {

@@ -80,6 +80,7 @@ namespace IsolatedTransceiver_NewDesign
                 else
                 {
                     MessageBox.Show("Wrong File Format");
+                    return;
                 }
                 // Each line of the send box goes out as its own Send call, so one file line maps
                 // to one socket write.
@@ -537,6 +538,7 @@ namespace IsolatedTransceiver_NewDesign
                     else
                     {
                         MessageBox.Show("Wrong File Format");
+                        return;
                     }
                     string outstring;
                     foreach (string line1 in SPI_SendData_textBox.Lines)
@@ -791,13 +793,13 @@ namespace IsolatedTransceiver_NewDesign
         }
 
         /// <summary>
-        /// The auto-send mode of this CAN1 box is set by CAN0_Auto_checkBox. Each accepted key is
+        /// The auto-send mode of this CAN1 box is set by CAN1_Auto_checkBox. Each accepted key is
         /// sent on its own, with no pairing into bytes.
         /// </summary>
         private void CAN1_SendData_KeyPress(object sender, KeyPressEventArgs e)
         {
             int charValue = 0;
-            if (CAN0_Auto_checkBox.Checked)
+            if (CAN1_Auto_checkBox.Checked)
             {
                 if (e.KeyChar != 13)
                 {

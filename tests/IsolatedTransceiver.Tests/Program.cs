@@ -108,6 +108,26 @@ namespace IsolatedTransceiver.Tests
             return Get(f => read(control));
         }
 
+        /// <summary>
+        /// Types the keys into the named box as a user would: each key goes through the box's
+        /// KeyPress handlers and, unless one of them handles it, lands at the end of the box (the
+        /// key as the handlers left it; Enter as a line break).
+        /// </summary>
+        public void Type(string name, string keys)
+        {
+            TextBox box = (TextBox)Control(name);
+            MethodInfo press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            Do(() =>
+            {
+                foreach (char key in keys)
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(key);
+                    press.Invoke(box, new object[] { e });
+                    if (!e.Handled) box.AppendText(e.KeyChar == '\r' ? Environment.NewLine : e.KeyChar.ToString());
+                }
+            });
+        }
+
         /// <summary>Waits until the condition, read on the UI thread, holds (10 s at most).</summary>
         public bool WaitUntil(Func<Form1, bool> condition, int milliseconds = 10000)
         {
