@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,8 +12,15 @@ namespace IsolatedTransceiver.Tests
     /// The main window's data panels (send, receive, load, save, log, clear, ON/OFF) on RS485 and
     /// CAN0, against the stand-in board, which echoes RS485 and answers CAN frames with an ACK.
     /// </summary>
-    public class DataPanelTests
+    public class DataPanelTests : IDisposable
     {
+        private readonly List<string> files = new List<string>();
+
+        public void Dispose()
+        {
+            foreach (string file in files) File.Delete(file);
+        }
+
         /// <summary>Connects to the stand-in with one channel ticked and enabled, as a user does.</summary>
         private static Program Connect(Board board, string bar, string enable, int port)
         {
@@ -58,9 +66,10 @@ namespace IsolatedTransceiver.Tests
             return program.WaitUntil(f => program.Control(name).Text.Contains(text));
         }
 
-        private static string NewFile(string text)
+        private string NewFile(string text)
         {
             string path = Path.Combine(Path.GetTempPath(), "datapanel-" + Guid.NewGuid().ToString("N") + ".txt");
+            files.Add(path);
             if (text != null) File.WriteAllText(path, text);
             return path;
         }
