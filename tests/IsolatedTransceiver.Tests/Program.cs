@@ -129,10 +129,17 @@ namespace IsolatedTransceiver.Tests
                     onKeyPress.Invoke(box, new object[] { e });
                     if (!e.Handled)
                     {
-                        box.Text += e.KeyChar == '\r' ? Environment.NewLine : e.KeyChar.ToString();
+                        string typed = e.KeyChar == '\r' ? Environment.NewLine : e.KeyChar.ToString();
+                        if (box is TextBoxBase text) text.AppendText(typed); else box.Text += typed;
                     }
                 });
             }
+        }
+
+        /// <summary>Types the keys into the main window's box of that name.</summary>
+        public void Type(string name, string keys)
+        {
+            Type(Control(name), keys);
         }
 
         /// <summary>Waits until the condition, read on the UI thread, holds (10 s at most).</summary>
