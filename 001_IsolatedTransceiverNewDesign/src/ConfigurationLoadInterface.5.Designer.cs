@@ -973,15 +973,15 @@ namespace IsolatedTransceiver_NewDesign
             this.ErrMaskListcheckedListBox00.CheckOnClick = true;
             this.ErrMaskListcheckedListBox00.FormattingEnabled = true;
             this.ErrMaskListcheckedListBox00.Items.AddRange(new object[] {
-            "0x001 TX timeout",
-            "0x002 Lost arbitration",
-            "0x004 Controller problem",
-            "0x008 Protocol violation",
-            "0x010 Transceiver status",
-            "0x020 No ACK on transmission",
-            "0x040 Bus off",
-            "0x080 Bus error",
-            "0x100 Controller restarted"});
+            "Error bit 0 (0x001)",
+            "Error bit 1 (0x002)",
+            "Error bit 2 (0x004)",
+            "Error bit 3 (0x008)",
+            "Error bit 4 (0x010)",
+            "Error bit 5 (0x020)",
+            "Error bit 6 (0x040)",
+            "Error bit 7 (0x080)",
+            "Error bit 8 (0x100)"});
             this.ErrMaskListcheckedListBox00.Location = new System.Drawing.Point(8, 41);
             this.ErrMaskListcheckedListBox00.Name = "ErrMaskListcheckedListBox00";
             this.ErrMaskListcheckedListBox00.Size = new System.Drawing.Size(190, 139);
