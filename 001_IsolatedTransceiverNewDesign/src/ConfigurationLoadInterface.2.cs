@@ -251,6 +251,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    reader.Close();
 
 
                     // The RS232 file is read with the same structure as RS485, but several of its
@@ -452,6 +453,7 @@ namespace IsolatedTransceiver_NewDesign
 
                         }
                     }
+                    readerRS232.Close();
 
 
                     //Load the can configuration file
@@ -879,6 +881,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    readerCan.Close();
 
 
 
@@ -1075,6 +1078,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    readerSPI.Close();
 
 
                     //LOAD FOR LVDS 
@@ -1272,6 +1276,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    readerLVDS.Close();
 
 
                     //LOAD FOR I2C 
@@ -1366,6 +1371,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    readerI2C.Close();
 
 
                     //Load GPIO
@@ -1799,6 +1805,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    readerGPIO.Close();
 
 
 

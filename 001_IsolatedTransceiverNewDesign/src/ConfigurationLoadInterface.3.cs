@@ -1336,7 +1336,6 @@ namespace IsolatedTransceiver_NewDesign
                     Pin_Num_GPIO1 = "59";
                 }
                 else { Pin_Num_GPIO1 = "54"; }
-                // GPIO2 recognises only PD6, PD7 and PD8. PD9, PD10 and PD11 fall back to 54.
                 if (GPIO2_PIN_comboBox.Text == "PD6")
                 {
                     Pin_Num_GPIO2 = "54";
@@ -1348,6 +1347,18 @@ namespace IsolatedTransceiver_NewDesign
                 else if (GPIO2_PIN_comboBox.Text == "PD8")
                 {
                     Pin_Num_GPIO2 = "56";
+                }
+                else if (GPIO2_PIN_comboBox.Text == "PD9")
+                {
+                    Pin_Num_GPIO2 = "57";
+                }
+                else if (GPIO2_PIN_comboBox.Text == "PD10")
+                {
+                    Pin_Num_GPIO2 = "58";
+                }
+                else if (GPIO2_PIN_comboBox.Text == "PD11")
+                {
+                    Pin_Num_GPIO2 = "59";
                 }
                 else { Pin_Num_GPIO2 = "54"; }
                 if (GPIO3_PIN_comboBox.Text == "PD6")

@@ -550,43 +550,42 @@ namespace IsolatedTransceiver_NewDesign
 			{
 				str38 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
 			}
-			// SelectedIndex is a single index, so at most one of these branches runs. num then
-			// holds one bit, 1 << index, for example index 5 gives 0x20. With the error filter
-			// unchecked, or no selection (-1), num stays 0. The non-short-circuit & evaluates both
-			// sides, but the result is the same as &&.
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 0) & this.CAN_ErrFilter_checkBox00.Checked)
+			// Each ticked row adds its bit, 1 << index, as button1_Click sums them; for example
+			// rows 0 and 2 give 5. With the error filter unchecked num stays 0. The
+			// non-short-circuit & evaluates both sides, but the result is the same as &&.
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(0) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num++;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 1) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(1) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 2;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 2) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(2) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 4;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 3) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(3) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 8;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 4) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(4) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 0x10;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 5) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(5) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 0x20;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 6) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(6) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 0x40;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 7) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(7) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 0x80;
 			}
-			if ((this.ErrMaskListcheckedListBox00.SelectedIndex == 8) & this.CAN_ErrFilter_checkBox00.Checked)
+			if (this.ErrMaskListcheckedListBox00.GetItemChecked(8) & this.CAN_ErrFilter_checkBox00.Checked)
 			{
 				num += 0x100;
 			}

@@ -532,9 +532,9 @@ namespace IsolatedTransceiver_NewDesign
 
         private void label7_Click(object sender, EventArgs e)
         {
-            // The status window opens modally and blocks this form until it is closed.
-            Transceivers_status CD = new Transceivers_status();
-            CD.ShowDialog();
+            // The link opens the status window as the "Transfer status" button does, so it is
+            // handed the counters and the connected and enabled boxes.
+            checkBox3.Checked = true;
         }
 
         private void checkBox29can1_CheckedChanged(object sender, EventArgs e)

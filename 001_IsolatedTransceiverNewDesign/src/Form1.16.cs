@@ -548,9 +548,6 @@ namespace IsolatedTransceiver_NewDesign
 
 
                 }).Start();
-                // ShowDialog blocks, so the status check boxes below are only updated after the
-                // dialog closes.
-                Transceiver_transfer_status.ShowDialog();
 
                 //*******>>> update the checkbox depending on which there are connected
                 if (user.clientSocket_RS485.Connected)
@@ -575,6 +572,9 @@ namespace IsolatedTransceiver_NewDesign
                 if (SPI_TR_Enable_checkBox.Checked) { Transceiver_transfer_status.checkBox3.Checked = true; }
                 if (I2C_TR_Enable_checkBox.Checked) { Transceiver_transfer_status.checkBox8.Checked = true; }
                 //---------------------
+                // The boxes are set before ShowDialog, which blocks until the window closes; the
+                // re-entered handler has already put a fresh instance in place for this click.
+                Transceiver_transfer_status.ShowDialog();
             }
             else
             {

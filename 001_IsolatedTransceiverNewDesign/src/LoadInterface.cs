@@ -200,6 +200,7 @@ namespace IsolatedTransceiver_NewDesign
 
                         }
                     }
+                    RSReader.Close();
                 }
                 catch { }
                 // Second pass over the same file, for the RS232 elements only. It starts from the
@@ -306,6 +307,7 @@ namespace IsolatedTransceiver_NewDesign
 
                         }
                     }
+                    RSReader.Close();
                 }
                 catch { }
                 
@@ -343,34 +345,24 @@ namespace IsolatedTransceiver_NewDesign
                                         // blocks. The exception leaves the whole CAN pass, so CAN
                                         // elements later in the file are not loaded.
                                         int entero = int.Parse(Err_Maskc);
-                                        // The binary string has no leading zeros, so its length
-                                        // depends on the value. For example, 511 gives
-                                        // "111111111", nine digits, and 5 gives "101", three
-                                        // digits. A negative value gives 32 digits in two's
-                                        // complement.
-                                        string Errmaskreaded = Convert.ToString(entero, 2);
-                                        // List item k is taken from string index 8-k, counting
-                                        // from the left. For a nine-digit string, item 0 is the
-                                        // lowest bit and item 8 the highest. With a shorter
-                                        // string, such as "101" from 5, index 0 sets item 8 and
-                                        // index 2 sets item 6. The indexes past the end throw, and
-                                        // those throws are swallowed, so the lower items stay as
-                                        // they were.
-                                        try { if (Errmaskreaded.Substring(8, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(0, true); } } catch { }
-                                        // These lines only ever check items and never uncheck
-                                        // them. A mask bit of 0 leaves whatever the list showed
-                                        // before the load.
-                                        try { if (Errmaskreaded.Substring(7, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(1, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(6, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(2, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(5, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(3, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(4, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(4, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(3, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(5, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(2, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(6, true); } } catch { }
-                                        try { if (Errmaskreaded.Substring(1, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(7, true); } } catch { }
+                                        // The binary string is padded to nine digits, one per
+                                        // item (masks up to 511), so item k is taken from string
+                                        // index 8-k: 5 gives "000000101", which ticks items 0 and
+                                        // 2. Each item is set from its bit, so a 0 bit clears a
+                                        // tick shown before the load, as Form2_Load does.
+                                        string Errmaskreaded = Convert.ToString(entero, 2).PadLeft(9, '0');
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(0, Errmaskreaded.Substring(8, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(1, Errmaskreaded.Substring(7, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(2, Errmaskreaded.Substring(6, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(3, Errmaskreaded.Substring(5, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(4, Errmaskreaded.Substring(4, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(5, Errmaskreaded.Substring(3, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(6, Errmaskreaded.Substring(2, 1) == "1"); } catch { }
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(7, Errmaskreaded.Substring(1, 1) == "1"); } catch { }
                                         // A list with fewer than nine items makes SetItemChecked
                                         // throw for the missing indexes. The per-line catch keeps
                                         // the remaining bits going.
-                                        try { if (Errmaskreaded.Substring(0, 1) == "1") { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(8, true); } } catch { }                                 
+                                        try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(8, Errmaskreaded.Substring(0, 1) == "1"); } catch { }
                                         break;
 
                                     case "CAN_Filter1_Normal":
@@ -493,6 +485,7 @@ namespace IsolatedTransceiver_NewDesign
 
                             }
                         }
+                        RSReader.Close();
                     }
                     catch { }
                 
@@ -609,6 +602,7 @@ namespace IsolatedTransceiver_NewDesign
 
                             }
                         }
+                        RSReader.Close();
                     }
                     catch { }
                  // LVDS pass.
@@ -717,6 +711,7 @@ namespace IsolatedTransceiver_NewDesign
 
                          }
                      }
+                     RSReader.Close();
                  }
                  catch { }
                  // I2C pass.
@@ -787,6 +782,7 @@ namespace IsolatedTransceiver_NewDesign
                              }
                          }
                      }
+                     RSReader.Close();
 
                  }
                  catch{}
@@ -944,6 +940,7 @@ namespace IsolatedTransceiver_NewDesign
 
                                     }
                                 }
+                     RSReader.Close();
                  }
                      catch{}
                

@@ -82,6 +82,35 @@ namespace IsolatedTransceiver.Tests
             Form.EndInvoke(done);
         }
 
+        /// <summary>
+        /// Starts the action on the UI thread without waiting for it, as a click that opens a modal
+        /// window does (the window's own loop then serves later Do calls). The result completes
+        /// when the action has returned, i.e. when that window's loop has ended: wait on it after
+        /// closing the window, or Dispose's request to end the UI thread only ends that loop.
+        /// </summary>
+        public IAsyncResult Begin(Action action)
+        {
+            return Form.BeginInvoke(action);
+        }
+
+        /// <summary>The shown window of the given type, waiting up to 10 s for it.</summary>
+        public T Window<T>() where T : Form
+        {
+            for (int waited = 0; waited < 10000; waited += 50)
+            {
+                T window = Get(f => Application.OpenForms.OfType<T>().FirstOrDefault(w => w.Visible));
+                if (window != null) return window;
+                Thread.Sleep(50);
+            }
+            throw new Xunit.Sdk.XunitException("no " + typeof(T).Name + " was shown: " + string.Join(" | ", Boxes));
+        }
+
+        /// <summary>A control of another window, found by its name.</summary>
+        public static Control Control(Form window, string name)
+        {
+            return (Control)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(window);
+        }
+
         public T Get<T>(Func<Form1, T> read)
         {
             T value = default(T);
@@ -161,7 +190,9 @@ namespace IsolatedTransceiver.Tests
             {
                 box.BeginInvoke(new MethodInvoker(() =>
                 {
-                    Button button = buttons == null ? null : buttons.FirstOrDefault(b => b != null && b.DialogResult == answer);
+                    // Mono's message box buttons keep DialogResult None (their clicks set the
+                    // box's), so a button is also found by its text: "Yes", "No", "OK" …
+                    Button button = buttons == null ? null : buttons.FirstOrDefault(b => b != null && (b.DialogResult == answer || b.Text == answer.ToString()));
                     if (button != null) button.PerformClick(); else box.Close();
                 }));
             }
