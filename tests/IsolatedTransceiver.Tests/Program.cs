@@ -105,8 +105,8 @@ namespace IsolatedTransceiver.Tests
             throw new Xunit.Sdk.XunitException("no " + typeof(T).Name + " was shown: " + string.Join(" | ", Boxes));
         }
 
-        /// <summary>A control of another window, found by its name.</summary>
-        public static Control Control(Form window, string name)
+        /// <summary>A control of another window, found by its field name (on any thread).</summary>
+        public static Control ControlOf(Form window, string name)
         {
             return (Control)window.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(window);
         }

@@ -45,7 +45,7 @@ namespace IsolatedTransceiver.Tests
 
         private static int[] Ticked(Program program, Form dialog)
         {
-            CheckedListBox list = (CheckedListBox)Program.Control(dialog, "ErrMaskListcheckedListBox00");
+            CheckedListBox list = (CheckedListBox)Program.ControlOf(dialog, "ErrMaskListcheckedListBox00");
             return program.Get(f => list.CheckedIndices.Cast<int>().ToArray());
         }
 
@@ -96,10 +96,10 @@ namespace IsolatedTransceiver.Tests
                 IAsyncResult shown;
                 ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
 
-                Assert.Equal("57600", program.Get(f => Program.Control(dialog, "RS485_BaudRate_comboBox").Text));
-                Assert.Equal("4800", program.Get(f => Program.Control(dialog, "RS232_BaudRate_comboBox").Text));
-                Assert.True(program.Get(f => ((CheckBox)Program.Control(dialog, "RS485_TR_EnablecheckBox")).Checked));
-                Assert.False(program.Get(f => ((CheckBox)Program.Control(dialog, "RS232_TransceiverEnable_checkBox")).Checked));
+                Assert.Equal("57600", program.Get(f => Program.ControlOf(dialog, "RS485_BaudRate_comboBox").Text));
+                Assert.Equal("4800", program.Get(f => Program.ControlOf(dialog, "RS232_BaudRate_comboBox").Text));
+                Assert.True(program.Get(f => ((CheckBox)Program.ControlOf(dialog, "RS485_TR_EnablecheckBox")).Checked));
+                Assert.False(program.Get(f => ((CheckBox)Program.ControlOf(dialog, "RS232_TransceiverEnable_checkBox")).Checked));
                 program.Do(dialog.Close);
                 Closed(shown);
             }
@@ -120,13 +120,13 @@ namespace IsolatedTransceiver.Tests
                 ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown, "ViewconfBoardcheckBox");
                 program.Do(() =>
                 {
-                    Program.Control(dialog, "RS485_BaudRate_comboBox").Text = "19200";
-                    ((CheckBox)Program.Control(dialog, "GPIO2_checkBox")).Checked = true;
-                    Program.Control(dialog, "GPIO2_PIN_comboBox").Text = "PD9";
+                    Program.ControlOf(dialog, "RS485_BaudRate_comboBox").Text = "19200";
+                    ((CheckBox)Program.ControlOf(dialog, "GPIO2_checkBox")).Checked = true;
+                    Program.ControlOf(dialog, "GPIO2_PIN_comboBox").Text = "PD9";
                 });
                 program.Answer("save the configuration", DialogResult.Yes);
 
-                program.Do(() => ((Button)Program.Control(dialog, "button1")).PerformClick());
+                program.Do(() => ((Button)Program.ControlOf(dialog, "button1")).PerformClick());
 
                 Closed(shown);
                 Assert.Equal("19200", program.Read("RS485_BaudRate_comboBox", c => c.Text));
@@ -150,15 +150,15 @@ namespace IsolatedTransceiver.Tests
                     ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
                     program.Do(() =>
                     {
-                        Program.Control(dialog, "RS232_BaudRate_comboBox").Text = "38400";
-                        ((CheckBox)Program.Control(dialog, "CAN_ErrFilter_checkBox00")).Checked = true;
-                        CheckedListBox list = (CheckedListBox)Program.Control(dialog, "ErrMaskListcheckedListBox00");
+                        Program.ControlOf(dialog, "RS232_BaudRate_comboBox").Text = "38400";
+                        ((CheckBox)Program.ControlOf(dialog, "CAN_ErrFilter_checkBox00")).Checked = true;
+                        CheckedListBox list = (CheckedListBox)Program.ControlOf(dialog, "ErrMaskListcheckedListBox00");
                         list.SetItemChecked(0, true);
                         list.SetItemChecked(2, true);
                     });
                     program.ChooseFile(chosen);
 
-                    program.Do(() => ((Button)Program.Control(dialog, "SaveConfigbutton")).PerformClick());
+                    program.Do(() => ((Button)Program.ControlOf(dialog, "SaveConfigbutton")).PerformClick());
 
                     Assert.Equal("38400", Element(chosen, "RS232_Baud"));
                     Assert.Equal("38400", Element(Saved("RS232.xml"), "RS232_Baud"));
@@ -186,28 +186,28 @@ namespace IsolatedTransceiver.Tests
                 IAsyncResult shown;
                 ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
                 Assert.Equal(new[] { 1, 8 }, Ticked(program, dialog));
-                IAsyncResult loadShown = program.Begin(() => ((Button)Program.Control(dialog, "button2")).PerformClick());
+                IAsyncResult loadShown = program.Begin(() => ((Button)Program.ControlOf(dialog, "button2")).PerformClick());
                 LoadInterface load = program.Window<LoadInterface>();
 
-                program.Do(() => ((Button)Program.Control(load, "button2")).PerformClick());
+                program.Do(() => ((Button)Program.ControlOf(load, "button2")).PerformClick());
                 Assert.Contains("any configuration is loaded", program.Boxes);
                 Assert.True(program.Get(f => load.Visible));
 
                 program.ChooseFile(chosen);
-                program.Do(() => ((Button)Program.Control(load, "button1")).PerformClick());
+                program.Do(() => ((Button)Program.ControlOf(load, "button1")).PerformClick());
                 // From before Ok reads the chosen file until Apply rewrites it.
                 using (new FinalizersHeld())
                 {
-                    program.Do(() => ((Button)Program.Control(load, "button2")).PerformClick());
+                    program.Do(() => ((Button)Program.ControlOf(load, "button2")).PerformClick());
 
                     Closed(loadShown);
-                    Assert.Equal("38400", program.Get(f => Program.Control(dialog, "RS485_BaudRate_comboBox").Text));
+                    Assert.Equal("38400", program.Get(f => Program.ControlOf(dialog, "RS485_BaudRate_comboBox").Text));
                     // Mask 5 ticks rows 0 and 2 only, as viewing the saved files decodes it.
                     Assert.Equal(new[] { 0, 2 }, Ticked(program, dialog));
 
                     // Applied at once, the loaded values are saved over the file they came from.
                     program.Answer("save the configuration", DialogResult.Yes);
-                    program.Do(() => ((Button)Program.Control(dialog, "button1")).PerformClick());
+                    program.Do(() => ((Button)Program.ControlOf(dialog, "button1")).PerformClick());
                     Closed(shown);
                     Assert.Equal("38400", Element(chosen, "RS485_Baud"));
                     Assert.Equal("5", Element(chosen, "CAN_Err_Mask"));
@@ -239,7 +239,7 @@ namespace IsolatedTransceiver.Tests
                 IAsyncResult shown = program.Begin(() => ((CheckBox)program.Control("checkBox3")).Checked = true);
                 Transceivers_status status = program.Window<Transceivers_status>();
 
-                Assert.True(program.WaitUntil(f => Program.Control(status, "RS485_TX_label").Text == "0.005"));
+                Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.005"));
                 Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
                 Assert.True(program.Get(f => status.checkBox9.Checked));
                 Assert.False(program.Get(f => status.CAN0_TransferStatuscheckBox.Checked));
@@ -250,7 +250,7 @@ namespace IsolatedTransceiver.Tests
                 Label link = (Label)program.Control("label7");
                 shown = program.Begin(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty }));
                 status = program.Window<Transceivers_status>();
-                Assert.True(program.WaitUntil(f => Program.Control(status, "RS485_TX_label").Text == "0.005"));
+                Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.005"));
                 Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
                 program.Do(status.Close);
                 Closed(shown);
