@@ -245,6 +245,8 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    // Closed, so that a later Use changes can write the file again.
+                    Tr.Close();
                 }
 
                 string XMLpath_RS232;
@@ -460,6 +462,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    Tr2.Close();
                 }
 
                 string XMLpath_CAN;
@@ -921,6 +924,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    Tr3.Close();
                 }
 
                 string XMLpath_SPI;
@@ -1119,6 +1123,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    Tr4.Close();
                 }
 
                 string XMLpath_SPORT;
@@ -1329,6 +1334,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    Tr5.Close();
                 }
 
                 string XMLpath_I2C;
@@ -1430,6 +1436,7 @@ namespace IsolatedTransceiver_NewDesign
                             }
                         }
                     }
+                    Tr6.Close();
                 }
 
                 string XMLpath_GPIO;
@@ -1832,6 +1839,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                     }
                 }       
+                Tr7.Close();
             // The screen is switched only after every file has loaded. An exception while parsing
             // leaves the current panels as they are.
             this.Board_Config_panel.Visible = true;

@@ -110,12 +110,21 @@ namespace IsolatedTransceiver.Tests
                 Type(program, "RS485_BaudRate_comboBox", "57600");
                 Type(program, "LVDS_WordSizecomboBox", "8");
                 Tick(program, "LVDS_TR_Enable_checkBox");
-                Click(program, "CancelChangesBoardbutton");
+                using (new FinalizersHeld())
+                {
+                    Click(program, "CancelChangesBoardbutton");
 
-                Assert.Equal("4800", program.Read("RS485_BaudRate_comboBox", c => c.Text));
-                Assert.Equal("16", program.Read("LVDS_WordSizecomboBox", c => c.Text));
-                Assert.False(program.Read("LVDS_TR_Enable_checkBox", c => ((CheckBox)c).Checked));
-                Assert.True(program.Read("Board_Config_panel", c => c.Visible));
+                    Assert.Equal("4800", program.Read("RS485_BaudRate_comboBox", c => c.Text));
+                    Assert.Equal("16", program.Read("LVDS_WordSizecomboBox", c => c.Text));
+                    Assert.False(program.Read("LVDS_TR_Enable_checkBox", c => ((CheckBox)c).Checked));
+                    Assert.True(program.Read("Board_Config_panel", c => c.Visible));
+
+                    // The files Cancel read are closed again: the next Use changes saves.
+                    Tick(program, "Configure_Initial_checkBox");
+                    Type(program, "RS485_BaudRate_comboBox", "19200");
+                    Click(program, "UseChangesBoard_button");
+                    Assert.Contains("<RS485_Baud >19200</RS485_Baud >", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RS485.xml")));
+                }
             }
         }
 
