@@ -353,27 +353,6 @@ namespace IsolatedTransceiver_NewDesign
         }
 
         /// <summary>
-        /// Parses hex digit pairs into bytes, one byte per two characters. An odd last character is
-        /// dropped by the length / 2. A pair that does not parse leaves that byte at 0.
-        /// </summary>
-        static byte[] ToByteArray2(String HexString)
-        {
-            int NumberChars = HexString.Length;
-            byte[] bytes = new byte[NumberChars / 2];
-            for (int i = 0; i < NumberChars; i += 2)
-            {
-                try
-                {
-                    bytes[i / 2] = Convert.ToByte(HexString.Substring(i, 2), 16);
-                }
-                catch
-                {
-                }
-            }
-            return bytes;
-        }
-
-        /// <summary>
         /// Sends one line of hex digits as raw bytes. An odd-length line gets a 0 put in front of
         /// its last digit, so "ABC" is sent as {0xAB, 0x0C}.
         /// </summary>
@@ -388,7 +367,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 pairHex = HexPaired;
             }
-            byte[] buffer_RS232 = ToByteArray2(pairHex);
+            byte[] buffer_RS232 = RS485_DataTransfer.ToByteArray2(pairHex);
 
             try
             {
@@ -605,7 +584,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         else
                         {
-                            byte[] buffer_RS232 = ToByteArray2(RS232FirstHexChar + e.KeyChar.ToString());
+                            byte[] buffer_RS232 = RS485_DataTransfer.ToByteArray2(RS232FirstHexChar + e.KeyChar.ToString());
                             try
                             {
                                 user.clientSocket_RS232.Send(buffer_RS232);

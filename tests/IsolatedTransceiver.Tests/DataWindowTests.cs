@@ -90,7 +90,7 @@ namespace IsolatedTransceiver.Tests
 
         private static void Click(Program program, Form window, string name)
         {
-            Control control = program.Control(window, name);
+            Control control = Program.ControlOf(window, name);
             program.Do(() =>
             {
                 if (control is CheckBox) ((CheckBox)control).Checked = true; else ((Button)control).PerformClick();
@@ -99,14 +99,14 @@ namespace IsolatedTransceiver.Tests
 
         private static void Set(Program program, Form window, string name, string text)
         {
-            Control control = program.Control(window, name);
+            Control control = Program.ControlOf(window, name);
             program.Do(() => control.Text = text);
         }
 
         /// <summary>Waits until the window's receive box holds the text (10 s at most).</summary>
         private static string Received(Program program, Form window, Channel channel, string part)
         {
-            Control box = program.Control(window, channel.ReceiveBox);
+            Control box = Program.ControlOf(window, channel.ReceiveBox);
             program.WaitUntil(f => box.Text.Contains(part));
             return program.Get(f => box.Text);
         }
@@ -127,7 +127,7 @@ namespace IsolatedTransceiver.Tests
                 Connect(program, RS232, RS485);
                 Form window = Open(program, RS232);
                 StandIn.WaitFor(board, "9600 root/deconnect: Socket=2");
-                Control caption = program.Control(window, "RS232_Interface_comboBox"), address = program.Control(window, "BoardAddresslabel");
+                Control caption = Program.ControlOf(window, "RS232_Interface_comboBox"), address = Program.ControlOf(window, "BoardAddresslabel");
                 Assert.Equal("RS232/UART3", program.Get(f => caption.Text));
                 Assert.Equal("IP:" + StandIn.Address, program.Get(f => address.Text));
 
@@ -228,7 +228,7 @@ namespace IsolatedTransceiver.Tests
                 Connect(program, CAN0, RS485);
                 Form window = Open(program, CAN0);
                 Click(program, window, "CAN0_Auto_checkBox");
-                program.Type(program.Control(window, CAN0.SendBox), "1AB:CDEF\r");
+                program.Type(Program.ControlOf(window, CAN0.SendBox), "1AB:CDEF\r");
                 StandIn.WaitFor(board, "9600 CAN_Data/CAN_ID1: CAN_ID1=1AB CAN_COMMAND1=CDEF");
 
                 program.ChooseFile(file);
@@ -277,7 +277,7 @@ namespace IsolatedTransceiver.Tests
             {
                 Form window = OpenI2C(program, "Master", "Read");
                 Click(program, window, "I2C_Auto_checkBox");
-                program.Type(program.Control(window, I2C.SendBox), "ab");
+                program.Type(Program.ControlOf(window, I2C.SendBox), "ab");
                 StandIn.WaitFor(board, "9200 echo 2 bytes: 41-42");
                 Assert.Equal("AB", Received(program, window, I2C, "AB"));
             }

@@ -137,12 +137,6 @@ namespace IsolatedTransceiver.Tests
             return Get(f => read(control));
         }
 
-        /// <summary>A control of another window, found by its name.</summary>
-        public Control Control(Form window, string name)
-        {
-            return Get(f => window.Controls.Find(name, true).FirstOrDefault());
-        }
-
         /// <summary>
         /// Types the characters into a text box as the keyboard would ('\r' is Enter): each one
         /// goes through the box's KeyPress handlers and, unless they handle it, into the box.
