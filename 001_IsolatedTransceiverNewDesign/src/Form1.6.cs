@@ -18,10 +18,10 @@ namespace IsolatedTransceiver_NewDesign
     {
 
         /// <summary>
-        /// Runs forever on its own thread and acts as the heartbeat sender. Each pass rebuilds the
+        /// Runs on its own thread and acts as the heartbeat sender. Each pass rebuilds the
         /// request from WatchDog.xml, sends it while the config socket is connected, and counts
-        /// unanswered beats in i_watch. On the third unanswered pass it tears down every link and
-        /// resets the panels. Each pass ends with a 20.5 s sleep, so the board has roughly two
+        /// unanswered beats in i_watch. On the third unanswered pass, or when the link drops, it
+        /// tears down every link, resets the panels and ends; the next connect starts a new one. Each pass ends with a 20.5 s sleep, so the board has roughly two
         /// periods (about 41 s) to reply before teardown.
         /// </summary>
         public void watch_dog()
@@ -120,7 +120,9 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 t2.Start();
                             }
-                            else if (t2.ThreadState == System.Threading.ThreadState.Stopped || t2.ThreadState == System.Threading.ThreadState.AbortRequested || t2.ThreadState == System.Threading.ThreadState.Suspended)
+                            // A reader that has ended (a thread that aborted itself may report
+                            // Stopped together with AbortRequested) is replaced by a new one.
+                            else if ((t2.ThreadState & (System.Threading.ThreadState.Stopped | System.Threading.ThreadState.AbortRequested | System.Threading.ThreadState.Suspended)) != 0)
                             {
                                 t2 = new Thread(new ThreadStart(watch_dog2));
                                 t2.Start();
@@ -241,6 +243,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 MessageBox.Show("Board disconnected");
                             }
+                            return;
                         }
                     }
                     else if (sock_conf_enable)
@@ -336,6 +339,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             MessageBox.Show("Board disconnected");
                         }
+                        return;
                     }
                     // Sets the heartbeat period, and with it the roughly 41 s window before the
                     // teardown at count 3.

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -159,6 +160,28 @@ namespace IsolatedTransceiver.Tests
                 Assert.True(program.Read("Initial_Menu_BoardConfigpanel", c => c.Visible));
                 Assert.False(program.Read("DATAMenupanel", c => c.Visible));
                 Assert.False(program.Read("RS485_Data_panel", c => c.Visible));
+            }
+        }
+
+        [Fact]
+        public void AfterAReconnectTheHeartbeatIsReadAndTheBoardStaysConnected()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                Connect(program);
+                StandIn.WaitFor(board, "9600 root/Watch_Dog:");
+                Click(program, "disconnectcheckBox");
+                StandIn.WaitFor(board, "9600 closed");
+                // Disconnect suspends the heartbeat loop for good; left behind, it must not keep the runner alive.
+                program.Field<Thread>("t1").IsBackground = true;
+                Click(program, "Connect_ToBoard_checkBox");
+                Assert.True(program.WaitUntil(f => board.Log.Count(l => l.Contains("root/Watch_Dog")) == 2));
+                Assert.True(program.WaitUntil(f => program.Field<int>("i_watch") == 0));
+                // The next beat, 20.5 s later, is answered and read too.
+                Assert.True(program.WaitUntil(f => board.Log.Count(l => l.Contains("root/Watch_Dog")) == 3, 25000));
+                Assert.True(program.WaitUntil(f => program.Field<int>("i_watch") == 0));
+                Assert.Equal("Connected", program.Read("Board_status_label", c => c.Text));
             }
         }
 
