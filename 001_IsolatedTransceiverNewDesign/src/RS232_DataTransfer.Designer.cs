@@ -346,6 +346,7 @@ namespace IsolatedTransceiver_NewDesign
             this.RS232_senddataformat_comboBox.Name = "RS232_senddataformat_comboBox";
             this.RS232_senddataformat_comboBox.Size = new System.Drawing.Size(77, 21);
             this.RS232_senddataformat_comboBox.TabIndex = 13;
+            this.RS232_senddataformat_comboBox.SelectedIndexChanged += new System.EventHandler(this.RS232_senddataformat_comboBox_SelectedIndexChanged);
             // 
             // RS232_SendData_textBox
             // 
