@@ -1050,5 +1050,36 @@ namespace IsolatedTransceiver_NewDesign
 
         }
         #endregion Methods
+
+        /// <summary>
+        /// Run on a worker thread by I2C_ReceiveData_TextBox_TextChanged. When data has arrived
+        /// and no I2C_DataTransfer window is open, it shows the I2C data panel in front on the UI
+        /// thread, as the RS485, RS232, LVDS and CAN0 receive handlers do for their panels.
+        /// </summary>
+        private void I2C_DataTransferFunction(string receivedData, int length)
+        {
+            if (length <= 0 || string.IsNullOrEmpty(receivedData))
+            {
+                return;
+            }
+            try
+            {
+                Invoke((MethodInvoker)delegate
+                {
+                    if (Application.OpenForms.OfType<I2C_DataTransfer>().Count() > 0)
+                    {
+                        return;
+                    }
+                    I2C_Data_panel.Visible = true; click_confpanel.Visible = false;
+                    I2C_Data_panel.Dock = DockStyle.Fill;
+                    I2C_panel.Visible = false;
+                    Initial_panel.Visible = false;
+                    I2C_Data_panel.BringToFront();
+                });
+            }
+            catch
+            {
+            }
+        }
     }
 }

@@ -1188,5 +1188,11 @@ namespace IsolatedTransceiver_NewDesign
             RS232_ReceiveData_textBox.Text = data1;
         }
         #endregion
+
+        private string substring = "";
+        private string returndata1 = "";
+        private bool isBatteryValues_found;
+        private bool isBatteryValues_found_Remote;
+        private bool isBatteryvalues_found_Remote_FirstTime;
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using calvoTor;
 
 namespace IsolatedTransceiver_NewDesign
 {
@@ -9600,74 +9598,5 @@ namespace IsolatedTransceiver_NewDesign
         private System.Windows.Forms.RadioButton Radio_CAN1_rbtn;
         private System.Windows.Forms.TextBox LoadFrom_textBox;
         private System.Windows.Forms.TextBox LoadFromtextBox;
-        private string substring = "";
-        private string returndata1 = "";
-        private bool isBatteryValues_found;
-        private bool isBatteryValues_found_Remote;
-        private bool isBatteryvalues_found_Remote_FirstTime;
-
-        /// <summary>
-        /// Run on a worker thread by I2C_ReceiveData_TextBox_TextChanged. When data has arrived
-        /// and no I2C_DataTransfer window is open, it shows the I2C data panel in front on the UI
-        /// thread, as the RS485, RS232, LVDS and CAN0 receive handlers do for their panels.
-        /// </summary>
-        private void I2C_DataTransferFunction(string receivedData, int length)
-        {
-            if (length <= 0 || string.IsNullOrEmpty(receivedData))
-            {
-                return;
-            }
-            if (IsDisposed || !IsHandleCreated)
-            {
-                return;
-            }
-            try
-            {
-                Invoke((MethodInvoker)delegate
-                {
-                    if (Application.OpenForms.OfType<I2C_DataTransfer>().Count() > 0)
-                    {
-                        return;
-                    }
-                    I2C_Data_panel.Visible = true; click_confpanel.Visible = false;
-                    I2C_Data_panel.Dock = DockStyle.Fill;
-                    I2C_panel.Visible = false;
-                    Initial_panel.Visible = false;
-                    I2C_Data_panel.BringToFront();
-                });
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
-        }
-
-        /// <summary>
-        /// Sends the SPI_comm dialog's answer "id;function;var;value" on the SPI channel as text,
-        /// the way SPI_SendDatabutton_Click sends typed text in ASCII. A dialog closed without an
-        /// answer gives ";;;" (all four fields empty) and nothing is sent.
-        /// </summary>
-        private void TMB_command_processor(string command)
-        {
-            if (command == null || command.Replace(";", "").Trim().Length == 0)
-            {
-                return;
-            }
-            try
-            {
-                user.Send_Data_To_Transceiver(user.clientSocket_SPI, command);
-            }
-            catch
-            {
-                using (new TimedDialog(800))
-                {
-                    MessageBox.Show("Data Not Sent");
-                }
-            }
-            SPI_VAR_TX = SPI_VAR_TX + (command.Length) / 1000.000;
-            SPI_TX_DATA = SPI_VAR_TX.ToString();
-        }
     }
 }

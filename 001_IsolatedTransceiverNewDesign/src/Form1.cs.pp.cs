@@ -1216,6 +1216,32 @@ namespace IsolatedTransceiver_NewDesign
                 }
             }
         }
+
+        /// <summary>
+        /// Sends the SPI_comm dialog's answer "id;function;var;value" on the SPI channel as text,
+        /// the way SPI_SendDatabutton_Click sends typed text in ASCII. A dialog closed without an
+        /// answer gives ";;;" (all four fields empty) and nothing is sent.
+        /// </summary>
+        private void TMB_command_processor(string command)
+        {
+            if (command.Replace(";", "").Trim().Length == 0)
+            {
+                return;
+            }
+            try
+            {
+                user.Send_Data_To_Transceiver(user.clientSocket_SPI, command);
+            }
+            catch
+            {
+                using (new TimedDialog(800))
+                {
+                    MessageBox.Show("Data Not Sent");
+                }
+            }
+            SPI_VAR_TX = SPI_VAR_TX + (command.Length) / 1000.000;
+            SPI_TX_DATA = SPI_VAR_TX.ToString();
+        }
     }
 
 
