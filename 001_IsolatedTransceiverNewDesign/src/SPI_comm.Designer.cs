@@ -64,7 +64,6 @@ namespace IsolatedTransceiver_NewDesign
             this.Sendid_textBox.Name = "Sendid_textBox";
             this.Sendid_textBox.Size = new System.Drawing.Size(268, 20);
             this.Sendid_textBox.TabIndex = 3;
-            this.Sendid_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Send_KeyPress);
             // 
             // label3
             // 
@@ -80,7 +79,6 @@ namespace IsolatedTransceiver_NewDesign
             this.Sendfunction_textBox.Name = "Sendfunction_textBox";
             this.Sendfunction_textBox.Size = new System.Drawing.Size(268, 20);
             this.Sendfunction_textBox.TabIndex = 5;
-            this.Sendfunction_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Send_KeyPress);
             // 
             // label4
             // 
@@ -96,7 +94,6 @@ namespace IsolatedTransceiver_NewDesign
             this.Sendvar_textBox.Name = "Sendvar_textBox";
             this.Sendvar_textBox.Size = new System.Drawing.Size(268, 20);
             this.Sendvar_textBox.TabIndex = 7;
-            this.Sendvar_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Send_KeyPress);
             // 
             // label5
             // 
@@ -112,7 +109,6 @@ namespace IsolatedTransceiver_NewDesign
             this.Sendvalue_textBox.Name = "Sendvalue_textBox";
             this.Sendvalue_textBox.Size = new System.Drawing.Size(268, 20);
             this.Sendvalue_textBox.TabIndex = 9;
-            this.Sendvalue_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Send_KeyPress);
             // 
             // OK_button
             // 

@@ -27,13 +27,10 @@ namespace IsolatedTransceiver_NewDesign
         {
             InitializeComponent();
 
-            string[] parts = (text ?? "").Split(new char[] { ';' }, 4);
-            if (parts.Length > 0 && parts[0] != "")
-            {
-                this.Text = parts[0];
-            }
-            label1.Text = parts.Length > 1 ? parts[1] : "";
-            SPI_Data_textBox.Text = parts.Length > 3 ? parts[3] : "";
+            string[] parts = text.Split(new char[] { ';' }, 4);
+            this.Text = parts[0];
+            label1.Text = parts[1];
+            SPI_Data_textBox.Text = parts[3];
             SPI_Data_textBox.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, SPI_Data_textBox.Font.Size);
         }
 
@@ -44,18 +41,6 @@ namespace IsolatedTransceiver_NewDesign
             Sendvar = Sendvar_textBox.Text;
             Sendvalue = Sendvalue_textBox.Text;
             DialogResult = DialogResult.OK;
-        }
-
-        /// <summary>
-        /// ";" separates the answer's fields in the command Form1 builds, so it cannot be typed
-        /// into one of them.
-        /// </summary>
-        private void Send_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (e.KeyChar == ';')
-            {
-                e.Handled = true;
-            }
         }
     }
 }

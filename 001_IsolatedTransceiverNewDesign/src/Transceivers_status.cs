@@ -56,37 +56,18 @@ namespace IsolatedTransceiver_NewDesign
 
         private void ShowAmounts()
         {
-            RS485_TX_label.Text = Amount(RS485_TX_DATA);
-            RS485_RX_label.Text = Amount(RS485_RX_DATA);
-            RS232_TX_label.Text = Amount(RS232_TX_DATA);
-            RS232_RX_label.Text = Amount(RS232_RX_DATA);
-            CAN0_TX_label.Text = Amount(CAN0_TX_DATA);
-            CAN0_RX_label.Text = Amount(CAN0_RX_DATA);
-            LVDS_TX_label.Text = Amount(LVDS_TX_DATA);
-            LVDS_RX_label.Text = Amount(LVDS_RX_DATA);
-            SPI_TX_label.Text = Amount(SPI_TX_DATA);
-            SPI_RX_label.Text = Amount(SPI_RX_DATA);
-            I2C_TX_label.Text = Amount(I2C_TX_DATA);
-            I2C_RX_label.Text = Amount(I2C_RX_DATA);
-        }
-
-        /// <summary>
-        /// A counter that was never set (empty or null) shows as 0. Form1 writes its counters with
-        /// double.ToString, so a number is shown with at most three decimals; any other text is
-        /// shown as it is.
-        /// </summary>
-        private static string Amount(string data)
-        {
-            double value;
-            if (string.IsNullOrEmpty(data))
-            {
-                return "0";
-            }
-            if (double.TryParse(data, out value))
-            {
-                return value.ToString("0.###");
-            }
-            return data;
+            RS485_TX_label.Text = RS485_TX_DATA;
+            RS485_RX_label.Text = RS485_RX_DATA;
+            RS232_TX_label.Text = RS232_TX_DATA;
+            RS232_RX_label.Text = RS232_RX_DATA;
+            CAN0_TX_label.Text = CAN0_TX_DATA;
+            CAN0_RX_label.Text = CAN0_RX_DATA;
+            LVDS_TX_label.Text = LVDS_TX_DATA;
+            LVDS_RX_label.Text = LVDS_RX_DATA;
+            SPI_TX_label.Text = SPI_TX_DATA;
+            SPI_RX_label.Text = SPI_RX_DATA;
+            I2C_TX_label.Text = I2C_TX_DATA;
+            I2C_RX_label.Text = I2C_RX_DATA;
         }
     }
 }
