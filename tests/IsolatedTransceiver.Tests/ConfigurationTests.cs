@@ -216,7 +216,7 @@ namespace IsolatedTransceiver.Tests
                 // The program runs from another folder than its own, as from a shortcut: the
                 // address file must still reach the board.
                 string folder = Environment.CurrentDirectory;
-                string elsewhere = Path.Combine(Path.GetTempPath(), "it-ip-" + Guid.NewGuid().ToString("N"));
+                string elsewhere = Path.Combine(Path.GetTempPath(), "elsewhere");
                 Directory.CreateDirectory(elsewhere);
                 try
                 {

@@ -68,7 +68,7 @@ namespace IsolatedTransceiver.Tests
 
         private string NewFile(string text)
         {
-            string path = Path.Combine(Path.GetTempPath(), "datapanel-" + Guid.NewGuid().ToString("N") + ".txt");
+            string path = Path.Combine(Path.GetTempPath(), "data" + files.Count + ".txt");
             files.Add(path);
             if (text != null) File.WriteAllText(path, text);
             return path;

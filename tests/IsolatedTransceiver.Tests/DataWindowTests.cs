@@ -196,7 +196,7 @@ namespace IsolatedTransceiver.Tests
         public void LogToFileAppendsEachBlockAsReceived(string name)
         {
             Channel channel = Channels.First(c => c.Window.Name.StartsWith(name));
-            string log = Path.Combine(Path.GetTempPath(), "i11-" + name + "-log.txt");
+            string log = Path.Combine(Path.GetTempPath(), "log.txt");
             File.Delete(log);
             using (Board board = StandIn.Start())
             using (Program program = new Program())
@@ -215,12 +215,13 @@ namespace IsolatedTransceiver.Tests
                 Assert.Contains("hello", logged);
                 Assert.DoesNotContain("\0", logged);
             }
+            File.Delete(log);
         }
 
         [Fact]
         public void CanIdsWithHexLettersAreSentTypedAndFromAFileAndCheckedAsHex()
         {
-            string file = Path.Combine(Path.GetTempPath(), "i11-can.txt");
+            string file = Path.Combine(Path.GetTempPath(), "can.txt");
             File.WriteAllText(file, "7A5:R\r\n1A2B3C4D:0102\r\n");
             using (Board board = StandIn.Start())
             using (Program program = new Program())
@@ -242,6 +243,7 @@ namespace IsolatedTransceiver.Tests
                 Assert.Contains(" File Format Is Wrong", program.Boxes);
                 Assert.DoesNotContain(board.Log, l => l.Contains("CAN_ID1=FFF"));
             }
+            File.Delete(file);
         }
 
         [Fact]
@@ -299,7 +301,7 @@ namespace IsolatedTransceiver.Tests
         [Fact]
         public void AnI2cMasterWriteFileSendsEveryLine()
         {
-            string file = Path.Combine(Path.GetTempPath(), "i11-i2c-write.txt");
+            string file = Path.Combine(Path.GetTempPath(), "i2c.txt");
             File.WriteAllText(file, "AB12\r\nCD34\r\n");
             using (Board board = StandIn.Start())
             using (Program program = new Program())
@@ -309,6 +311,7 @@ namespace IsolatedTransceiver.Tests
                 Click(program, window, "checkBox1");
                 Assert.Equal("AB12CD34", Received(program, window, I2C, "CD34"));
             }
+            File.Delete(file);
         }
     }
 }

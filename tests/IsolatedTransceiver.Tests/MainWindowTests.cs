@@ -2,7 +2,7 @@ using Xunit;
 
 namespace IsolatedTransceiver.Tests
 {
-    /// <summary>The program starts as Program.Main starts it.</summary>
+    /// <summary>The main window as the harness starts it: a new Form1 under Application.Run.</summary>
     public class MainWindowTests
     {
         [Fact]

@@ -10,9 +10,10 @@ using IsolatedTransceiver_NewDesign;
 namespace IsolatedTransceiver.Tests
 {
     /// <summary>
-    /// Runs the program's main window as Program.Main does, on a UI thread of its own, and acts as
-    /// the user: sets controls on that thread and answers the modal boxes its paths open (under
-    /// Mono a message box or file dialog is a form of its own), recording each message box text.
+    /// Runs a new Form1 with Application.Run on an STA thread of its own (without Program.Main's
+    /// visual-style calls), and acts as the user: sets controls on that thread and answers the
+    /// modal boxes its paths open (under Mono a message box or file dialog is a form of its own),
+    /// recording each message box text.
     /// </summary>
     internal sealed class Program : IDisposable
     {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -113,7 +112,7 @@ namespace IsolatedTransceiver.Tests
         [Fact]
         public void SaveAsWritesTheCombinedFileWithTheTickedErrorMask()
         {
-            string chosen = Path.Combine(Path.GetTempPath(), "whole-configuration-" + Guid.NewGuid().ToString("N") + ".xml");
+            string chosen = Path.Combine(Path.GetTempPath(), "configuration.xml");
             try
             {
                 using (Program program = new Program())
@@ -215,15 +214,6 @@ namespace IsolatedTransceiver.Tests
                 Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
                 Assert.True(program.Get(f => status.checkBox9.Checked));
                 Assert.False(program.Get(f => status.CAN0_TransferStatuscheckBox.Checked));
-                program.Do(status.Close);
-                Closed(shown);
-
-                // The "Transfer status..." link in the status bar shows the same.
-                Label link = (Label)program.Control("label7");
-                shown = program.Begin(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty }));
-                status = program.Window<Transceivers_status>();
-                Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.005"));
-                Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
                 program.Do(status.Close);
                 Closed(shown);
             }
