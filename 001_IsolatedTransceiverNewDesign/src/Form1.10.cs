@@ -146,7 +146,9 @@ namespace IsolatedTransceiver_NewDesign
         }
         private void OutputUpdateCallback_i2c_2(string data44)
         {
-            // Replies are appended, so successive reads build up in the box.
+            // Replies are appended, so successive reads build up in the box; the RX counter
+            // grows by each reply's length.
+            I2C_VAR_RX = I2C_VAR_RX + (data44.Length / 1000.0);
             I2C_ReceiveData_TextBox.Text += data44;
         }
 

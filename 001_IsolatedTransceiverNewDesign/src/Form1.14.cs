@@ -49,15 +49,14 @@ namespace IsolatedTransceiver_NewDesign
 
         private void button37_Click(object sender, EventArgs e)
         {
-            // OddData is the length of the whole text box, not of the current line, so every line
-            // in the loop is tested and trimmed against the total character count.
-            int OddData = I2C_SendDatatextBox.TextLength;
-            string data = I2C_SendDatatextBox.Text;
-
             // Each line of the send box is handled on its own pass, but the counter update further
             // down adds the full text length once per line.
             foreach (string I2CSendData in I2C_SendDatatextBox.Lines)
             {
+                // OddData is the length of the current line, so each line is tested and trimmed
+                // against its own character count.
+                int OddData = I2CSendData.Length;
+                string data = I2CSendData;
                 int even, quarter, half;
                 // Both try blocks swallow every exception, including socket failures, so a failed
                 // send is silent and the counter is not updated.
@@ -95,9 +94,7 @@ namespace IsolatedTransceiver_NewDesign
                             // characters. For a length of 9 it sends the first 8.
                             if ((OddData > 3) && (even != 0) && (quarter == 0))
                             {
-                                // The characters are copied from data, the whole text, not from
-                                // I2CSendData, so this branch sends a prefix of the entire box
-                                // rather than of the current line.
+                                // The characters are copied from data, the current line.
                                 for (j1 = 0; j1 < OddData - (even + (2 * quarter)); j1++)
                                 {
                                     odd += data[j1];
@@ -155,9 +152,9 @@ namespace IsolatedTransceiver_NewDesign
 
         private void I2C_ReceiveData_TextBox_TextChanged(object sender, EventArgs e)
         {
-             // Spaces are removed before counting. Setting Text here raises TextChanged again;
-             // that second pass finds no spaces and performs the scroll, counting and forwarding
-             // steps a second time.
+             // Spaces are removed before forwarding. Setting Text here raises TextChanged again;
+             // that second pass finds no spaces and performs the scroll, counter text and
+             // forwarding steps a second time.
              if (I2C_ReceiveData_TextBox.Text.Contains(" "))
             {
                 I2C_ReceiveData_TextBox.Text = I2C_ReceiveData_TextBox.Text.Replace(" ", "");                
@@ -170,9 +167,7 @@ namespace IsolatedTransceiver_NewDesign
             I2C_ReceiveData_TextBox.SelectionStart = I2C_ReceiveData_TextBox.Text.Length;
             I2C_ReceiveData_TextBox.ScrollToCaret();
 
-            // The RX counter adds the whole current text length divided by 1000 on every change,
-            // so earlier text is counted again each time.
-            I2C_VAR_RX = I2C_VAR_RX + (I2C_ReceiveData_TextBox.Text.Length / 1000.0);
+            // The RX counter grows by each chunk as it is appended (OutputUpdateCallback_i2c_2).
             I2C_RX_DATA = I2C_VAR_RX.ToString();
 
             // The data is forwarded only when no I2C_DataTransfer window is open; while one is

@@ -221,17 +221,16 @@ namespace IsolatedTransceiver_NewDesign
 			{
 
 			}
-			// fullstr is computed but never stored, so opening I2C does not change I2C_Status or
-			// the status line.
-			string fullstr = "";
 			if ((user.clientSocket_I2C.Connected == true) && (I2C_checkBox.Checked == true) && (I2C_TR_Enable_checkBox.Checked == true))
 			{
-				fullstr = I2C_Protocol_comboBox.Text + "/" + I2C_Interface_comboBox.Text + ",";
+				I2C_Status = I2C_Protocol_comboBox.Text + "/" + I2C_Interface_comboBox.Text + ",";
 			}
 			else
 			{
-				fullstr = "";
+				I2C_Status = "";
 			}
+			if (board_State == true) EnableTransceiverslabel.Text = RS485_Status + RS232_Status + LVDS_Status + SPI_Status + CAN0_Status + CAN1_Status + GPIO_Status + I2C_Status;
+			else EnableTransceiverslabel.Text = "";
 		}
 
 

@@ -221,15 +221,14 @@ namespace IsolatedTransceiver_NewDesign
                                 String[] ParserSending = item.Split(':');
                                 try
                                 {
-                                    // int.Parse reads the identifier as decimal, so a hex
-                                    // identifier with letters throws and the line is silently
-                                    // dropped by the outer catch.
-                                    int ParserSendingItemId = int.Parse(ParserSending[0]);
+                                    // The identifier is read as hex (up to FFFFFFFF =
+                                    // 4294967295); one that is not hex throws and the line is
+                                    // silently dropped by the outer catch.
+                                    long ParserSendingItemId = Convert.ToInt64(ParserSending[0], 16);
                                     try
                                     {
                                         // The identifier must be 0..2047 or
-                                        // 0x08000000..0xffffffff; because it is an int, values
-                                        // above int.MaxValue never reach here. Data must be "R" or
+                                        // 0x08000000..0xffffffff. Data must be "R" or
                                         // an even length from 2 to 16. The trailing length 5..8
                                         // terms are OR'ed outside the range group, so any 5- to
                                         // 8-character identifier with a ':' passes regardless of
@@ -516,11 +515,9 @@ namespace IsolatedTransceiver_NewDesign
                                 try
                                 {
                                     I2C_TRX.Send_Data_To_Transceiver(user.clientSocket_I2C, itemfile);
-                                    // The counter grows by the whole box length divided by 1000
-                                    // for every line sent, not by that line's length. With 3 lines
-                                    // of "3F" the box holds 12 characters, so it grows by 3 ×
-                                    // 0.012 = 0.036.
-                                    I2C_VAR_TX = I2C_VAR_TX + (((double)I2C_SendDatatextBox.Text.Length / (double)1000));
+                                    // The counter grows by the length of the line sent divided
+                                    // by 1000; 3 lines of "3F" add 0.006.
+                                    I2C_VAR_TX = I2C_VAR_TX + (((double)itemfile.Length / (double)1000));
             I2C_TX_DATA = I2C_VAR_TX.ToString();
 
                                 }
@@ -655,7 +652,7 @@ else if (I2C_Mode_comboBox.Text == "Master" & I2C_WR_FlagcomboBox.Text == "Write
                                         try
                                         {
                                             I2C_TRX.Send_Data_To_Transceiver(user.clientSocket_I2C, itemfile);
-                                            I2C_VAR_TX = I2C_VAR_TX + (((double)I2C_SendDatatextBox.Text.Length / (double)1000));
+                                            I2C_VAR_TX = I2C_VAR_TX + (((double)itemfile.Length / (double)1000));
                     I2C_TX_DATA = I2C_VAR_TX.ToString();
 
                                         }

@@ -36,10 +36,8 @@ namespace IsolatedTransceiver_NewDesign
             LVDS_ReceiveData_textbox.SelectionStart = LVDS_ReceiveData_textbox.Text.Length;
             LVDS_ReceiveData_textbox.ScrollToCaret();
 
-            // The received-data counter grows by the whole box length on every change, not by the
-            // new part; appending 10 chars to a 990-char box adds 1.0, not 0.01, so repeated
-            // appends count earlier text again.
-            LVDS_VAR_RX += (LVDS_ReceiveData_textbox.Text.Length / 1000.00);
+            // The received-data counter grows by each chunk as it is appended (see
+            // OutputUpdateCallback_sport_2); here its text is refreshed.
             LVDS_RX_DATA = LVDS_VAR_RX.ToString();
 
             // Switching to the data panel only happens when no LVDS_DataTransfer window is open
@@ -664,7 +662,6 @@ namespace IsolatedTransceiver_NewDesign
             RS485_ReceiveData_textBox.SelectionStart = RS485_ReceiveData_textBox.Text.Length;
             RS485_ReceiveData_textBox.ScrollToCaret();
 
-            RS485_VAR_RX += (RS485_ReceiveData_textBox.Text.Length / 1000.00);
             RS485_RX_DATA = RS485_VAR_RX.ToString();
             // The receive format field is refreshed from its combo box on each receive, so a
             // format change takes effect with the next data.
@@ -809,15 +806,12 @@ namespace IsolatedTransceiver_NewDesign
         private void CAN0_Receive_textbox_TextChanged(object sender, EventArgs e)
         {
             // Spaces are stripped from all received CAN text; setting Text fires this handler once
-            // more, and with no spaces left it goes on to the counter.
+            // more, and with no spaces left it goes on to the counter's text.
             if (CAN0_Receive_textbox.Text.Contains(" "))
                 CAN0_Receive_textbox.Text = CAN0_Receive_textbox.Text.Replace(" ", "");
             CAN0_Receive_textbox.SelectionStart = CAN0_Receive_textbox.Text.Length;
             CAN0_Receive_textbox.ScrollToCaret();
 
-            // Reached on both the outer and inner call when spaces were removed, so the counter is
-            // raised twice for such a change.
-            CAN0_VAR_RX += (CAN0_Receive_textbox.Text.Length / 1000.00);
             CAN0_RX_DATA = CAN0_VAR_RX.ToString();
             if (!(Application.OpenForms.OfType<CAN0_DataTransfer>().Count() > 0))
             {
@@ -900,7 +894,6 @@ namespace IsolatedTransceiver_NewDesign
         {
             RS232_ReceiveData_textBox.SelectionStart = RS232_ReceiveData_textBox.Text.Length; //Set the current caret position at the end
             RS232_ReceiveData_textBox.ScrollToCaret(); //Now scroll it automatically
-            RS232_VAR_RX += (RS232_ReceiveData_textBox.Text.Length / 1000.00);
             RS232_RX_DATA = RS232_VAR_RX.ToString();
 
             if (!(Application.OpenForms.OfType<RS232_DataTransfer>().Count() > 0))
@@ -1093,8 +1086,8 @@ namespace IsolatedTransceiver_NewDesign
         }
         private void OutputUpdateCallback_sport_2(string data3)
         {
-            // Appending causes the receive counter to add the full new length again, as noted in
-            // the TextChanged handler.
+            // The receive counter grows by the appended chunk only, before TextChanged shows it.
+            LVDS_VAR_RX += (data3.Length / 1000.00);
             LVDS_ReceiveData_textbox.Text += data3;
         }
         public void UpdateTextBoxEmbVR(string data)
@@ -1131,8 +1124,8 @@ namespace IsolatedTransceiver_NewDesign
         }
         private void OutputUpdateCallback2(string data0)
         {
-            // Appends, so the RS485 TextChanged handler runs and adds the full box length to the
-            // counter.
+            // The counter grows by the appended chunk; the RS485 TextChanged handler shows it.
+            RS485_VAR_RX += (data0.Length / 1000.00);
             RS485_ReceiveData_textBox.Text += data0;
         }
 
@@ -1159,6 +1152,7 @@ namespace IsolatedTransceiver_NewDesign
         private void OutputUpdateCallback_can2(string data22)
         {
             // Appended text has its spaces removed by the CAN TextChanged handler.
+            CAN0_VAR_RX += (data22.Length / 1000.00);
             CAN0_Receive_textbox.Text += data22;
         }
 
@@ -1172,6 +1166,7 @@ namespace IsolatedTransceiver_NewDesign
         }
         private void OutputUpdateCallback_rs232_2(string data11)
         {
+            RS232_VAR_RX += (data11.Length / 1000.00);
             RS232_ReceiveData_textBox.Text += data11;
         }
 

@@ -379,15 +379,13 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// This runs on every change to the SPI receive box. It keeps the caret at the end and
-        /// updates the RX counter.
+        /// shows the RX counter, which grows by each chunk appended.
         /// </summary>
         private void textBox20_TextChanged(object sender, EventArgs e)
         {
             SPI_ReceiveData_textBox.SelectionStart = SPI_ReceiveData_textBox.Text.Length;
             // Scroll to the last line in the String
             SPI_ReceiveData_textBox.ScrollToCaret();
-            // The whole current text length, in thousands, is added on each change.
-            SPI_VAR_RX = SPI_VAR_RX + (SPI_ReceiveData_textBox.Text.Length) / 1000.000;
             SPI_RX_DATA = SPI_VAR_RX.ToString();
             SPI_ReceiveDataFormat = SPI_ReceiveFormatcomboBox.Text;
             // The pop-up below opens only when no SPI_DataTransfer form is already open.
@@ -440,6 +438,7 @@ namespace IsolatedTransceiver_NewDesign
         }
         private void OutputUpdateCallback_spi2(string data55)
         {
+            SPI_VAR_RX = SPI_VAR_RX + (data55.Length) / 1000.000;
             SPI_ReceiveData_textBox.Text += data55;
         }
 
