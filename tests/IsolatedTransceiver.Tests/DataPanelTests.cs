@@ -349,5 +349,34 @@ namespace IsolatedTransceiver.Tests
                 StandIn.WaitFor(board, "9999 echo 1 bytes: 34");
             }
         }
+
+        [Fact]
+        public void Can0AutoModeSendsAHexIdOnEnterAndReportsAMalformedLine()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = ConnectCan0(board))
+            {
+                Tick(program, "CAN0_Auto_checkBox");
+                program.Type("textBox8", "1A3:DD\r");
+                StandIn.WaitFor(board, "8200 CAN_Data: 1A3:DD ACK");
+                program.Type("textBox8", "1A3:D\r");
+                Assert.True(program.WaitUntil(f => program.Boxes.Any(b => b.Contains("Line 2 is invalid"))));
+            }
+        }
+
+        [Fact]
+        public void I2cSendDataSendsEachLineOnce()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = Connect(board, "I2C_checkBox", "I2C_TR_Enable_checkBox", 9200))
+            {
+                Set(program, "I2C_WR_FlagcomboBox", "Write");
+                Set(program, "I2C_SendDatatextBox", "1122" + Environment.NewLine + "3344");
+                Click(program, "I2C_SendDatabutton");
+                Assert.True(Shows(program, "I2C_ReceiveData_TextBox", "11223344"));
+                Assert.Equal("11223344", program.Read("I2C_ReceiveData_TextBox", c => c.Text));
+                Assert.DoesNotContain(program.Boxes, b => b.Contains("pair"));
+            }
+        }
     }
 }

@@ -230,6 +230,34 @@ namespace IsolatedTransceiver.Tests
         }
 
         [Fact]
+        public void TransferStatusCountsWhatWasReceivedOnce()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                program.Do(() =>
+                {
+                    ((CheckBox)program.Control("rs485_chekbutton")).Checked = true;
+                    ((CheckBox)program.Control("RS485_TR_EnablecheckBox")).Checked = true;
+                });
+                Connect(program);
+                foreach (string text in new[] { "hello", "world" })
+                {
+                    program.Do(() => program.Control("RS485_SendData_textBox").Text = text);
+                    program.Do(() => ((Button)program.Control("RS485_SendData_button")).PerformClick());
+                    Assert.True(program.WaitUntil(f => program.Control("RS485_ReceiveData_textBox").Text.EndsWith(text)));
+                }
+
+                IAsyncResult shown = program.Begin(() => ((CheckBox)program.Control("checkBox3")).Checked = true);
+                Transceivers_status status = program.Window<Transceivers_status>();
+                Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.01"));
+                Assert.Equal("0.01", program.Get(f => Program.ControlOf(status, "RS485_RX_label").Text));
+                program.Do(status.Close);
+                Closed(shown);
+            }
+        }
+
+        [Fact]
         public void UpgradeSendsTheKernelDocumentAndRemembersTheServer()
         {
             using (Board board = StandIn.Start())
