@@ -4,7 +4,7 @@
 //   9600 board configuration: whole XML documents without framing. A Watch_Dog heartbeat gets
 //        "ok" + the 5-character version; every other document gets no reply. One log line each.
 //   8200 CAN0: each <CAN_Data> document gets its CAN_IDk/CAN_COMMANDk pairs as "ID:COMMAND\r\n",
-//        in order, then exactly one "ACK", in one send. Other bytes are dropped.
+//        in order, then exactly one "ACK", in one send. Other bytes are dropped with a log line.
 //   9999 RS485, 8600 RS232, 9400 LVDS, 9200 I2C, 8400 SPI: every chunk is echoed back unchanged.
 // It never closes a connection first and sends nothing unasked.
 using System;
@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml;
 
@@ -124,7 +125,14 @@ namespace BoardStandIn
                     if (port == ConfigPort || port == CanPort)
                     {
                         pending.Append(Encoding.ASCII.GetString(buffer, 0, count));
-                        foreach (XmlDocument document in TakeDocuments(pending))
+                        StringBuilder dropped = new StringBuilder();
+                        List<XmlDocument> documents = TakeDocuments(pending, dropped);
+                        string bare = Regex.Replace(dropped.ToString(), @"<\?xml[^>]*\?>\s*", "");
+                        if (port == CanPort && bare.Length > 0)
+                        {
+                            Write(CanPort + " dropped " + bare.Length + " bytes: " + BitConverter.ToString(Encoding.ASCII.GetBytes(bare)));
+                        }
+                        foreach (XmlDocument document in documents)
                         {
                             byte[] reply = port == ConfigPort ? OnConfiguration(document) : OnCan(document);
                             if (reply != null)
@@ -148,10 +156,11 @@ namespace BoardStandIn
         }
 
         /// <summary>
-        /// Takes the complete documents ("&lt;?xml …?&gt;" optional, then &lt;R&gt; … &lt;/R&gt;) out of
-        /// the buffer; text before a document is dropped, an unfinished one stays for the next read.
+        /// Takes the complete documents ("&lt;?xml …?&gt;" optional, then &lt;R&gt; … &lt;/R&gt; or
+        /// &lt;R/&gt;) out of the buffer; text before a document and text that does not parse go to
+        /// dropped, an unfinished document stays for the next read.
         /// </summary>
-        private static List<XmlDocument> TakeDocuments(StringBuilder pending)
+        private static List<XmlDocument> TakeDocuments(StringBuilder pending, StringBuilder dropped)
         {
             List<XmlDocument> documents = new List<XmlDocument>();
             while (true)
@@ -161,10 +170,12 @@ namespace BoardStandIn
                 if (start < 0)
                 {
                     int keep = text.LastIndexOf('<');
+                    dropped.Append(keep >= 0 ? text.Substring(0, keep) : text);
                     pending.Clear();
                     if (keep >= 0) pending.Append(text.Substring(keep));
                     return documents;
                 }
+                dropped.Append(text.Substring(0, start));
                 int nameEnd = start + 1;
                 while (nameEnd < text.Length && (char.IsLetterOrDigit(text[nameEnd]) || text[nameEnd] == '_' || text[nameEnd] == '-' || text[nameEnd] == '.'))
                 {
@@ -177,7 +188,8 @@ namespace BoardStandIn
                     return documents;
                 }
                 string name = text.Substring(start + 1, nameEnd - start - 1);
-                int end = FindClose(text, name, nameEnd);
+                int tagEnd = text.IndexOf('>', nameEnd);
+                int end = tagEnd > 0 && text[tagEnd - 1] == '/' ? tagEnd + 1 : FindClose(text, name, nameEnd);
                 if (end < 0)
                 {
                     pending.Clear();
@@ -194,6 +206,7 @@ namespace BoardStandIn
                 }
                 catch (XmlException)
                 {
+                    dropped.Append(text.Substring(start, end - start));
                 }
             }
         }
