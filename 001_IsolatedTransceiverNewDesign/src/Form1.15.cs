@@ -825,6 +825,7 @@ namespace IsolatedTransceiver_NewDesign
 				Initial_panel.Visible = false;
 				I2C_panel.Visible = false;
 				GPIO_panel.Visible = false;
+				CAN1_panel.Visible = false;
 				//disable datatransfer panel
 				SPI_Data_panel.Visible = false;
 				RS232_Data_panel.Visible = false;

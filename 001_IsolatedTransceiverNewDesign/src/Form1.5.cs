@@ -382,8 +382,8 @@ namespace IsolatedTransceiver_NewDesign
 
 
         /// <summary>
-        /// Toggle handler for the CAN1 button. It does not check any socket and starts no reader
-        /// thread.
+        /// Toggle handler for the CAN1 button. The CAN socket only picks between CAN1's data panel
+        /// and its setup panel; no reader thread is started.
         /// </summary>
         private void checkBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -444,10 +444,20 @@ namespace IsolatedTransceiver_NewDesign
                     RS485_Data_panel.Visible = false;
                 }
 
-                // Menu_BoardConfigpanel was set visible at the start of this branch and is hidden
-                // again here. The value that takes effect is hidden, so after checking CAN1
-                // neither menu panel shows.
-                Menu_BoardConfigpanel.Visible = false;
+                // With the CAN socket connected, CAN1's data panel and the data menu take the place
+                // of the setup panel and the board-config menu set above.
+                if (user.clientSocket_CAN.Connected)
+                {
+                    DATAMenupanel.Visible = true;
+                    Menu_BoardConfigpanel.Visible = false;
+                    click_confpanel.Visible = false;
+                    this.CAN1_panel.Visible = false;
+                    CAN1_Data_panel.Visible = true;
+                }
+                else
+                {
+                    DATAMenupanel.Visible = false;
+                }
                 this.Initial_Menu_BoardConfigpanel.Visible = false;
             }
             else
@@ -585,6 +595,7 @@ namespace IsolatedTransceiver_NewDesign
                 Initial_panel.Visible = false;
                 this.I2C_panel.Visible = false;
                 this.GPIO_panel.Visible = false;
+                this.CAN1_panel.Visible = false;
                 this.SPI_Data_panel.Visible = false;
 
                 RS232_Data_panel.Visible = false;

@@ -333,20 +333,21 @@ namespace IsolatedTransceiver.Tests
         }
 
         /// <summary>
-        /// CAN1's data panel is never shown, but its auto-send box must follow CAN1's own Auto box.
-        /// The stand-in's CAN port drops bare bytes, so the CAN socket is pointed at the RS485 echo
-        /// to see what is sent.
+        /// With the CAN channel connected the CAN1 button brings up CAN1's data panel and the data
+        /// menu; keys typed there with CAN1's own Auto box ticked go out on the CAN socket.
         /// </summary>
         [Fact]
-        public void Can1SendBoxSendsKeysWhenCan1AutoIsTicked()
+        public void Can1ButtonShowsItsDataPanelWhoseKeysReachTheCanPort()
         {
             using (Board board = StandIn.Start())
-            using (Program program = ConnectRs485(board))
+            using (Program program = ConnectCan0(board))
             {
-                program.Do(() => program.Form.user.clientSocket_CAN = program.Form.user.clientSocket_RS485);
+                Tick(program, "CAN1_checkBox");
+                Assert.True(program.Read("CAN1_Data_panel", c => c.Visible));
+                Assert.True(program.Read("DATAMenupanel", c => c.Visible));
                 Tick(program, "CAN1_Auto_checkBox");
                 program.Type("CAN1_Send_TextBox", "4");
-                StandIn.WaitFor(board, "9999 echo 1 bytes: 34");
+                StandIn.WaitFor(board, "8200 dropped 1 bytes: 34");
             }
         }
     }
