@@ -1056,6 +1056,12 @@ namespace IsolatedTransceiver_NewDesign
             string Parameter20_0 = string.Empty;
             string Parameter21_0 = string.Empty;
             //CAN Configuration Parameter No 20 & 21.
+            // They come from the panel's shown Protocol and Interface combos; CAN1_ProtocolcomboBox
+            // and CAN1_InterfacecomboBox sit in a hidden group.
+            if (comboBox25.Text != "") { Parameter20_0 = comboBox25.Text; }
+            else { Parameter20_0 = "CAN"; }
+            if (comboBox26.Text == "CAN1") { Parameter21_0 = "1"; }
+            else { Parameter21_0 = "0"; }
             string XML_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CAN1.xml");
             // CAN1.xml in the application folder is overwritten on every click. It is read back by
             // path further down, so it has to be closed before the reader opens it.
@@ -1064,10 +1070,9 @@ namespace IsolatedTransceiver_NewDesign
             writer.Formatting = Formatting.Indented;
             writer.Indentation = 2;
             writer.WriteStartElement("root");
-            // createNodeCAN3 receives its arguments by position. Parameter20_0 is passed in both
-            // of the last two string slots, and Parameter21_0 is not passed at all. Both are empty
-            // strings at this point.
-            CAN_TRX.createNodeCAN3(CANTransceiverEnable_Enable_Checkbox0, CAN_Filterenable_0, FilterMaskSelectionCAN1, CAN1Filter1ExtendedID, FilterNormalID, CAN1Mask1ExtendedID, MaskNormalID_0, CAN1Filter2ExtendedID, FilterNormalID_1, CAN1Mask2ExtendedID, MaskNormalID_1, CAN1Filter3ExtendedID, FilterNormalID_2, CAN1Mask3ExtendedID, MaskNormalID_2, Parameter19_0, TerminatorEnableDisable_0, CANcommunication_0, InterfacedestReg_0, Parameter20_0, Parameter20_0, writer);
+            // createNodeCAN3 receives its arguments by position: the protocol goes in the
+            // second-to-last string slot and the interface in the last.
+            CAN_TRX.createNodeCAN3(CANTransceiverEnable_Enable_Checkbox0, CAN_Filterenable_0, FilterMaskSelectionCAN1, CAN1Filter1ExtendedID, FilterNormalID, CAN1Mask1ExtendedID, MaskNormalID_0, CAN1Filter2ExtendedID, FilterNormalID_1, CAN1Mask2ExtendedID, MaskNormalID_1, CAN1Filter3ExtendedID, FilterNormalID_2, CAN1Mask3ExtendedID, MaskNormalID_2, Parameter19_0, TerminatorEnableDisable_0, CANcommunication_0, InterfacedestReg_0, Parameter20_0, Parameter21_0, writer);
             writer.WriteEndElement();
             writer.WriteEndDocument();
             writer.Close();

@@ -275,5 +275,20 @@ namespace IsolatedTransceiver.Tests
                 list.SelectedIndex = row;
             });
         }
+
+        [Fact]
+        public void CanOneApplySendsTheChosenProtocolAndInterface()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                Connect(program, board);
+                Tick(program, "CAN1_checkBox");
+                Assert.True(program.Read("Menu_BoardConfigpanel", c => c.Visible));
+                Type(program, "comboBox26", "CAN1");
+                Click(program, "CAN1_UseChanges_button00");
+                StandIn.WaitFor(board, "root/CAN:", "CAN_Protocol=CAN CAN_Interface=1");
+            }
+        }
     }
 }
