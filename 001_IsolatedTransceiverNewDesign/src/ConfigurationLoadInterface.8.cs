@@ -1490,9 +1490,8 @@ namespace IsolatedTransceiver_NewDesign
 			catch
 			{
 			}
-			// If the dialog is cancelled, fileName keeps this bare name, so the combined file is
-			// still written, relative to the process's current directory rather than the program
-			// folder.
+			// If the dialog is cancelled, no combined file is written; the per-interface files
+			// above are already saved.
 			string fileName = "Configuration_File.xml";
 			SaveFileDialog dialog = new SaveFileDialog();
 			dialog.Filter = "XML file (*.xml)|*.xml";
@@ -1505,6 +1504,10 @@ namespace IsolatedTransceiver_NewDesign
 				fileName = dialog.FileName;
 				writer8.Write(fileName);
 				writer8.Close();
+			}
+			else
+			{
+				return;
 			}
 			try
 			{

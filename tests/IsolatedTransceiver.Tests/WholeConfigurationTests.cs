@@ -266,5 +266,32 @@ namespace IsolatedTransceiver.Tests
                 Assert.DoesNotContain(board.Log, l => l.Contains("Kernel"));
             }
         }
+
+        [Fact]
+        public void SaveAsCancelledWritesNoCombinedFile()
+        {
+            string folder = Environment.CurrentDirectory;
+            string elsewhere = Path.Combine(Path.GetTempPath(), "save-as-cancelled");
+            Directory.CreateDirectory(elsewhere);
+            try
+            {
+                Environment.CurrentDirectory = elsewhere;
+                using (Program program = new Program())
+                {
+                    IAsyncResult shown;
+                    ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
+                    program.ChooseFile("");
+                    program.Do(() => ((Button)Program.ControlOf(dialog, "SaveConfigbutton")).PerformClick());
+                    Assert.False(File.Exists(Path.Combine(elsewhere, "Configuration_File.xml")));
+                    program.Do(dialog.Close);
+                    Closed(shown);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+                Directory.Delete(elsewhere, true);
+            }
+        }
     }
 }
