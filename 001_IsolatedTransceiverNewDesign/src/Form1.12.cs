@@ -130,6 +130,8 @@ namespace IsolatedTransceiver_NewDesign
                     // The node must be written between the root start and end elements; the send
                     // step reads this exact file back.
                     RS485_TRX.createNodeUART0(rs485_enable, baudrate, parity_mode, stop, character_size, flow_control, duplex, routing_enable, input_transceiver, output_transceiver, receive_protocol, uart_interface,textWriter1485);
+                    // The flag Cancel changes reads (Form1.11.cs) holds the enable value just saved.
+                    RS485_TR_Enable = rs485_enable;
 
                     textWriter1485.WriteEndElement();
                     textWriter1485.WriteEndDocument();
@@ -214,6 +216,7 @@ namespace IsolatedTransceiver_NewDesign
 
 
                     RS232_TRX.createNodeUART1(rs232_enable, rs232_baudrate, parity_mode, rs232_stop, rs232_character_size, rs232_flow_control, rs232_routing_enable, rs232_input_transceiver, output_transceiver, rs232_receive_protocol, rs232_interface, textWriter1232);
+                    RS232_TR_Enable = rs232_enable;
                     textWriter1232.WriteEndElement();
                     textWriter1232.WriteEndDocument();
                     textWriter1232.Close();
@@ -259,13 +262,14 @@ namespace IsolatedTransceiver_NewDesign
                         // Reads the text as binary and writes it as at least three hex digits. For
                         // example, "00000001010" gives 10, which gives "00A", and eleven ones give
                         // 2047, which gives "7FF". Empty or non-binary text throws: the box is
-                        // shown and the field keeps string.Empty, which is still written to the
-                        // file.
+                        // shown and the press stops there: nothing is sent, and CAN0.xml and the
+                        // files after it are not written.
                         mask_id_std = string.Format("{0:X3}", Convert.ToInt32(textBox49.Text, 2));
                     }
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
                 }
@@ -279,12 +283,13 @@ namespace IsolatedTransceiver_NewDesign
                     {
                         // Extended fields use eight hex digits. Twenty-nine ones give "1FFFFFFF",
                         // thirty-two ones wrap to -1 and give "FFFFFFFF", and more than 32 digits
-                        // throw and leave the field empty.
+                        // throw and stop the press as above.
                         mask_id_ext = string.Format("{0:X8}", Convert.ToInt32(textBox34.Text, 2));
                     }
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -301,6 +306,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -317,6 +323,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -334,6 +341,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -350,6 +358,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -366,6 +375,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -383,6 +393,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -400,6 +411,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -417,6 +429,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -434,6 +447,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -451,6 +465,7 @@ namespace IsolatedTransceiver_NewDesign
                     catch
                     {
                         MessageBox.Show("you must fill the field");
+                        return;
                     }
 
 
@@ -521,6 +536,7 @@ namespace IsolatedTransceiver_NewDesign
                     textWriterCAN0.WriteStartElement("root");
 
                     CAN_TRX.createNodeCAN3(can0_enable, can0_filter_enable, mask_error_sum, mask_id_std, mask_id_ext, mask_ide_std, mask_ide_ext, mask_data_std, mask_data_ext, target_id_std, target_id_ext, target_ide_std, target_ide_ext, target_data_std, target_data_ext, baudrate_CAN, CAN_routing_enable, CAN_input_transceiver, CAN_output_transceiver, CAN_receive_protocol, CAN_interface, textWriterCAN0);
+                    CAN_TR_Enable = can0_enable;
 
                     textWriterCAN0.WriteEndElement();
                     textWriterCAN0.WriteEndDocument();
@@ -630,6 +646,7 @@ namespace IsolatedTransceiver_NewDesign
                         LVDS_receive_protocol,
                         LVDS_interface,
                         textWriterspt);
+                    LVDS_TR_Enable = LVDS_enable;
 
                     textWriterspt.WriteEndElement();
                     textWriterspt.WriteEndDocument();
@@ -732,6 +749,7 @@ namespace IsolatedTransceiver_NewDesign
                         SPI_receive_protocol,
                         SPI_interface,
                         textWriterspi);
+                    SPI_TR_Enable = SPI_ENABLE;
 
                     textWriterspi.WriteEndElement();
                     textWriterspi.WriteEndDocument();
@@ -789,6 +807,7 @@ namespace IsolatedTransceiver_NewDesign
                     textWriterI2C.WriteStartElement("root");
 
                     I2C_TRX.createNodeI2C(i2c_enable, i2c_client, i2c_baudrate, i2c_mode, i2c_flag, i2c_protocol, i2c_inf, textWriterI2C);
+                    I2C_TR_Enable = i2c_enable;
 
                     textWriterI2C.WriteEndElement();
                     textWriterI2C.WriteEndDocument();
@@ -963,6 +982,12 @@ namespace IsolatedTransceiver_NewDesign
                         GPIO_TRX.createNodeGPIO6(GPIO6_enable, "54", "0", "0", textWriterGPIO);
 
                     }
+                    GPIO_TR_Enable1 = GPIO1_enable;
+                    GPIO_TR_Enable2 = GPIO2_enable;
+                    GPIO_TR_Enable3 = GPIO3_enable;
+                    GPIO_TR_Enable4 = GPIO4_enable;
+                    GPIO_TR_Enable5 = GPIO5_enable;
+                    GPIO_TR_Enable6 = GPIO6_enable;
 
 
                     textWriterGPIO.WriteEndElement();
@@ -1143,8 +1168,8 @@ namespace IsolatedTransceiver_NewDesign
                 else { can_filter_en = "0"; }
 
 
-                // Same conversion as the CAN0.xml pass, but failures are silent here; the box was
-                // already shown once above. A bad field stays empty in Configuration_File.xml.
+                // Same conversion as the CAN0.xml pass, but failures are silent here: a bad field
+                // has already stopped the press above.
                 if (checkBox52.Checked == true)
                 {
                     try

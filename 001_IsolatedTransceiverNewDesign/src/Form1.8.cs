@@ -36,7 +36,6 @@ namespace IsolatedTransceiver_NewDesign
 				if (evalboard.clientSocket_config.Connected) {
 					RS485_TR_EnablecheckBox.Checked = true;
 					
-					string RS485_TR_Enable;
 					RS485_TR_Enable = string.Empty;
 					RS485_TR_Enable = "1";
 					
@@ -332,7 +331,6 @@ namespace IsolatedTransceiver_NewDesign
 						// No RS485 data connection is open, so no close command is needed. Only
 						// the disabled config is built and sent. The build matches the enable path
 						// except for the flag "0".
-						string RS485_TR_Enable;
 						RS485_TR_Enable = string.Empty;
 						RS485_TR_Enable = "0";
 						
@@ -674,7 +672,6 @@ namespace IsolatedTransceiver_NewDesign
 						// After the close step, the same disabled config is built and sent as in
 						// the no-connection branch above. The two copies must stay in step with
 						// each other and with the enable path.
-						string RS485_TR_Enable;
 						RS485_TR_Enable = string.Empty;
 						RS485_TR_Enable = "0";
 						
@@ -913,7 +910,6 @@ namespace IsolatedTransceiver_NewDesign
 						parity = "0";
 					}
 					
-					string RS232_TR_Enable;
 					RS232_TR_Enable = string.Empty;
 					RS232_TR_Enable = "1";
 					
@@ -1137,7 +1133,6 @@ namespace IsolatedTransceiver_NewDesign
 							parity = "0";
 						}
 						
-						string RS232_TR_Enable;
 						RS232_TR_Enable = string.Empty;
 						RS232_TR_Enable = "0";
 						
@@ -1449,7 +1444,6 @@ namespace IsolatedTransceiver_NewDesign
 							parity = "0";
 						}
 						
-						string RS232_TR_Enable;
 						RS232_TR_Enable = string.Empty;
 						RS232_TR_Enable = "0";
 						
@@ -1649,7 +1643,6 @@ namespace IsolatedTransceiver_NewDesign
 					
 					// The enable flag is the only value that differs between the CAN enable and
 					// disable paths.
-					string CAN_TR_Enable;
 					CAN_TR_Enable = string.Empty;
 					CAN_TR_Enable = "1";
 					
@@ -1684,7 +1677,7 @@ namespace IsolatedTransceiver_NewDesign
 					// digits of 0 and 1. A 32-digit value with the top bit set comes out negative
 					// and prints as its two's complement: 32 ones give "FFFFFFFF". Empty text, any
 					// other character, or more than 32 digits throws. In that case the message box
-					// appears, the field keeps string.Empty, and the empty value is still sent.
+					// appears and the press stops there: nothing is written or sent.
 					if (checkBox52.Checked == true) {
 						try {
 							// X3 pads to three hex digits but never truncates. "10000000001" is
@@ -1692,9 +1685,10 @@ namespace IsolatedTransceiver_NewDesign
 							// as "1000000000000" is 4096 and prints "1000", four digits.
 							RTRMsgValid = string.Format("{0:X3}", Convert.ToInt32(this.textBox49.Text, 2));
 						} catch {
-							// The message appears once per failing field, so several empty ticked
-							// fields give several boxes in a row before the config is sent anyway.
+							// The message appears for the first failing field only; the user fixes
+							// it and clicks the row again.
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						// An unticked field sends zero. The eleven-digit literal becomes "000"
@@ -1712,6 +1706,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32(this.textBox34.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -1722,6 +1717,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32(this.textBox48.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -1732,6 +1728,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox26.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -1761,6 +1758,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32(this.textBox47.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -1773,6 +1771,7 @@ namespace IsolatedTransceiver_NewDesign
 							RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox25.Text, 2));
 						} catch {
 							 MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -1783,6 +1782,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox46.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -1793,6 +1793,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32(this.textBox23.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -1817,6 +1818,7 @@ namespace IsolatedTransceiver_NewDesign
 							RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox45.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -1827,6 +1829,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox22.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -1837,6 +1840,7 @@ namespace IsolatedTransceiver_NewDesign
 							AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32(this.textBox44.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -1847,6 +1851,7 @@ namespace IsolatedTransceiver_NewDesign
 							RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox13.Text, 2));
 						} catch {
 							MessageBox.Show("you must fill the field");
+							return;
 						}
 					} else {
 						RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2076,7 +2081,6 @@ namespace IsolatedTransceiver_NewDesign
 						
 						// No CAN data link is open, so only the disabled config is sent. The
 						// filter and mask rules match the enable path exactly.
-						string CAN_TR_Enable;
 						CAN_TR_Enable = string.Empty;
 						CAN_TR_Enable = "0";
 						
@@ -2105,12 +2109,13 @@ namespace IsolatedTransceiver_NewDesign
 						
 						
 						// Failing binary input behaves as on the enable path: a message box
-						// appears, and the empty field is still sent with the enable flag "0".
+						// appears and nothing is written or sent.
 						if (checkBox52.Checked == true) {
 							try {
 								RTRMsgValid = string.Format("{0:X3}", Convert.ToInt32(this.textBox49.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2121,6 +2126,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32(this.textBox34.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2131,6 +2137,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32(this.textBox48.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2141,6 +2148,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox26.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2164,6 +2172,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32(this.textBox47.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2174,6 +2183,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox25.Text, 2));
 							} catch {
 								 MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2184,6 +2194,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox46.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2194,6 +2205,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32(this.textBox23.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2217,6 +2229,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox45.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2227,6 +2240,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox22.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2237,6 +2251,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32(this.textBox44.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2247,6 +2262,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox13.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2546,7 +2562,6 @@ namespace IsolatedTransceiver_NewDesign
 						
 						// Third copy of the CAN0 build, sent after the close step. All three
 						// copies must stay in step.
-						string CAN_TR_Enable;
 						CAN_TR_Enable = string.Empty;
 						CAN_TR_Enable = "0";
 						
@@ -2575,12 +2590,13 @@ namespace IsolatedTransceiver_NewDesign
 						
 						
 						// Same binary-to-hex rules as above; see the enable path for widths and
-						// failure behaviour.
+						// failure behaviour (a failure stops after the close step above).
 						if (checkBox52.Checked == true) {
 							try {
 								RTRMsgValid = string.Format("{0:X3}", Convert.ToInt32(this.textBox49.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2591,6 +2607,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32(this.textBox34.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode0 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2601,6 +2618,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32(this.textBox48.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask0 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2611,6 +2629,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox26.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2634,6 +2653,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32(this.textBox47.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask1 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2644,6 +2664,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32(this.textBox25.Text, 2));
 							} catch {
 								 MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid1 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2654,6 +2675,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox46.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2664,6 +2686,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32(this.textBox23.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask2 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2687,6 +2710,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32(this.textBox45.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid2 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2697,6 +2721,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox22.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceCode3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2707,6 +2732,7 @@ namespace IsolatedTransceiver_NewDesign
 								AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32(this.textBox44.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							AcceptanceMask3 = string.Format("{0:X3}", Convert.ToInt32("00000000000", 2));
@@ -2717,6 +2743,7 @@ namespace IsolatedTransceiver_NewDesign
 								RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32(this.textBox13.Text, 2));
 							} catch {
 								MessageBox.Show("you must fill the field");
+								return;
 							}
 						} else {
 							RTRMsgValid3 = string.Format("{0:X8}", Convert.ToInt32("00000000000000000000000000000", 2));
@@ -2955,7 +2982,7 @@ namespace IsolatedTransceiver_NewDesign
 					
 					// "1" enables the link; the disable paths below send "0" with otherwise
 					// identical values.
-					SPORT_TR_Enable = "1";
+					SPORT_TR_Enable = LVDS_TR_Enable = "1";
 					
 					
 					// Word size defaults to "8" when empty; any other text goes through unchecked.
@@ -3209,7 +3236,7 @@ namespace IsolatedTransceiver_NewDesign
 						string secEnable;
 						secEnable = string.Empty;
 						
-						SPORT_TR_Enable = "0";
+						SPORT_TR_Enable = LVDS_TR_Enable = "0";
 						
 						
 						if (!string.IsNullOrEmpty(LVDS_WordSizecomboBox.Text)) {
@@ -3527,7 +3554,7 @@ namespace IsolatedTransceiver_NewDesign
 						string secEnable;
 						secEnable = string.Empty;
 						
-						SPORT_TR_Enable = "0";
+						SPORT_TR_Enable = LVDS_TR_Enable = "0";
 						
 						if (!string.IsNullOrEmpty(LVDS_WordSizecomboBox.Text)) {
 							wordSize = LVDS_WordSizecomboBox.Text;
@@ -3738,7 +3765,7 @@ namespace IsolatedTransceiver_NewDesign
 					I2C_EN = string.Empty;
 					
 					// "1" enables I2C; the disable paths send "0" with the same other values.
-					I2C_EN = "1";
+					I2C_EN = I2C_TR_Enable = "1";
 					
 					string id;
 					id = string.Empty;
@@ -3904,7 +3931,7 @@ namespace IsolatedTransceiver_NewDesign
 						string I2C_EN;
 						I2C_EN = string.Empty;
 						
-						I2C_EN = "0";
+						I2C_EN = I2C_TR_Enable = "0";
 						
 						string id;
 						id = string.Empty;
@@ -4147,7 +4174,7 @@ namespace IsolatedTransceiver_NewDesign
 						string I2C_EN;
 						I2C_EN = string.Empty;
 						
-						I2C_EN = "0";
+						I2C_EN = I2C_TR_Enable = "0";
 						
 						string id;
 						id = string.Empty;
@@ -4328,7 +4355,6 @@ namespace IsolatedTransceiver_NewDesign
 						wordSize = "8";
 					}
 					
-					string SPI_TR_Enable;
 					SPI_TR_Enable = string.Empty;
 					
 					SPI_TR_Enable = "1";
@@ -4554,7 +4580,6 @@ namespace IsolatedTransceiver_NewDesign
 							wordSize = "8";
 						}
 						
-						string SPI_TR_Enable;
 						SPI_TR_Enable = string.Empty;
 						
 						SPI_TR_Enable = "0";
@@ -4868,7 +4893,6 @@ namespace IsolatedTransceiver_NewDesign
 							wordSize = "8";
 						}
 						
-						string SPI_TR_Enable;
 						SPI_TR_Enable = string.Empty;
 						
 						SPI_TR_Enable = "0";
@@ -5090,17 +5114,17 @@ namespace IsolatedTransceiver_NewDesign
 					
 					// All six input enable flags are "1" on enabling and "0" on disabling. They do
 					// not depend on the pin boxes.
-					g1InputEnable = "1";
+					g1InputEnable = GPIO_TR_Enable1 = "1";
 					
-					g2InputEnable = "1";
+					g2InputEnable = GPIO_TR_Enable2 = "1";
 					
-					g3InputEnable = "1";
+					g3InputEnable = GPIO_TR_Enable3 = "1";
 					
-					g4InputEnable = "1";
+					g4InputEnable = GPIO_TR_Enable4 = "1";
 					
-					g5InputEnable = "1";
+					g5InputEnable = GPIO_TR_Enable5 = "1";
 					
-					g6InputEnable = "1";
+					g6InputEnable = GPIO_TR_Enable6 = "1";
 					
 					string g1Pin;
 					g1Pin = string.Empty;
@@ -5405,17 +5429,17 @@ namespace IsolatedTransceiver_NewDesign
 					
 					// The flag "0" for every pin is what turns GPIO off; the fixed pin values
 					// below come from the cleared boxes.
-					g1InputEnable = "0";
+					g1InputEnable = GPIO_TR_Enable1 = "0";
 					
-					g2InputEnable = "0";
+					g2InputEnable = GPIO_TR_Enable2 = "0";
 					
-					g3InputEnable = "0";
+					g3InputEnable = GPIO_TR_Enable3 = "0";
 					
-					g4InputEnable = "0";
+					g4InputEnable = GPIO_TR_Enable4 = "0";
 					
-					g5InputEnable = "0";
+					g5InputEnable = GPIO_TR_Enable5 = "0";
 					
-					g6InputEnable = "0";
+					g6InputEnable = GPIO_TR_Enable6 = "0";
 					
 					string g1Pin;
 					g1Pin = string.Empty;

@@ -103,20 +103,25 @@ namespace IsolatedTransceiver.Tests
                 Tick(program, "rs485_chekbutton");
                 Type(program, "RS485_BaudRate_comboBox", "4800");
                 Tick(program, "LVDS_checkBox");
+                Tick(program, "LVDS_TR_Enable_checkBox");
                 Type(program, "LVDS_WordSizecomboBox", "16");
+                Tick(program, "GPIO_Transceiver_checkBox");
+                Tick(program, "GPIO3_checkBox");
                 Click(program, "UseChangesBoard_button");
                 Tick(program, "Configure_Initial_checkBox");
 
                 Type(program, "RS485_BaudRate_comboBox", "57600");
                 Type(program, "LVDS_WordSizecomboBox", "8");
-                Tick(program, "LVDS_TR_Enable_checkBox");
+                Tick(program, "LVDS_TR_Enable_checkBox", false);
+                Tick(program, "GPIO3_checkBox", false);
                 using (new FinalizersHeld())
                 {
                     Click(program, "CancelChangesBoardbutton");
 
                     Assert.Equal("4800", program.Read("RS485_BaudRate_comboBox", c => c.Text));
                     Assert.Equal("16", program.Read("LVDS_WordSizecomboBox", c => c.Text));
-                    Assert.False(program.Read("LVDS_TR_Enable_checkBox", c => ((CheckBox)c).Checked));
+                    Assert.True(program.Read("LVDS_TR_Enable_checkBox", c => ((CheckBox)c).Checked));
+                    Assert.True(program.Read("GPIO3_checkBox", c => ((CheckBox)c).Checked));
                     Assert.True(program.Read("Board_Config_panel", c => c.Visible));
 
                     // The files Cancel read are closed again: the next Use changes saves.
@@ -234,6 +239,33 @@ namespace IsolatedTransceiver.Tests
                 StandIn.WaitFor(board, "9600 closed");
                 Assert.Contains("try to reconnect with the New IP Address", program.Boxes);
                 Assert.Equal("Not Connected", program.Read("Board_status_label", c => c.Text));
+            }
+        }
+
+        [Fact]
+        public void UseChangesWithARefusedCanFieldWritesAndSendsNothing()
+        {
+            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CAN0.xml");
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                File.WriteAllText(saved, "<root />");
+                Connect(program, board);
+                Tick(program, "configcheckBox");
+                Tick(program, "CAN0_Checkbutton");
+                Tick(program, "CAN_TransceiverEnable_checkBox00");
+                Tick(program, "checkBox49");
+                Type(program, "textBox46", "");
+
+                Click(program, "UseChangesBoard_button");
+                Assert.Contains("you must fill the field", program.Boxes);
+                Assert.Equal("<root />", File.ReadAllText(saved));
+
+                // Fixed, the field is sent by the next press, the only CAN document the board gets.
+                Type(program, "textBox46", "101");
+                Click(program, "UseChangesBoard_button");
+                StandIn.WaitFor(board, "root/CAN:", "CAN_Mask2_Normal=005");
+                Assert.Single(board.Log, l => l.Contains("root/CAN:"));
             }
         }
 
