@@ -123,8 +123,9 @@ namespace IsolatedTransceiver.Tests
             using (Program program = ConnectRs485(board))
             {
                 Tick(program, "RS485_Auto_checkBox");
-                program.Type("RS485_SendData_textBox", "hi");
+                program.Type("RS485_SendData_textBox", "h");
                 StandIn.WaitFor(board, "9999 echo 1 bytes: 68");
+                program.Type("RS485_SendData_textBox", "i");
                 StandIn.WaitFor(board, "9999 echo 1 bytes: 69");
                 Assert.True(Shows(program, "RS485_ReceiveData_textBox", "hi"));
             }
