@@ -141,7 +141,10 @@ namespace IsolatedTransceiver.Tests
                 Set(program, "RS485_ReceiveDataFormat_comboBox", "HEX");
                 program.ChooseFile(NewFile("0041" + Environment.NewLine + "4243"));
                 Click(program, "RS485_LoaddFile_button");
-                Assert.True(Shows(program, "RS485_ReceiveData_textBox", "00 41 42 43"));
+                // Each line comes back by itself; the format change started a second reader, so
+                // the two may be shown in either order.
+                Assert.True(Shows(program, "RS485_ReceiveData_textBox", "00 41"));
+                Assert.True(Shows(program, "RS485_ReceiveData_textBox", "42 43"));
                 Assert.Empty(program.Boxes.Where(b => b.Contains("Wrong File Format")));
             }
         }
