@@ -199,38 +199,8 @@ namespace IsolatedTransceiver.Tests
                 });
                 Connect(program);
                 Assert.True(program.Get(f => f.user.clientSocket_RS485.Connected));
-                program.Do(() =>
-                {
-                    program.Control("RS485_senddataformat_comboBox").Text = "ASCII";
-                    program.Control("RS485_SendData_textBox").Text = "hello";
-                });
-                program.Do(() => ((Button)program.Control("RS485_SendData_button")).PerformClick());
-                StandIn.WaitFor(board, "9999 echo 5 bytes");
-
-                IAsyncResult shown = program.Begin(() => ((CheckBox)program.Control("checkBox3")).Checked = true);
-                Transceivers_status status = program.Window<Transceivers_status>();
-
-                Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.005"));
-                Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
-                Assert.True(program.Get(f => status.checkBox9.Checked));
-                Assert.False(program.Get(f => status.CAN0_TransferStatuscheckBox.Checked));
-                program.Do(status.Close);
-                Closed(shown);
-            }
-        }
-
-        [Fact]
-        public void TransferStatusCountsWhatWasReceivedOnce()
-        {
-            using (Board board = StandIn.Start())
-            using (Program program = new Program())
-            {
-                program.Do(() =>
-                {
-                    ((CheckBox)program.Control("rs485_chekbutton")).Checked = true;
-                    ((CheckBox)program.Control("RS485_TR_EnablecheckBox")).Checked = true;
-                });
-                Connect(program);
+                program.Do(() => program.Control("RS485_senddataformat_comboBox").Text = "ASCII");
+                // Each echo is counted once as received, as each send is counted once as sent.
                 foreach (string text in new[] { "hello", "world" })
                 {
                     program.Do(() => program.Control("RS485_SendData_textBox").Text = text);
@@ -240,8 +210,12 @@ namespace IsolatedTransceiver.Tests
 
                 IAsyncResult shown = program.Begin(() => ((CheckBox)program.Control("checkBox3")).Checked = true);
                 Transceivers_status status = program.Window<Transceivers_status>();
+
                 Assert.True(program.WaitUntil(f => Program.ControlOf(status, "RS485_TX_label").Text == "0.01"));
                 Assert.Equal("0.01", program.Get(f => Program.ControlOf(status, "RS485_RX_label").Text));
+                Assert.True(program.Get(f => status.RS485_TransferstatuscheckBox.Checked));
+                Assert.True(program.Get(f => status.checkBox9.Checked));
+                Assert.False(program.Get(f => status.CAN0_TransferStatuscheckBox.Checked));
                 program.Do(status.Close);
                 Closed(shown);
             }
