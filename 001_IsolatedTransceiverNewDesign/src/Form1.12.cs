@@ -2278,6 +2278,7 @@ namespace IsolatedTransceiver_NewDesign
                     // The address is read from the textbox on every click, so the data sockets
                     // follow whatever is typed now.
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool rs485_connected_now = false;
                     if (!user.clientSocket_RS485.Connected)
                     {
                         // A new Socket replaces the old one before connecting. A Socket that
@@ -2287,12 +2288,18 @@ namespace IsolatedTransceiver_NewDesign
                         try
                         {
                             IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
-                            // Waits up to 2000 ms on the UI thread. On timeout the socket stays
-                            // unconnected and the OFF box turns red.
+                            // Waits up to 2000 ms on the UI thread. On timeout or a refused
+                            // connect the socket stays unconnected and the OFF box turns red.
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
+                            if (success)
+                            {
+                                try { user.clientSocket_RS485.EndConnect(result); }
+                                catch { success = false; }
+                            }
 
                             if (success)
                             {
+                                rs485_connected_now = true;
                                 click_confpanel.Visible = false;
 
                                 RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
@@ -2308,9 +2315,9 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
-                    // The reader thread starts whether or not the connect succeeded, and also when
-                    // the socket was already connected from an earlier click. A format other than
-                    // HEX or ASCII starts no thread.
+                    // The reader thread starts only when the connect made on this click succeeded.
+                    // A format other than HEX or ASCII starts no thread.
+                    if (rs485_connected_now)
                     try
                     {
 
@@ -2333,6 +2340,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (RS232_checkBox.Checked && RS232_TransceiverEnable_checkBox.Checked)
                 {
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool rs232_connected_now = false;
                     if (!user.clientSocket_RS232.Connected)
                     {
                         System.Net.Sockets.Socket temp_TCPSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
@@ -2343,8 +2351,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                            if (success)
+                            if (success && user.clientSocket_RS232.Connected)
                             {
+                                rs232_connected_now = true;
                                 click_confpanel.Visible = false;
                                 RS232_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
 
@@ -2360,6 +2369,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
+                    if (rs232_connected_now)
                     try
                     {
                         // Uses the RS232_ReceiveDataFormat field, not a combo box as RS485 does.
@@ -2382,6 +2392,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (CAN0_Checkbutton.Checked && CAN_TransceiverEnable_checkBox00.Checked)
                 {
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool can0_connected_now = false;
                     if (!user.clientSocket_CAN.Connected)
                     {
                         System.Net.Sockets.Socket temp_TCPSocket_CAN0 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
@@ -2392,8 +2403,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                            if (success)
+                            if (success && user.clientSocket_CAN.Connected)
                             {
+                                can0_connected_now = true;
                                 // Only a CAN success switches the menus here; on failure, CAN
                                 // alone puts the config menu back.
                                 DATAMenupanel.Visible = true;
@@ -2417,6 +2429,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
+                    if (can0_connected_now)
                     try
                     {
                         // CAN always uses the hex reader; there is no ASCII choice.
@@ -2430,6 +2443,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (LVDS_checkBox.Checked && LVDS_TR_Enable_checkBox.Checked)
                 {
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool lvds_connected_now = false;
                     if (!user.clientSocket_SPORT.Connected)
                     {
                         System.Net.Sockets.Socket temp_TCPSocket_LVDS = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
@@ -2441,8 +2455,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                            if (success)
+                            if (success && user.clientSocket_SPORT.Connected)
                             {
+                                lvds_connected_now = true;
                                 click_confpanel.Visible = false;
                                 LVDS_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                                 LVDS_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
@@ -2456,6 +2471,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
+                    if (lvds_connected_now)
                     try
                     {
                         if (LVDS_ReceiveDataFormat == "HEX")
@@ -2477,6 +2493,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (SPI_checkBox.Checked && SPI_TR_Enable_checkBox.Checked)
                 {
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool spi_connected_now = false;
                     if (!user.clientSocket_SPI.Connected)
                     {
                         System.Net.Sockets.Socket temp_TCPSocket_SPI = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
@@ -2486,8 +2503,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                            if (success)
+                            if (success && user.clientSocket_SPI.Connected)
                             {
+                                spi_connected_now = true;
                                 click_confpanel.Visible = false;
                                 SPI_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                                 SPI_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
@@ -2501,6 +2519,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
+                    if (spi_connected_now)
                     try
                     {
                         if (SPI_ReceiveFormatcomboBox.Text == "HEX")
@@ -2524,6 +2543,7 @@ namespace IsolatedTransceiver_NewDesign
                 if (I2C_checkBox.Checked && I2C_TR_Enable_checkBox.Checked)
                 {
                     ip_address = Enter_IP_Address_textbox.Text;
+                    bool i2c_connected_now = false;
                     if (!user.clientSocket_I2C.Connected)
                     {
                         System.Net.Sockets.Socket temp_TCPSocket_I2C = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
@@ -2533,8 +2553,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                            if (success)
+                            if (success && user.clientSocket_I2C.Connected)
                             {
+                                i2c_connected_now = true;
                                 I2C_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                                 I2C_ONcheckBox.BackColor = System.Drawing.Color.LawnGreen;
                                 I2C_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
@@ -2549,6 +2570,7 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         catch { }
                     }
+                    if (i2c_connected_now)
                     try
                     {
                         Thread ReadThread = new Thread(I2C_TR_Read_Function);
