@@ -269,12 +269,17 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, ((calvoTor.Transceiver)RS485_TRX).Transceiver_TCP_Port, null, null);
                             // The UI thread blocks for up to 2000 ms waiting for the connect
                             // attempt to finish. A true result means the attempt completed within
-                            // that time. EndConnect is not called, so the outcome of the attempt
-                            // is not read here.
+                            // that time. EndConnect then reads the outcome, and a refused attempt
+                            // counts as a failure.
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             if (success)
                             {
-                                // When the wait completes, the OFF lamp clears, the ON lamp turns
+                                try { user.clientSocket_RS485.EndConnect(result); }
+                                catch (SocketException) { success = false; }
+                            }
+                            if (success)
+                            {
+                                // When the connect succeeds, the OFF lamp clears, the ON lamp turns
                                 // green and the interface button turns blue.
                                 RS485_OFF_checkBox.BackColor = Color.Transparent;
                                 RS485_ON_checkBox.BackColor = Color.LawnGreen;
@@ -434,7 +439,7 @@ namespace IsolatedTransceiver_NewDesign
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             // Unlike RS485, a timeout here leaves the lamps as they were, which is
                             // red if the close step above ran.
-                            if (success)
+                            if (success && user.clientSocket_RS232.Connected)
                             {
                                 RS232_checkBox.BackColor = Color.RoyalBlue;
                                 RS232_OFFcheckBox.BackColor = Color.Transparent;
@@ -571,7 +576,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, ((calvoTor.Transceiver)CAN_TRX).Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                            if (success)
+                            if (success && user.clientSocket_CAN.Connected)
                             {
                                 CAN0_Checkbutton.BackColor = Color.RoyalBlue;
                                 CAN0_ON_checkBox.BackColor = Color.LawnGreen;
@@ -711,7 +716,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, ((calvoTor.Transceiver)LVDS_TRX).Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                            if (success)
+                            if (success && user.clientSocket_SPORT.Connected)
                             {
                                 LVDS_checkBox.BackColor = Color.RoyalBlue;
                                 LVDS_OFFcheckBox.BackColor = Color.Transparent;
@@ -753,9 +758,9 @@ namespace IsolatedTransceiver_NewDesign
               else if (comboBox4.SelectedIndex == 4 && comboBox4.Text != global_var_TR4 && SPI_ON_OFF_Var != 1)
                 {
                     {
-                        // In the SPI branch, the read-back below is not wrapped in try. An
-                        // exception while reading the close file leaves this handler, skipping the
-                        // send, the disconnect, the reconnect and the window.
+                        // In the SPI branch, an exception while reading the close file is
+                        // swallowed, and the send, the disconnect, the reconnect and the window
+                        // still follow.
                         if (user.clientSocket_SPI.Connected)
                         {
                            
@@ -792,6 +797,8 @@ namespace IsolatedTransceiver_NewDesign
                             StringBuilder sb = new StringBuilder();
                             string xmlString = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "CloseConnectionSPI.xml");
 
+                            try
+                            {
                             using (XmlReader reader = new XmlTextReader(xmlString) { DtdProcessing = DtdProcessing.Prohibit })
                             {
                                 XmlWriterSettings setting = new XmlWriterSettings();
@@ -823,6 +830,10 @@ namespace IsolatedTransceiver_NewDesign
                                     }
                                 }
                             }
+                            }
+                            catch
+                            {
+                            }
 
                             message1 = sb.ToString();
                             try { user.Send_Data_To_Transceiver(evalboard.clientSocket_config, message1); }
@@ -849,7 +860,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, ((calvoTor.Transceiver)SPI_TRX).Transceiver_TCP_Port, null, null);
                                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                                if (success)
+                                if (success && user.clientSocket_SPI.Connected)
                                 {
                                     SPI_checkBox.BackColor = Color.RoyalBlue;
                                     SPI_OFFcheckBox.BackColor = Color.Transparent;
@@ -1000,7 +1011,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, ((calvoTor.Transceiver)I2C_TRX).Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                            if (success)
+                            if (success && user.clientSocket_I2C.Connected)
                             {
                                 I2C_checkBox.BackColor = Color.RoyalBlue;
                                 I2C_ONcheckBox.BackColor = Color.LawnGreen;
