@@ -107,8 +107,8 @@ namespace IsolatedTransceiver_NewDesign
                     // The text is parsed as base 2, so the field takes a binary string, and any
                     // character other than 0 or 1 throws FormatException. The limit 2047 is 11
                     // ones in binary (2^11 - 1), for example "11111111111". An input of more than
-                    // 32 binary digits overflows Int32 and throws OverflowException, which the
-                    // catch below does not handle.
+                    // 32 binary digits overflows Int32 and throws OverflowException, which is
+                    // treated as an over-range value.
                     int temp1 = Convert.ToInt32(textBox49.Text, 2);
                     if (temp1 > 2047)
                     {
@@ -117,6 +117,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 2047");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
                 }
                 catch (System.FormatException)
                 {
@@ -140,13 +145,18 @@ namespace IsolatedTransceiver_NewDesign
                     // The value is parsed as binary. 536870911 is 29 ones in binary (2^29 - 1).
                     // Any 29-bit binary string passes, and 30 or 31 bits give a value above the
                     // limit and are rejected. An input of more than 32 binary digits throws
-                    // OverflowException, which is not caught here.
+                    // OverflowException, which is treated as an over-range value.
                     int temp1 = Convert.ToInt32(textBox34.Text, 2);
                     if (temp1 > 536870911)
                     {
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
                 }
                 catch (System.FormatException)
                 {
@@ -176,6 +186,11 @@ namespace IsolatedTransceiver_NewDesign
                         MessageBox.Show("You have to enter number up to 2047");
                     }
                 }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
+                }
                 catch (System.FormatException)
                 {
                     e.Cancel = true;
@@ -204,6 +219,11 @@ namespace IsolatedTransceiver_NewDesign
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
                 }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
+                }
                 catch (System.FormatException)
                 {
                     e.Cancel = true;
@@ -229,6 +249,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 2047");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
                 }
                 catch (System.FormatException)
                 {
@@ -257,6 +282,11 @@ namespace IsolatedTransceiver_NewDesign
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
                 }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
+                }
                 catch (System.FormatException)
                 {
                     e.Cancel = true;
@@ -282,6 +312,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 2047");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
                 }
                 catch (System.FormatException)
                 {
@@ -310,6 +345,11 @@ namespace IsolatedTransceiver_NewDesign
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
                 }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
+                }
                 catch (System.FormatException)
                 {
                     e.Cancel = true;
@@ -335,6 +375,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 2047");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
                 }
                 catch (System.FormatException)
                 {
@@ -363,6 +408,11 @@ namespace IsolatedTransceiver_NewDesign
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
                 }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
+                }
                 catch (System.FormatException)
                 {
                     e.Cancel = true;
@@ -388,6 +438,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 2047");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 2047");
                 }
                 catch (System.FormatException)
                 {
@@ -415,6 +470,11 @@ namespace IsolatedTransceiver_NewDesign
                         e.Cancel = true;
                         MessageBox.Show("You have to enter number up to 536870911");
                     }
+                }
+                catch (System.OverflowException)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("You have to enter number up to 536870911");
                 }
                 catch (System.FormatException)
                 {
