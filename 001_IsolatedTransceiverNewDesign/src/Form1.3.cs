@@ -1073,9 +1073,10 @@ namespace IsolatedTransceiver_NewDesign
             // This reads the board address that was saved earlier. The text of the last Board_IP
             // element found becomes the box value. If the file is missing or malformed, the box
             // falls back to 192.168.1.21.
+            XmlTextReader reader2 = null;
             try
             {
-                XmlTextReader reader2 = new XmlTextReader(filePath_IP_Address);
+                reader2 = new XmlTextReader(filePath_IP_Address);
                 // With the resolver set to null, external entities and DTDs named in the file are
                 // not fetched.
                 reader2.XmlResolver = null;
@@ -1093,12 +1094,13 @@ namespace IsolatedTransceiver_NewDesign
                         }
                     }
                 }
-                // Close only runs when the read gets through without an exception. The file is
-                // opened again for writing just below.
+                // The reader is closed here, or in the catch below when the read throws. The file
+                // is opened again for writing just below.
                 reader2.Close();
             }
             catch
             {
+                if (reader2 != null) { reader2.Close(); }
                 Enter_IP_Address_textbox.Text = "192.168.1.21";
             }
             //Board_IP
@@ -1140,9 +1142,10 @@ namespace IsolatedTransceiver_NewDesign
             string filePath_Firmware53 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IPFirmware.xml");
             // This works like the board address block, but for the ServerIP element in
             // IPFirmware.xml, with the same default.
+            XmlTextReader reader3 = null;
             try
             {
-                XmlTextReader reader3 = new XmlTextReader(filePath_Firmware53);
+                reader3 = new XmlTextReader(filePath_Firmware53);
                 reader3.XmlResolver = null;
                 while (reader3.Read())
                 {
@@ -1161,6 +1164,7 @@ namespace IsolatedTransceiver_NewDesign
             }
             catch
             {
+                if (reader3 != null) { reader3.Close(); }
                 ServerIP_Application_textBox.Text = "192.168.1.21";
             }
             string severIP_add = string.Empty;
