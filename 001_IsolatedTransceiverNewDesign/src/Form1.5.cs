@@ -8,6 +8,9 @@ namespace IsolatedTransceiver_NewDesign
 {
     public partial class Form1 : Form
     {
+        private Thread LVDS_ReaderThread;
+        private Thread SPI_ReaderThread;
+
         /// <summary>
         /// Toggle handler for the LVDS interface button. With the button checked and the SPORT
         /// socket connected, it starts a background reader and shows the LVDS data panel. With the
@@ -28,12 +31,18 @@ namespace IsolatedTransceiver_NewDesign
                         // The reader is picked by the exact strings "HEX" or "ASCII". Any other
                         // value of LVDS_ReceiveDataFormat starts no thread, and the data panel
                         // still opens.
-                        if (LVDS_ReceiveDataFormat == "HEX")
+                        if (LVDS_ReaderThread != null && LVDS_ReaderThread.IsAlive)
                         {
-                            // Each check while connected starts a new thread. Nothing here stops
-                            // or joins a thread that is already running, so toggling the button
-                            // several times can leave more than one reader on the same socket.
+                            // A reader started by an earlier check is still running on this
+                            // socket, so no second one is started.
+                        }
+                        else if (LVDS_ReceiveDataFormat == "HEX")
+                        {
+                            // A new thread starts only when no earlier reader is still alive. It
+                            // runs in the background so it does not keep the process open.
                             Thread LVDS_TR_Read = new Thread(LVDS_TR_ReadHex_Function);
+                            LVDS_TR_Read.IsBackground = true;
+                            LVDS_ReaderThread = LVDS_TR_Read;
                             LVDS_TR_Read.Start();
                         }
                         else if (LVDS_ReceiveDataFormat == "ASCII")
@@ -41,6 +50,8 @@ namespace IsolatedTransceiver_NewDesign
                             // In ASCII mode LVDS reuses SPORT_TR_Read_Function, so the text reader
                             // is shared with SPORT.
                             Thread LVDS_TR_Read = new Thread(SPORT_TR_Read_Function);
+                            LVDS_TR_Read.IsBackground = true;
+                            LVDS_ReaderThread = LVDS_TR_Read;
                             LVDS_TR_Read.Start();
                         }
                     }
@@ -216,16 +227,23 @@ namespace IsolatedTransceiver_NewDesign
                     try
                     {
                         // The format is read from the combo box text, so only the exact strings
-                        // "HEX" and "ASCII" start a reader. As with LVDS, every connected check
-                        // starts another thread.
-                        if (SPI_ReceiveFormatcomboBox.Text == "HEX")
+                        // "HEX" and "ASCII" start a reader. As with LVDS, a connected check
+                        // starts a background thread only when no earlier reader is alive.
+                        if (SPI_ReaderThread != null && SPI_ReaderThread.IsAlive)
+                        {
+                        }
+                        else if (SPI_ReceiveFormatcomboBox.Text == "HEX")
                         {
                             Thread SPI_TR_Read = new Thread(SPI_TR_ReadHex_Function);
+                            SPI_TR_Read.IsBackground = true;
+                            SPI_ReaderThread = SPI_TR_Read;
                             SPI_TR_Read.Start();
                         }
                         else if (SPI_ReceiveFormatcomboBox.Text == "ASCII")
                         {
                             Thread SPI_TR_Read = new Thread(SPI_TR_Read_Function);
+                            SPI_TR_Read.IsBackground = true;
+                            SPI_ReaderThread = SPI_TR_Read;
                             SPI_TR_Read.Start();
                         }
                     }
