@@ -77,6 +77,10 @@ namespace calvoTor
                         {
                             case XmlNodeType.Element:
                                 xmlWriter.WriteStartElement(reader.Name);
+                                if (reader.IsEmptyElement)
+                                {
+                                    xmlWriter.WriteFullEndElement();
+                                }
                                 break;
                             case XmlNodeType.Text:
                                 xmlWriter.WriteString(reader.Value);
