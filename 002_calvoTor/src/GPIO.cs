@@ -74,9 +74,8 @@ namespace calvoTor
             writer.WriteStartElement("GPIO_enable1");
             writer.WriteString(transceiver_status);
             writer.WriteEndElement();
-            // The element name contains a trailing space. XmlTextWriter may reject this as an
-            // invalid name, and a reader would not match it against "GPIO_number1".
-            writer.WriteStartElement("GPIO_number1 ");
+            // The element name must match "GPIO_number1" exactly for the reader to find it.
+            writer.WriteStartElement("GPIO_number1");
             writer.WriteString(GPIO_number);
             writer.WriteEndElement();
             writer.WriteStartElement("Direction1");
