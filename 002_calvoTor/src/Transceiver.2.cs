@@ -69,41 +69,41 @@ try
 // after the first ':' are used, so a second colon and anything after it are ignored.
 if (t1[0] != "" && t1[1] != "" && t1[0].Length > 0 && t1[0].Length < 9 && ((t1[1].Length == 1 && t1[1] == "R" || t1[1].Length == 2 || t1[1].Length == 4 || t1[1].Length == 6 || t1[1].Length == 8 || t1[1].Length == 10 || t1[1].Length == 12 || t1[1].Length == 14 || t1[1].Length == 16) && (t1[0].Length == 3 || t1[0].Length == 4)) || (t1[0].Length == 5 || t1[0].Length == 6 || t1[0].Length == 7 || t1[0].Length == 8))
 {
-if (Data_Send_Lines[0].IndexOf(":") != -1)
+if (Data_Send_Lines[a].IndexOf(":") != -1)
 {
 if (t2[0] != "" && t2[1] != "" && t2[0].Length > 0 && t2[0].Length < 9 && ((t2[1].Length == 1 && t2[1] == "R" || t2[1].Length == 2 || t2[1].Length == 4 || t2[1].Length == 6 || t2[1].Length == 8 || t2[1].Length == 10 || t2[1].Length == 12 || t2[1].Length == 14 || t2[1].Length == 16) && (t2[0].Length == 3 || t2[0].Length == 4)) || (t2[0].Length == 5 || t2[0].Length == 6 || t2[0].Length == 7 || t2[0].Length == 8))
 {
-if (Data_Send_Lines[1].IndexOf(":") != -1)
+if (Data_Send_Lines[b].IndexOf(":") != -1)
 {
 if (t3[0] != "" && t3[1] != "" && t3[0].Length > 0 && t3[0].Length < 9 && ((t3[1].Length == 1 && t3[1] == "R" || t3[1].Length == 2 || t3[1].Length == 4 || t3[1].Length == 6 || t3[1].Length == 8 || t3[1].Length == 10 || t3[1].Length == 12 || t3[1].Length == 14 || t3[1].Length == 16) && (t3[0].Length == 3 || t3[0].Length == 4)) || (t3[0].Length == 5 || t3[0].Length == 6 || t3[0].Length == 7 || t3[0].Length == 8))
 {
-if (Data_Send_Lines[2].IndexOf(":") != -1)
+if (Data_Send_Lines[c].IndexOf(":") != -1)
 {
 if (t4[0] != "" && t4[1] != "" && t4[0].Length > 0 && t4[0].Length < 9 && ((t4[1].Length == 1 && t4[1] == "R" || t4[1].Length == 2 || t4[1].Length == 4 || t4[1].Length == 6 || t4[1].Length == 8 || t4[1].Length == 10 || t4[1].Length == 12 || t4[1].Length == 14 || t4[1].Length == 16) && (t4[0].Length == 3 || t4[0].Length == 4)) || (t4[0].Length == 5 || t4[0].Length == 6 || t4[0].Length == 7 || t4[0].Length == 8))
 {
-if (Data_Send_Lines[3].IndexOf(":") != -1)
+if (Data_Send_Lines[d].IndexOf(":") != -1)
 {
 if (t5[0] != "" && t5[1] != "" && t5[0].Length > 0 && t5[0].Length < 9 && ((t5[1].Length == 1 && t5[1] == "R" || t5[1].Length == 2 || t5[1].Length == 4 || t5[1].Length == 6 || t5[1].Length == 8 || t5[1].Length == 10 || t5[1].Length == 12 || t5[1].Length == 14 || t5[1].Length == 16) && (t5[0].Length == 3 || t5[0].Length == 4)) || (t5[0].Length == 5 || t5[0].Length == 6 || t5[0].Length == 7 || t5[0].Length == 8))
 {
-if (Data_Send_Lines[4].IndexOf(":") != -1)
+if (Data_Send_Lines[e].IndexOf(":") != -1)
 {
 if (t6[0] != "" && t6[1] != "" && t6[0].Length > 0 && t6[0].Length < 9 && ((t6[1].Length == 1 && t6[1] == "R" || t6[1].Length == 2 || t6[1].Length == 4 || t6[1].Length == 6 || t6[1].Length == 8 || t6[1].Length == 10 || t6[1].Length == 12 || t6[1].Length == 14 || t6[1].Length == 16) && (t6[0].Length == 3 || t6[0].Length == 4)) || (t6[0].Length == 5 || t6[0].Length == 6 || t6[0].Length == 7 || t6[0].Length == 8))
 {
-if (Data_Send_Lines[5].IndexOf(":") != -1)
+if (Data_Send_Lines[f].IndexOf(":") != -1)
 {
 if (t7[0] != "" && t7[1] != "" && t7[0].Length > 0 && t7[0].Length < 9 && ((t7[1].Length == 1 && t7[1] == "R" || t7[1].Length == 2 || t7[1].Length == 4 || t7[1].Length == 6 || t7[1].Length == 8 || t7[1].Length == 10 || t7[1].Length == 12 || t7[1].Length == 14 || t7[1].Length == 16) && (t7[0].Length == 3 || t7[0].Length == 4)) || (t7[0].Length == 5 || t7[0].Length == 6 || t7[0].Length == 7 || t7[0].Length == 8))
 {
-if (Data_Send_Lines[6].IndexOf(":") != -1)
+if (Data_Send_Lines[g].IndexOf(":") != -1)
 {
 if (t8[0] != "" && t8[1] != "" && t8[0].Length > 0 && t8[0].Length < 9 && ((t8[1].Length == 1 && t8[1] == "R" || t8[1].Length == 2 || t8[1].Length == 4 || t8[1].Length == 6 || t8[1].Length == 8 || t8[1].Length == 10 || t8[1].Length == 12 || t8[1].Length == 14 || t8[1].Length == 16) && (t8[0].Length == 3 || t8[0].Length == 4)) || (t8[0].Length == 5 || t8[0].Length == 6 || t8[0].Length == 7 || t8[0].Length == 8))
 {
-if (Data_Send_Lines[7].IndexOf(":") != -1)
+if (Data_Send_Lines[h].IndexOf(":") != -1)
 {
 if (t9[0] != "" && t9[1] != "" && t9[0].Length > 0 && t9[0].Length < 9 && ((t9[1].Length == 1 && t9[1] == "R" || t9[1].Length == 2 || t9[1].Length == 4 || t9[1].Length == 6 || t9[1].Length == 8 || t9[1].Length == 10 || t9[1].Length == 12 || t9[1].Length == 14 || t9[1].Length == 16) && (t9[0].Length == 3 || t9[0].Length == 4)) || (t9[0].Length == 5 || t9[0].Length == 6 || t9[0].Length == 7 || t9[0].Length == 8))
 {
-if (Data_Send_Lines[8].IndexOf(":") != -1)
+if (Data_Send_Lines[i2].IndexOf(":") != -1)
 {
-if ((t10[0] != "" && t10[1] != "" && t10[0].Length > 0 && t10[0].Length < 9 && ((t10[1].Length == 1 && t10[1] == "R" || t10[1].Length == 2 || t10[1].Length == 4 || t10[1].Length == 6 || t10[1].Length == 8 || t10[1].Length == 10 || t10[1].Length == 12 || t10[1].Length == 14 || t10[1].Length == 16) && (t10[0].Length == 3 || t10[0].Length == 4)) || (t10[0].Length == 5 || t10[0].Length == 6 || t10[0].Length == 7 || t10[0].Length == 8)) && Data_Send_Lines[9].IndexOf(":") != -1)
+if ((t10[0] != "" && t10[1] != "" && t10[0].Length > 0 && t10[0].Length < 9 && ((t10[1].Length == 1 && t10[1] == "R" || t10[1].Length == 2 || t10[1].Length == 4 || t10[1].Length == 6 || t10[1].Length == 8 || t10[1].Length == 10 || t10[1].Length == 12 || t10[1].Length == 14 || t10[1].Length == 16) && (t10[0].Length == 3 || t10[0].Length == 4)) || (t10[0].Length == 5 || t10[0].Length == 6 || t10[0].Length == 7 || t10[0].Length == 8)) && Data_Send_Lines[j].IndexOf(":") != -1)
 {
 // Every batch, full or remainder, writes this same file in the application's base directory, so
 // each call replaces the previous batch's content.
