@@ -212,7 +212,7 @@ namespace IsolatedTransceiver_NewDesign
                     // socket is left with its connect still pending and OFF is shown.
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_CAN.Connected)
                     {
                         mainform.CAN0_Checkbutton.BackColor = System.Drawing.Color.RoyalBlue;  // BUSY
                         this.CAN0_ON_checkBox.BackColor = Color.LawnGreen;
@@ -603,7 +603,7 @@ namespace IsolatedTransceiver_NewDesign
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_CAN.Connected)
                     {
                         mainform.CAN0_Checkbutton.BackColor = System.Drawing.Color.RoyalBlue;  // BUSY
                         this.CAN0_ON_checkBox.BackColor = Color.LawnGreen;
@@ -1544,7 +1544,7 @@ namespace IsolatedTransceiver_NewDesign
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_CAN.Connected)
                     {
                         mainform.CAN0_Checkbutton.BackColor = System.Drawing.Color.RoyalBlue;  // BUSY
                         this.CAN0_ON_checkBox.BackColor = Color.LawnGreen;

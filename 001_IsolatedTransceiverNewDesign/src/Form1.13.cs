@@ -348,7 +348,7 @@ namespace IsolatedTransceiver_NewDesign
                 {
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_CAN.Connected)
                     {
                         CAN0_Checkbutton.BackColor = Color.RoyalBlue;
                         CAN0_ON_checkBox.BackColor = Color.LawnGreen;

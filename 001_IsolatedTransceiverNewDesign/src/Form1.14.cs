@@ -523,7 +523,7 @@ namespace IsolatedTransceiver_NewDesign
                     // is never completed or cancelled, and the socket stays unconnected.
                     bool success = CONresult.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_RS485.Connected)
                     {
                         RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
                         RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;
@@ -622,7 +622,7 @@ namespace IsolatedTransceiver_NewDesign
                     IAsyncResult CONresult = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
                     bool success = CONresult.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_RS232.Connected)
                     {     
                         RS232_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                         RS232_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;

@@ -192,7 +192,7 @@ namespace IsolatedTransceiver_NewDesign
                     // swallowed and the buttons keep their closed colours.
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true); 
 
-                    if (success)
+                    if (success && user.clientSocket_I2C.Connected)
                     {
                         I2C_checkBox.BackColor = Color.RoyalBlue;
                         I2C_ONcheckBox.BackColor = Color.LawnGreen;
@@ -377,7 +377,7 @@ namespace IsolatedTransceiver_NewDesign
 					IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true); 
 
-                    if (success)
+                    if (success && user.clientSocket_SPORT.Connected)
                     {
                         LVDS_checkBox.BackColor = Color.RoyalBlue;
                         LVDS_OFFcheckBox.BackColor = Color.Transparent;
@@ -558,7 +558,7 @@ namespace IsolatedTransceiver_NewDesign
 					IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true); 
 
-					if (success)
+					if (success && user.clientSocket_SPI.Connected)
                     {
                         SPI_checkBox.BackColor = Color.RoyalBlue;
                         SPI_OFFcheckBox.BackColor = Color.Transparent;

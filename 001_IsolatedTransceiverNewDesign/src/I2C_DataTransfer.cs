@@ -578,7 +578,7 @@ namespace IsolatedTransceiver_NewDesign
                     // WaitOne(2000, true) leaves the synchronization context before waiting. A
                     // false result means the board did not accept the connection within 2 s.
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_I2C.Connected)
                     {
                         mainform.I2C_checkBox.BackColor = Color.RoyalBlue;
                         I2C_ONcheckBox.BackColor = Color.LawnGreen;
@@ -1241,7 +1241,7 @@ namespace IsolatedTransceiver_NewDesign
                     IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
 
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_I2C.Connected)
                     {
                         mainform.I2C_checkBox.BackColor = Color.RoyalBlue;
                         I2C_ONcheckBox.BackColor = Color.LawnGreen;
@@ -1396,7 +1396,7 @@ namespace IsolatedTransceiver_NewDesign
                     IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
 
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_I2C.Connected)
                     {
                         mainform.I2C_checkBox.BackColor = Color.RoyalBlue;
                         I2C_ONcheckBox.BackColor = Color.LawnGreen;

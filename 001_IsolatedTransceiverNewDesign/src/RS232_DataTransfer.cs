@@ -183,7 +183,7 @@ namespace IsolatedTransceiver_NewDesign
                 // Wait for the connection to complete or timeout after 2000ms
                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                if (success)
+                if (success && user.clientSocket_RS232.Connected)
                 {
                    
                     RS232_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
@@ -1080,7 +1080,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
                 // Wait for the connection to complete or timeout after 2000ms
                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                if (success)
+                if (success && user.clientSocket_RS232.Connected)
                 {
                    
                     RS232_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
@@ -1234,7 +1234,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
                     // Wait for the connection to complete or timeout after 2000ms
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_RS232.Connected)
                     {
                         RS232_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
                         RS232_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;

@@ -183,7 +183,7 @@ namespace IsolatedTransceiver_NewDesign
                 // Wait for the connection to complete or timeout after 2000ms
                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                if (success)
+                if (success && user.clientSocket_RS485.Connected)
                 {
                    
                     RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
@@ -1142,7 +1142,7 @@ user.clientSocket_RS485.Send(buffer_RS485);
                 // Wait for the connection to complete or timeout after 2000ms
                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                if (success)
+                if (success && user.clientSocket_RS485.Connected)
                 {
                    
                     RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
@@ -1296,7 +1296,7 @@ user.clientSocket_RS485.Send(buffer_RS485);
                     // Wait for the connection to complete or timeout after 2000ms
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
 
-                    if (success)
+                    if (success && user.clientSocket_RS485.Connected)
                     {
                         RS485_OFF_checkBox.BackColor = System.Drawing.Color.Transparent;
                         RS485_ON_checkBox.BackColor = System.Drawing.Color.LawnGreen;

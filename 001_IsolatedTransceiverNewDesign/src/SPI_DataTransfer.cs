@@ -137,7 +137,7 @@ namespace IsolatedTransceiver_NewDesign
                     // The connect waits for at most 2000 ms. On a timeout the exception below is
                     // thrown and swallowed, so the window simply stays marked OFF.
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_SPI.Connected)
                     {
                         mainform.SPI_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                         SPI_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
@@ -748,7 +748,7 @@ namespace IsolatedTransceiver_NewDesign
                 {
                     IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_SPI.Connected)
                     {
                         mainform.SPI_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                         SPI_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
@@ -976,7 +976,7 @@ namespace IsolatedTransceiver_NewDesign
                 {
                     IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                     bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                    if (success)
+                    if (success && user.clientSocket_SPI.Connected)
                     {
                         mainform.SPI_checkBox.BackColor = System.Drawing.Color.RoyalBlue;
                         SPI_OFFcheckBox.BackColor = System.Drawing.Color.Transparent;
