@@ -9,6 +9,11 @@ namespace IsolatedTransceiver_NewDesign
 {
     public partial class Form1 : Form
     {      
+        private Thread RS485_ReaderThread;
+        private Thread RS232_ReaderThread;
+        private Thread CAN_ReaderThread;
+        private Thread I2C_ReaderThread;
+
         /// <summary>
         /// Raised by the configuration loader. A null argument or a null Name counts as "0". Only
         /// the exact string "1" unticks ViewConfigBoardcheckBox and sets VarTestViewConfigchechbox
@@ -262,19 +267,23 @@ namespace IsolatedTransceiver_NewDesign
                         // The reader is chosen by the exact combo text: "HEX" starts the hex
                         // reader and "ASCII" the text reader. Any other text, including an empty
                         // box, starts no thread, and the panels are still switched below.
-                        if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")               
+                        if (RS485_ReaderThread != null && RS485_ReaderThread.IsAlive)
                         {
-                            // A new thread is started each time the box is ticked while connected,
-                            // and no reference to it is kept, so ticking again starts another
-                            // reader on the same socket. Threads created this way are foreground
-                            // threads, so one still running keeps the process alive after the form
-                            // closes.
+                        }
+                        else if (RS485_ReceiveDataFormat_comboBox.Text == "HEX")               
+                        {
+                            // A new background thread is started only when no reader started by an
+                            // earlier tick is still running on the socket.
                             Thread thread = new Thread(RS485_TR_ReadHex_Function);
+                            thread.IsBackground = true;
+                            RS485_ReaderThread = thread;
                             thread.Start();  
                         }
                         else if (RS485_ReceiveDataFormat_comboBox.Text == "ASCII")        
                         {
                             Thread thread = new Thread(RS485_TR_Read_Function);
+                            thread.IsBackground = true;
+                            RS485_ReaderThread = thread;
                             thread.Start();  
                         }
                         
@@ -485,7 +494,7 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// Handles the CAN0 link box. It follows the same pattern as RS485, but there is no format
-        /// choice: the hex reader is always started when the box is ticked while connected.
+        /// choice: the hex reader is always the one started when the box is ticked while connected.
         /// </summary>
         private void CAN0_Checkbutton_CheckedChanged(object sender, EventArgs e)
         {
@@ -501,10 +510,15 @@ namespace IsolatedTransceiver_NewDesign
 
                     try
                     {
-                        // Each tick while connected starts another foreground reader thread on the
-                        // CAN socket, and no handle to it is kept.
-                        Thread thread = new Thread(CAN_TR_ReadHex_Function);
-                        thread.Start();  
+                        // A tick while connected starts a background reader thread on the CAN
+                        // socket only when the one started by an earlier tick has ended.
+                        if (CAN_ReaderThread == null || !CAN_ReaderThread.IsAlive)
+                        {
+                            Thread thread = new Thread(CAN_TR_ReadHex_Function);
+                            thread.IsBackground = true;
+                            CAN_ReaderThread = thread;
+                            thread.Start();  
+                        }
 
                     }
                     catch { }
@@ -697,10 +711,15 @@ namespace IsolatedTransceiver_NewDesign
 
                     try
                     {
-                        // Every tick while connected starts an extra foreground reader thread on
-                        // the I2C socket.
-                        Thread thread = new Thread(I2C_TR_Read_Function);
-                        thread.Start();  
+                        // A tick while connected starts a background reader thread on the I2C
+                        // socket only when the one started by an earlier tick has ended.
+                        if (I2C_ReaderThread == null || !I2C_ReaderThread.IsAlive)
+                        {
+                            Thread thread = new Thread(I2C_TR_Read_Function);
+                            thread.IsBackground = true;
+                            I2C_ReaderThread = thread;
+                            thread.Start();  
+                        }
 
                     }
                     catch { }
@@ -997,16 +1016,23 @@ namespace IsolatedTransceiver_NewDesign
 
                     try
                     {
-                        if (RS232_ReceiveDataFormat == "HEX")           
+                        if (RS232_ReaderThread != null && RS232_ReaderThread.IsAlive)
                         {
-                            // Each tick while connected starts another foreground reader thread on
-                            // the RS232 socket.
+                        }
+                        else if (RS232_ReceiveDataFormat == "HEX")           
+                        {
+                            // As for RS485, a background reader starts only when none started by an
+                            // earlier tick is still running on the RS232 socket.
                             Thread thread = new Thread(RS232_TR_ReadHex_Function);
+                            thread.IsBackground = true;
+                            RS232_ReaderThread = thread;
                             thread.Start();  
                         }
                         else if (RS232_ReceiveDataFormat == "ASCII")       
                         {
                             Thread thread = new Thread(RS232_TR_Read_Function);
+                            thread.IsBackground = true;
+                            RS232_ReaderThread = thread;
                             thread.Start();  
                         }                         
 
