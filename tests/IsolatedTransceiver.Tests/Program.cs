@@ -27,6 +27,8 @@ namespace IsolatedTransceiver.Tests
 
         public Program()
         {
+            // Mono's file dialogs open in the desktop folder and refuse to open when it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             ManualResetEvent ready = new ManualResetEvent(false);
             Exception failure = null;
             ui = new Thread(() =>
