@@ -1,6 +1,9 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using BoardStandIn;
 using Xunit;
@@ -266,6 +269,43 @@ namespace IsolatedTransceiver.Tests
                 Click(program, "UseChangesBoard_button");
                 StandIn.WaitFor(board, "root/CAN:", "CAN_Mask2_Normal=005");
                 Assert.Single(board.Log, l => l.Contains("root/CAN:"));
+            }
+        }
+
+        [Fact]
+        public void UseChangesShowsAChannelThatRefusesTheConnectionOff()
+        {
+            // A board that answers on its configuration port only.
+            TcpListener configOnly = new TcpListener(IPAddress.Loopback, Board.ConfigPort);
+            configOnly.Start();
+            try
+            {
+                using (Program program = new Program())
+                {
+                    Type(program, "Enter_IP_Address_textbox", StandIn.Address);
+                    Tick(program, "Connect_ToBoard_checkBox");
+                    Tick(program, "configcheckBox");
+                    Tick(program, "rs485_chekbutton");
+                    Tick(program, "RS485_TR_EnablecheckBox");
+                    Click(program, "UseChangesBoard_button");
+                    Assert.Equal(Color.Red, program.Read("RS485_OFF_checkBox", c => c.BackColor));
+                    Assert.NotEqual(Color.LawnGreen, program.Read("RS485_ON_checkBox", c => c.BackColor));
+                }
+            }
+            finally
+            {
+                configOnly.Stop();
+            }
+        }
+
+        [Fact]
+        public void ACanFilterFieldRefusesMoreBinaryDigitsThanAnIntHolds()
+        {
+            using (Program program = new Program())
+            {
+                Type(program, "textBox49", new string('1', 33));
+                program.Do(() => program.Form.ValidateChildren());
+                Assert.Contains("You have to enter number up to 2047", program.Boxes);
             }
         }
 
