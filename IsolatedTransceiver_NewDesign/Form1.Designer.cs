@@ -9583,7 +9583,7 @@ namespace IsolatedTransceiver_NewDesign
         private System.Windows.Forms.Button CAN1_UseChanges_button00;
 
         // Names used only by lines pasted from another program (the LVDS, RS485, CAN0 and RS232
-        // receive handlers in Form1.9.cs). They are created but never shown.
+        // receive handlers in Form1.DataPanelsRs485Can0.cs). They are created but never shown.
         private System.Windows.Forms.Panel Configure_panel;
         private System.Windows.Forms.Panel Send_panel;
         private System.Windows.Forms.Panel Receive_Reading_panel;

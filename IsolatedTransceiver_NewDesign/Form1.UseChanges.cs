@@ -130,7 +130,7 @@ namespace IsolatedTransceiver_NewDesign
                     // The node must be written between the root start and end elements; the send
                     // step reads this exact file back.
                     RS485_TRX.createNodeUART0(rs485_enable, baudrate, parity_mode, stop, character_size, flow_control, duplex, routing_enable, input_transceiver, output_transceiver, receive_protocol, uart_interface,textWriter1485);
-                    // The flag Cancel changes reads (Form1.11.cs) holds the enable value just saved.
+                    // The flag Cancel changes reads (Form1.CancelChanges.cs) holds the enable value just saved.
                     RS485_TR_Enable = rs485_enable;
 
                     textWriter1485.WriteEndElement();

@@ -13,7 +13,7 @@ namespace IsolatedTransceiver_NewDesign
     {
         #region Custom API
         /// <summary>
-        /// Runs a channel's receive routine (Form1.20.cs), which waits for the next chunk, for as
+        /// Runs a channel's receive routine (Form1.UpdateDelegates.cs), which waits for the next chunk, for as
         /// long as the socket stays connected: the reader threads started by the panels run this.
         /// It ends when the socket is closed (Poll throws) or the board closed it (readable, empty).
         /// </summary>
