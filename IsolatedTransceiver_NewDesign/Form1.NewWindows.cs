@@ -263,10 +263,8 @@ namespace IsolatedTransceiver_NewDesign
                         try
                         {
                             // The port comes from the transceiver object, and the host is the
-                            // board address held in ip_address. The cast means RS485_TRX must hold
-                            // an calvoTor.Transceiver, or the catch below swallows the error
-                            // and nothing changes.
-                            IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, ((calvoTor.Transceiver)RS485_TRX).Transceiver_TCP_Port, null, null);
+                            // board address held in ip_address.
+                            IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
                             // The UI thread blocks for up to 2000 ms waiting for the connect
                             // attempt to finish. A true result means the attempt completed within
                             // that time. EndConnect then reads the outcome, and a refused attempt
@@ -435,7 +433,7 @@ namespace IsolatedTransceiver_NewDesign
                         var clientSocket0_RS232 = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         user.clientSocket_RS232 = clientSocket0_RS232;
                         try {
-                            IAsyncResult result = user.clientSocket_RS232.BeginConnect(ip_address, ((calvoTor.Transceiver)RS232_TRX).Transceiver_TCP_Port, null, null);
+                            IAsyncResult result = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             // Unlike RS485, a timeout here leaves the lamps as they were, which is
                             // red if the close step above ran.
@@ -574,7 +572,7 @@ namespace IsolatedTransceiver_NewDesign
                         user.clientSocket_CAN = clientSocket0_CAN;
                         try
                         {
-                            IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, ((calvoTor.Transceiver)CAN_TRX).Transceiver_TCP_Port, null, null);
+                            IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             if (success && user.clientSocket_CAN.Connected)
                             {
@@ -714,7 +712,7 @@ namespace IsolatedTransceiver_NewDesign
                         user.clientSocket_SPORT = clientSocket0_LVDS;
                         try
                         {
-                            IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, ((calvoTor.Transceiver)LVDS_TRX).Transceiver_TCP_Port, null, null);
+                            IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             if (success && user.clientSocket_SPORT.Connected)
                             {
@@ -858,7 +856,7 @@ namespace IsolatedTransceiver_NewDesign
                             user.clientSocket_SPI = clientSocket0_SPI;
                             try
                             {
-                                IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, ((calvoTor.Transceiver)SPI_TRX).Transceiver_TCP_Port, null, null);
+                                IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
                                 bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                                 if (success && user.clientSocket_SPI.Connected)
                                 {
@@ -1009,7 +1007,7 @@ namespace IsolatedTransceiver_NewDesign
                         user.clientSocket_I2C = clientSocket0_I2C;
                         try
                         {
-                            IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, ((calvoTor.Transceiver)I2C_TRX).Transceiver_TCP_Port, null, null);
+                            IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
                             if (success && user.clientSocket_I2C.Connected)
                             {
