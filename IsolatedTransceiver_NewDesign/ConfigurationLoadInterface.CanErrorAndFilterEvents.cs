@@ -6,116 +6,116 @@ namespace IsolatedTransceiver_NewDesign
 {
     public partial class ConfigurationLoadInterface : System.Windows.Forms.Form
     {
-        public event EventHandler<NameUpdatedEventArgsCANErrFilter> FirstNameUpdatedCANErrFilter;
-        protected virtual void OnFirstNameUpdatedCANErrFilter(NameUpdatedEventArgsCANErrFilter e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrFilter> SettingUpdatedCANErrFilter;
+        protected virtual void OnSettingUpdatedCANErrFilter(SettingUpdatedEventArgsCANErrFilter e)
         {
-            if (FirstNameUpdatedCANErrFilter != null)
-                FirstNameUpdatedCANErrFilter(this, e);
+            if (SettingUpdatedCANErrFilter != null)
+                SettingUpdatedCANErrFilter(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask0> FirstNameUpdatedCANErrMask0;
-        protected virtual void OnFirstNameUpdatedCANErrMask0(NameUpdatedEventArgsCANErrMask0 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask0> SettingUpdatedCANErrMask0;
+        protected virtual void OnSettingUpdatedCANErrMask0(SettingUpdatedEventArgsCANErrMask0 e)
         {
-            if (FirstNameUpdatedCANErrMask0 != null)
-                FirstNameUpdatedCANErrMask0(this, e);
+            if (SettingUpdatedCANErrMask0 != null)
+                SettingUpdatedCANErrMask0(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask1> FirstNameUpdatedCANErrMask1;
-        protected virtual void OnFirstNameUpdatedCANErrMask1(NameUpdatedEventArgsCANErrMask1 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask1> SettingUpdatedCANErrMask1;
+        protected virtual void OnSettingUpdatedCANErrMask1(SettingUpdatedEventArgsCANErrMask1 e)
         {
-            if (FirstNameUpdatedCANErrMask1 != null)
-                FirstNameUpdatedCANErrMask1(this, e);
+            if (SettingUpdatedCANErrMask1 != null)
+                SettingUpdatedCANErrMask1(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask2> FirstNameUpdatedCANErrMask2;
-        protected virtual void OnFirstNameUpdatedCANErrMask2(NameUpdatedEventArgsCANErrMask2 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask2> SettingUpdatedCANErrMask2;
+        protected virtual void OnSettingUpdatedCANErrMask2(SettingUpdatedEventArgsCANErrMask2 e)
         {
-            if (FirstNameUpdatedCANErrMask2 != null)
-                FirstNameUpdatedCANErrMask2(this, e);
+            if (SettingUpdatedCANErrMask2 != null)
+                SettingUpdatedCANErrMask2(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask3> FirstNameUpdatedCANErrMask3;
-        protected virtual void OnFirstNameUpdatedCANErrMask3(NameUpdatedEventArgsCANErrMask3 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask3> SettingUpdatedCANErrMask3;
+        protected virtual void OnSettingUpdatedCANErrMask3(SettingUpdatedEventArgsCANErrMask3 e)
         {
-            if (FirstNameUpdatedCANErrMask3 != null)
-                FirstNameUpdatedCANErrMask3(this, e);
+            if (SettingUpdatedCANErrMask3 != null)
+                SettingUpdatedCANErrMask3(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask4> FirstNameUpdatedCANErrMask4;
-        protected virtual void OnFirstNameUpdatedCANErrMask4(NameUpdatedEventArgsCANErrMask4 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask4> SettingUpdatedCANErrMask4;
+        protected virtual void OnSettingUpdatedCANErrMask4(SettingUpdatedEventArgsCANErrMask4 e)
         {
-            if (FirstNameUpdatedCANErrMask4 != null)
-                FirstNameUpdatedCANErrMask4(this, e);
+            if (SettingUpdatedCANErrMask4 != null)
+                SettingUpdatedCANErrMask4(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask5> FirstNameUpdatedCANErrMask5;
-        protected virtual void OnFirstNameUpdatedCANErrMask5(NameUpdatedEventArgsCANErrMask5 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask5> SettingUpdatedCANErrMask5;
+        protected virtual void OnSettingUpdatedCANErrMask5(SettingUpdatedEventArgsCANErrMask5 e)
         {
-            if (FirstNameUpdatedCANErrMask5 != null)
-                FirstNameUpdatedCANErrMask5(this, e);
+            if (SettingUpdatedCANErrMask5 != null)
+                SettingUpdatedCANErrMask5(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask6> FirstNameUpdatedCANErrMask6;
-        protected virtual void OnFirstNameUpdatedCANErrMask6(NameUpdatedEventArgsCANErrMask6 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask6> SettingUpdatedCANErrMask6;
+        protected virtual void OnSettingUpdatedCANErrMask6(SettingUpdatedEventArgsCANErrMask6 e)
         {
-            if (FirstNameUpdatedCANErrMask6 != null)
-                FirstNameUpdatedCANErrMask6(this, e);
+            if (SettingUpdatedCANErrMask6 != null)
+                SettingUpdatedCANErrMask6(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANErrMask7> FirstNameUpdatedCANErrMask7;
-        protected virtual void OnFirstNameUpdatedCANErrMask7(NameUpdatedEventArgsCANErrMask7 e)
+        public event EventHandler<SettingUpdatedEventArgsCANErrMask7> SettingUpdatedCANErrMask7;
+        protected virtual void OnSettingUpdatedCANErrMask7(SettingUpdatedEventArgsCANErrMask7 e)
         {
-            if (FirstNameUpdatedCANErrMask7 != null)
-                FirstNameUpdatedCANErrMask7(this, e);
+            if (SettingUpdatedCANErrMask7 != null)
+                SettingUpdatedCANErrMask7(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter1normal> FirstNameUpdatedCANFilter1normal;
-        protected virtual void OnFirstNameUpdatedCANFilter1normal(NameUpdatedEventArgsCANFilter1normal e)
+        public event EventHandler<SettingUpdatedEventArgsCANFilter1normal> SettingUpdatedCANFilter1normal;
+        protected virtual void OnSettingUpdatedCANFilter1normal(SettingUpdatedEventArgsCANFilter1normal e)
         {
-            if (FirstNameUpdatedCANFilter1normal != null)
-                FirstNameUpdatedCANFilter1normal(this, e);
+            if (SettingUpdatedCANFilter1normal != null)
+                SettingUpdatedCANFilter1normal(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter1extended> FirstNameUpdatedCANFilter1extended;
-        protected virtual void OnFirstNameUpdatedCANFilter1extended(NameUpdatedEventArgsCANFilter1extended e)
+        public event EventHandler<SettingUpdatedEventArgsCANFilter1extended> SettingUpdatedCANFilter1extended;
+        protected virtual void OnSettingUpdatedCANFilter1extended(SettingUpdatedEventArgsCANFilter1extended e)
         {
-            if (FirstNameUpdatedCANFilter1extended != null)
-                FirstNameUpdatedCANFilter1extended(this, e);
+            if (SettingUpdatedCANFilter1extended != null)
+                SettingUpdatedCANFilter1extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANMask1normal> FirstNameUpdatedCANMask1normal;
-        protected virtual void OnFirstNameUpdatedCANMask1normal(NameUpdatedEventArgsCANMask1normal e)
+        public event EventHandler<SettingUpdatedEventArgsCANMask1normal> SettingUpdatedCANMask1normal;
+        protected virtual void OnSettingUpdatedCANMask1normal(SettingUpdatedEventArgsCANMask1normal e)
         {
-            if (FirstNameUpdatedCANMask1normal != null)
-                FirstNameUpdatedCANMask1normal(this, e);
+            if (SettingUpdatedCANMask1normal != null)
+                SettingUpdatedCANMask1normal(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANMask1extended> FirstNameUpdatedCANMask1extended;
-        protected virtual void OnFirstNameUpdatedCANMask1extended(NameUpdatedEventArgsCANMask1extended e)
+        public event EventHandler<SettingUpdatedEventArgsCANMask1extended> SettingUpdatedCANMask1extended;
+        protected virtual void OnSettingUpdatedCANMask1extended(SettingUpdatedEventArgsCANMask1extended e)
         {
-            if (FirstNameUpdatedCANMask1extended != null)
-                FirstNameUpdatedCANMask1extended(this, e);
+            if (SettingUpdatedCANMask1extended != null)
+                SettingUpdatedCANMask1extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter2normal> FirstNameUpdatedCANFilter2normal;
-        protected virtual void OnFirstNameUpdatedCANFilter2normal(NameUpdatedEventArgsCANFilter2normal e)
+        public event EventHandler<SettingUpdatedEventArgsCANFilter2normal> SettingUpdatedCANFilter2normal;
+        protected virtual void OnSettingUpdatedCANFilter2normal(SettingUpdatedEventArgsCANFilter2normal e)
         {
-            if (FirstNameUpdatedCANFilter2normal != null)
-                FirstNameUpdatedCANFilter2normal(this, e);
+            if (SettingUpdatedCANFilter2normal != null)
+                SettingUpdatedCANFilter2normal(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter2extended> FirstNameUpdatedCANFilter2extended;
-        protected virtual void OnFirstNameUpdatedCANFilter2extended(NameUpdatedEventArgsCANFilter2extended e)
+        public event EventHandler<SettingUpdatedEventArgsCANFilter2extended> SettingUpdatedCANFilter2extended;
+        protected virtual void OnSettingUpdatedCANFilter2extended(SettingUpdatedEventArgsCANFilter2extended e)
         {
-            if (FirstNameUpdatedCANFilter2extended != null)
-                FirstNameUpdatedCANFilter2extended(this, e);
+            if (SettingUpdatedCANFilter2extended != null)
+                SettingUpdatedCANFilter2extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANMask2normal> FirstNameUpdatedCANMask2normal;
-        protected virtual void OnFirstNameUpdatedCANMask2normal(NameUpdatedEventArgsCANMask2normal e)
+        public event EventHandler<SettingUpdatedEventArgsCANMask2normal> SettingUpdatedCANMask2normal;
+        protected virtual void OnSettingUpdatedCANMask2normal(SettingUpdatedEventArgsCANMask2normal e)
         {
-            if (FirstNameUpdatedCANMask2normal != null)
-                FirstNameUpdatedCANMask2normal(this, e);
+            if (SettingUpdatedCANMask2normal != null)
+                SettingUpdatedCANMask2normal(this, e);
         }
     }
 }

@@ -10,21 +10,21 @@ namespace IsolatedTransceiver_NewDesign
         /// the settings it cares about. Handlers run synchronously on the thread that raises the
         /// event, in the order they were attached.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsCANMask2extended> FirstNameUpdatedCANMask2extended;
-        public event EventHandler<NameUpdatedEventArgsCANFilter3normal> FirstNameUpdatedCANFilter3normal;
-        public event EventHandler<NameUpdatedEventArgsCANFilter3extended> FirstNameUpdatedCANFilter3extended;
-        public event EventHandler<NameUpdatedEventArgsCANMask3normal> FirstNameUpdatedCANMask3normal;
-        public event EventHandler<NameUpdatedEventArgsCANMask3extended> FirstNameUpdatedCANMask3extended;
-        public event EventHandler<NameUpdatedEventArgsLVDSProtocol> FirstNameUpdatedLVDSProtocol;
-        public event EventHandler<NameUpdatedEventArgsLVDSInterface> FirstNameUpdatedLVDSInterface;
-        public event EventHandler<NameUpdatedEventArgsLVDSTREnable> FirstNameUpdatedLVDSTREnable;
-        public event EventHandler<NameUpdatedEventArgsLVDSEnableRouting> FirstNameUpdatedLVDSEnableRouting;
-        public event EventHandler<NameUpdatedEventArgsLVDSInputTR> FirstNameUpdatedLVDSInputTR;
-        public event EventHandler<NameUpdatedEventArgsLVDSOutputTR> FirstNameUpdatedLVDSOutputTR;
-        public event EventHandler<NameUpdatedEventArgsLVDSBaudRateTX> FirstNameUpdatedLVDSBaudRateTX;
-        public event EventHandler<NameUpdatedEventArgsLVDSBaudRateRX> FirstNameUpdatedLVDSBaudRateRX;
-        public event EventHandler<NameUpdatedEventArgsLVDSWordSize> FirstNameUpdatedLVDSWordSize;
-        public event EventHandler<NameUpdatedEventArgsLVDSFrameDelay> FirstNameUpdatedLVDSFrameDelay;
+        public event EventHandler<SettingUpdatedEventArgsCANMask2extended> SettingUpdatedCANMask2extended;
+        public event EventHandler<SettingUpdatedEventArgsCANFilter3normal> SettingUpdatedCANFilter3normal;
+        public event EventHandler<SettingUpdatedEventArgsCANFilter3extended> SettingUpdatedCANFilter3extended;
+        public event EventHandler<SettingUpdatedEventArgsCANMask3normal> SettingUpdatedCANMask3normal;
+        public event EventHandler<SettingUpdatedEventArgsCANMask3extended> SettingUpdatedCANMask3extended;
+        public event EventHandler<SettingUpdatedEventArgsLVDSProtocol> SettingUpdatedLVDSProtocol;
+        public event EventHandler<SettingUpdatedEventArgsLVDSInterface> SettingUpdatedLVDSInterface;
+        public event EventHandler<SettingUpdatedEventArgsLVDSTREnable> SettingUpdatedLVDSTREnable;
+        public event EventHandler<SettingUpdatedEventArgsLVDSEnableRouting> SettingUpdatedLVDSEnableRouting;
+        public event EventHandler<SettingUpdatedEventArgsLVDSInputTR> SettingUpdatedLVDSInputTR;
+        public event EventHandler<SettingUpdatedEventArgsLVDSOutputTR> SettingUpdatedLVDSOutputTR;
+        public event EventHandler<SettingUpdatedEventArgsLVDSBaudRateTX> SettingUpdatedLVDSBaudRateTX;
+        public event EventHandler<SettingUpdatedEventArgsLVDSBaudRateRX> SettingUpdatedLVDSBaudRateRX;
+        public event EventHandler<SettingUpdatedEventArgsLVDSWordSize> SettingUpdatedLVDSWordSize;
+        public event EventHandler<SettingUpdatedEventArgsLVDSFrameDelay> SettingUpdatedLVDSFrameDelay;
 
         /// <summary>
         /// Each On method raises its event with this form as sender and does nothing when no
@@ -32,102 +32,102 @@ namespace IsolatedTransceiver_NewDesign
         /// intercept or suppress the notification, and must call the base method for subscribers to
         /// still be told.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedCANMask2extended(NameUpdatedEventArgsCANMask2extended e)
+        protected virtual void OnSettingUpdatedCANMask2extended(SettingUpdatedEventArgsCANMask2extended e)
         {
             // The null check and the call each read the event field separately, so a handler
             // removed on another thread between the two reads can leave the field null at the
             // call; copying the field to a local first would close that gap. On the UI thread
             // alone this does not arise.
-            if (FirstNameUpdatedCANMask2extended != null)
-                FirstNameUpdatedCANMask2extended(this, e);
+            if (SettingUpdatedCANMask2extended != null)
+                SettingUpdatedCANMask2extended(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedCANFilter3normal(NameUpdatedEventArgsCANFilter3normal e)
+        protected virtual void OnSettingUpdatedCANFilter3normal(SettingUpdatedEventArgsCANFilter3normal e)
         {
-            if (FirstNameUpdatedCANFilter3normal != null)
-                FirstNameUpdatedCANFilter3normal(this, e);
+            if (SettingUpdatedCANFilter3normal != null)
+                SettingUpdatedCANFilter3normal(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedCANFilter3extended(NameUpdatedEventArgsCANFilter3extended e)
+        protected virtual void OnSettingUpdatedCANFilter3extended(SettingUpdatedEventArgsCANFilter3extended e)
         {
-            if (FirstNameUpdatedCANFilter3extended != null)
-                FirstNameUpdatedCANFilter3extended(this, e);
+            if (SettingUpdatedCANFilter3extended != null)
+                SettingUpdatedCANFilter3extended(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedCANMask3normal(NameUpdatedEventArgsCANMask3normal e)
+        protected virtual void OnSettingUpdatedCANMask3normal(SettingUpdatedEventArgsCANMask3normal e)
         {
-            if (FirstNameUpdatedCANMask3normal != null)
-                FirstNameUpdatedCANMask3normal(this, e);
+            if (SettingUpdatedCANMask3normal != null)
+                SettingUpdatedCANMask3normal(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedCANMask3extended(NameUpdatedEventArgsCANMask3extended e)
+        protected virtual void OnSettingUpdatedCANMask3extended(SettingUpdatedEventArgsCANMask3extended e)
         {
-            if (FirstNameUpdatedCANMask3extended != null)
-                FirstNameUpdatedCANMask3extended(this, e);
+            if (SettingUpdatedCANMask3extended != null)
+                SettingUpdatedCANMask3extended(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSProtocol(NameUpdatedEventArgsLVDSProtocol e)
+        protected virtual void OnSettingUpdatedLVDSProtocol(SettingUpdatedEventArgsLVDSProtocol e)
         {
-            if (FirstNameUpdatedLVDSProtocol != null)
-                FirstNameUpdatedLVDSProtocol(this, e);
+            if (SettingUpdatedLVDSProtocol != null)
+                SettingUpdatedLVDSProtocol(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSInterface(NameUpdatedEventArgsLVDSInterface e)
+        protected virtual void OnSettingUpdatedLVDSInterface(SettingUpdatedEventArgsLVDSInterface e)
         {
-            if (FirstNameUpdatedLVDSInterface != null)
-                FirstNameUpdatedLVDSInterface(this, e);
+            if (SettingUpdatedLVDSInterface != null)
+                SettingUpdatedLVDSInterface(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSTREnable(NameUpdatedEventArgsLVDSTREnable e)
+        protected virtual void OnSettingUpdatedLVDSTREnable(SettingUpdatedEventArgsLVDSTREnable e)
         {
-            if (FirstNameUpdatedLVDSTREnable != null)
-                FirstNameUpdatedLVDSTREnable(this, e);
+            if (SettingUpdatedLVDSTREnable != null)
+                SettingUpdatedLVDSTREnable(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSEnableRouting(NameUpdatedEventArgsLVDSEnableRouting e)
+        protected virtual void OnSettingUpdatedLVDSEnableRouting(SettingUpdatedEventArgsLVDSEnableRouting e)
         {
-            if (FirstNameUpdatedLVDSEnableRouting != null)
-                FirstNameUpdatedLVDSEnableRouting(this, e);
+            if (SettingUpdatedLVDSEnableRouting != null)
+                SettingUpdatedLVDSEnableRouting(this, e);
         }
 
         /// <summary>
         /// The method name carries an extra "TR" after "LVDS", unlike the event it raises; callers
         /// and overrides must use this name as written.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedLVDSTRInputTR(NameUpdatedEventArgsLVDSInputTR e)
+        protected virtual void OnSettingUpdatedLVDSTRInputTR(SettingUpdatedEventArgsLVDSInputTR e)
         {
-            if (FirstNameUpdatedLVDSInputTR != null)
-                FirstNameUpdatedLVDSInputTR(this, e);
+            if (SettingUpdatedLVDSInputTR != null)
+                SettingUpdatedLVDSInputTR(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSOutputTR(NameUpdatedEventArgsLVDSOutputTR e)
+        protected virtual void OnSettingUpdatedLVDSOutputTR(SettingUpdatedEventArgsLVDSOutputTR e)
         {
-            if (FirstNameUpdatedLVDSOutputTR != null)
-                FirstNameUpdatedLVDSOutputTR(this, e);
+            if (SettingUpdatedLVDSOutputTR != null)
+                SettingUpdatedLVDSOutputTR(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSBaudRateTX(NameUpdatedEventArgsLVDSBaudRateTX e)
+        protected virtual void OnSettingUpdatedLVDSBaudRateTX(SettingUpdatedEventArgsLVDSBaudRateTX e)
         {
-            if (FirstNameUpdatedLVDSBaudRateTX != null)
-                FirstNameUpdatedLVDSBaudRateTX(this, e);
+            if (SettingUpdatedLVDSBaudRateTX != null)
+                SettingUpdatedLVDSBaudRateTX(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSBaudRateRX(NameUpdatedEventArgsLVDSBaudRateRX e)
+        protected virtual void OnSettingUpdatedLVDSBaudRateRX(SettingUpdatedEventArgsLVDSBaudRateRX e)
         {
-            if (FirstNameUpdatedLVDSBaudRateRX != null)
-                FirstNameUpdatedLVDSBaudRateRX(this, e);
+            if (SettingUpdatedLVDSBaudRateRX != null)
+                SettingUpdatedLVDSBaudRateRX(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSWordSize(NameUpdatedEventArgsLVDSWordSize e)
+        protected virtual void OnSettingUpdatedLVDSWordSize(SettingUpdatedEventArgsLVDSWordSize e)
         {
-            if (FirstNameUpdatedLVDSWordSize != null)
-                FirstNameUpdatedLVDSWordSize(this, e);
+            if (SettingUpdatedLVDSWordSize != null)
+                SettingUpdatedLVDSWordSize(this, e);
         }
 
-        protected virtual void OnFirstNameUpdatedLVDSFrameDelay(NameUpdatedEventArgsLVDSFrameDelay e)
+        protected virtual void OnSettingUpdatedLVDSFrameDelay(SettingUpdatedEventArgsLVDSFrameDelay e)
         {
-            if (FirstNameUpdatedLVDSFrameDelay != null)
-                FirstNameUpdatedLVDSFrameDelay(this, e);
+            if (SettingUpdatedLVDSFrameDelay != null)
+                SettingUpdatedLVDSFrameDelay(this, e);
         }
     }
 }

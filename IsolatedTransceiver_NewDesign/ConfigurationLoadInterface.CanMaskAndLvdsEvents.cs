@@ -8,124 +8,124 @@ namespace IsolatedTransceiver_NewDesign
 
     public partial class ConfigurationLoadInterface : System.Windows.Forms.Form
     {
-        public event EventHandler<NameUpdatedEventArgsCANMask2extended> FirstNameUpdatedCANMask2extended;
+        public event EventHandler<SettingUpdatedEventArgsCANMask2extended> SettingUpdatedCANMask2extended;
 
-        protected virtual void OnFirstNameUpdatedCANMask2extended(NameUpdatedEventArgsCANMask2extended e)
+        protected virtual void OnSettingUpdatedCANMask2extended(SettingUpdatedEventArgsCANMask2extended e)
         {
-            if (FirstNameUpdatedCANMask2extended != null)
-                FirstNameUpdatedCANMask2extended(this, e);
+            if (SettingUpdatedCANMask2extended != null)
+                SettingUpdatedCANMask2extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter3normal> FirstNameUpdatedCANFilter3normal;
+        public event EventHandler<SettingUpdatedEventArgsCANFilter3normal> SettingUpdatedCANFilter3normal;
 
-        protected virtual void OnFirstNameUpdatedCANFilter3normal(NameUpdatedEventArgsCANFilter3normal e)
+        protected virtual void OnSettingUpdatedCANFilter3normal(SettingUpdatedEventArgsCANFilter3normal e)
         {
-            if (FirstNameUpdatedCANFilter3normal != null)
-                FirstNameUpdatedCANFilter3normal(this, e);
+            if (SettingUpdatedCANFilter3normal != null)
+                SettingUpdatedCANFilter3normal(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANFilter3extended> FirstNameUpdatedCANFilter3extended;
+        public event EventHandler<SettingUpdatedEventArgsCANFilter3extended> SettingUpdatedCANFilter3extended;
 
-        protected virtual void OnFirstNameUpdatedCANFilter3extended(NameUpdatedEventArgsCANFilter3extended e)
+        protected virtual void OnSettingUpdatedCANFilter3extended(SettingUpdatedEventArgsCANFilter3extended e)
         {
-            if (FirstNameUpdatedCANFilter3extended != null)
-                FirstNameUpdatedCANFilter3extended(this, e);
+            if (SettingUpdatedCANFilter3extended != null)
+                SettingUpdatedCANFilter3extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANMask3normal> FirstNameUpdatedCANMask3normal;
+        public event EventHandler<SettingUpdatedEventArgsCANMask3normal> SettingUpdatedCANMask3normal;
 
-        protected virtual void OnFirstNameUpdatedCANMask3normal(NameUpdatedEventArgsCANMask3normal e)
+        protected virtual void OnSettingUpdatedCANMask3normal(SettingUpdatedEventArgsCANMask3normal e)
         {
-            if (FirstNameUpdatedCANMask3normal != null)
-                FirstNameUpdatedCANMask3normal(this, e);
+            if (SettingUpdatedCANMask3normal != null)
+                SettingUpdatedCANMask3normal(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsCANMask3extended> FirstNameUpdatedCANMask3extended;
+        public event EventHandler<SettingUpdatedEventArgsCANMask3extended> SettingUpdatedCANMask3extended;
 
-        protected virtual void OnFirstNameUpdatedCANMask3extended(NameUpdatedEventArgsCANMask3extended e)
+        protected virtual void OnSettingUpdatedCANMask3extended(SettingUpdatedEventArgsCANMask3extended e)
         {
-            if (FirstNameUpdatedCANMask3extended != null)
-                FirstNameUpdatedCANMask3extended(this, e);
+            if (SettingUpdatedCANMask3extended != null)
+                SettingUpdatedCANMask3extended(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSProtocol> FirstNameUpdatedLVDSProtocol;
+        public event EventHandler<SettingUpdatedEventArgsLVDSProtocol> SettingUpdatedLVDSProtocol;
 
-        protected virtual void OnFirstNameUpdatedLVDSProtocol(NameUpdatedEventArgsLVDSProtocol e)
+        protected virtual void OnSettingUpdatedLVDSProtocol(SettingUpdatedEventArgsLVDSProtocol e)
         {
-            if (FirstNameUpdatedLVDSProtocol != null)
-                FirstNameUpdatedLVDSProtocol(this, e);
+            if (SettingUpdatedLVDSProtocol != null)
+                SettingUpdatedLVDSProtocol(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSInterface> FirstNameUpdatedLVDSInterface;
+        public event EventHandler<SettingUpdatedEventArgsLVDSInterface> SettingUpdatedLVDSInterface;
 
-        protected virtual void OnFirstNameUpdatedLVDSInterface(NameUpdatedEventArgsLVDSInterface e)
+        protected virtual void OnSettingUpdatedLVDSInterface(SettingUpdatedEventArgsLVDSInterface e)
         {
-            if (FirstNameUpdatedLVDSInterface != null)
-                FirstNameUpdatedLVDSInterface(this, e);
+            if (SettingUpdatedLVDSInterface != null)
+                SettingUpdatedLVDSInterface(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSTREnable> FirstNameUpdatedLVDSTREnable;
+        public event EventHandler<SettingUpdatedEventArgsLVDSTREnable> SettingUpdatedLVDSTREnable;
 
-        protected virtual void OnFirstNameUpdatedLVDSTREnable(NameUpdatedEventArgsLVDSTREnable e)
+        protected virtual void OnSettingUpdatedLVDSTREnable(SettingUpdatedEventArgsLVDSTREnable e)
         {
-            if (FirstNameUpdatedLVDSTREnable != null)
-                FirstNameUpdatedLVDSTREnable(this, e);
+            if (SettingUpdatedLVDSTREnable != null)
+                SettingUpdatedLVDSTREnable(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSEnableRouting> FirstNameUpdatedLVDSEnableRouting;
+        public event EventHandler<SettingUpdatedEventArgsLVDSEnableRouting> SettingUpdatedLVDSEnableRouting;
 
-        protected virtual void OnFirstNameUpdatedLVDSEnableRouting(NameUpdatedEventArgsLVDSEnableRouting e)
+        protected virtual void OnSettingUpdatedLVDSEnableRouting(SettingUpdatedEventArgsLVDSEnableRouting e)
         {
-            if (FirstNameUpdatedLVDSEnableRouting != null)
-                FirstNameUpdatedLVDSEnableRouting(this, e);
+            if (SettingUpdatedLVDSEnableRouting != null)
+                SettingUpdatedLVDSEnableRouting(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSInputTR> FirstNameUpdatedLVDSInputTR;
+        public event EventHandler<SettingUpdatedEventArgsLVDSInputTR> SettingUpdatedLVDSInputTR;
 
-        protected virtual void OnFirstNameUpdatedLVDSTRInputTR(NameUpdatedEventArgsLVDSInputTR e)
+        protected virtual void OnSettingUpdatedLVDSTRInputTR(SettingUpdatedEventArgsLVDSInputTR e)
         {
-            if (FirstNameUpdatedLVDSInputTR != null)
-                FirstNameUpdatedLVDSInputTR(this, e);
+            if (SettingUpdatedLVDSInputTR != null)
+                SettingUpdatedLVDSInputTR(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSOutputTR> FirstNameUpdatedLVDSOutputTR;
+        public event EventHandler<SettingUpdatedEventArgsLVDSOutputTR> SettingUpdatedLVDSOutputTR;
 
-        protected virtual void OnFirstNameUpdatedLVDSOutputTR(NameUpdatedEventArgsLVDSOutputTR e)
+        protected virtual void OnSettingUpdatedLVDSOutputTR(SettingUpdatedEventArgsLVDSOutputTR e)
         {
-            if (FirstNameUpdatedLVDSOutputTR != null)
-                FirstNameUpdatedLVDSOutputTR(this, e);
+            if (SettingUpdatedLVDSOutputTR != null)
+                SettingUpdatedLVDSOutputTR(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSBaudRateTX> FirstNameUpdatedLVDSBaudRateTX;
+        public event EventHandler<SettingUpdatedEventArgsLVDSBaudRateTX> SettingUpdatedLVDSBaudRateTX;
 
-        protected virtual void OnFirstNameUpdatedLVDSBaudRateTX(NameUpdatedEventArgsLVDSBaudRateTX e)
+        protected virtual void OnSettingUpdatedLVDSBaudRateTX(SettingUpdatedEventArgsLVDSBaudRateTX e)
         {
-            if (FirstNameUpdatedLVDSBaudRateTX != null)
-                FirstNameUpdatedLVDSBaudRateTX(this, e);
+            if (SettingUpdatedLVDSBaudRateTX != null)
+                SettingUpdatedLVDSBaudRateTX(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSBaudRateRX> FirstNameUpdatedLVDSBaudRateRX;
+        public event EventHandler<SettingUpdatedEventArgsLVDSBaudRateRX> SettingUpdatedLVDSBaudRateRX;
 
-        protected virtual void OnFirstNameUpdatedLVDSBaudRateRX(NameUpdatedEventArgsLVDSBaudRateRX e)
+        protected virtual void OnSettingUpdatedLVDSBaudRateRX(SettingUpdatedEventArgsLVDSBaudRateRX e)
         {
-            if (FirstNameUpdatedLVDSBaudRateRX != null)
-                FirstNameUpdatedLVDSBaudRateRX(this, e);
+            if (SettingUpdatedLVDSBaudRateRX != null)
+                SettingUpdatedLVDSBaudRateRX(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSWordSize> FirstNameUpdatedLVDSWordSize;
+        public event EventHandler<SettingUpdatedEventArgsLVDSWordSize> SettingUpdatedLVDSWordSize;
 
-        protected virtual void OnFirstNameUpdatedLVDSWordSize(NameUpdatedEventArgsLVDSWordSize e)
+        protected virtual void OnSettingUpdatedLVDSWordSize(SettingUpdatedEventArgsLVDSWordSize e)
         {
-            if (FirstNameUpdatedLVDSWordSize != null)
-                FirstNameUpdatedLVDSWordSize(this, e);
+            if (SettingUpdatedLVDSWordSize != null)
+                SettingUpdatedLVDSWordSize(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSFrameDelay> FirstNameUpdatedLVDSFrameDelay;
+        public event EventHandler<SettingUpdatedEventArgsLVDSFrameDelay> SettingUpdatedLVDSFrameDelay;
 
-        protected virtual void OnFirstNameUpdatedLVDSFrameDelay(NameUpdatedEventArgsLVDSFrameDelay e)
+        protected virtual void OnSettingUpdatedLVDSFrameDelay(SettingUpdatedEventArgsLVDSFrameDelay e)
         {
-            if (FirstNameUpdatedLVDSFrameDelay != null)
-                FirstNameUpdatedLVDSFrameDelay(this, e);
+            if (SettingUpdatedLVDSFrameDelay != null)
+                SettingUpdatedLVDSFrameDelay(this, e);
         }
 
     }   

@@ -9,7 +9,7 @@ namespace IsolatedTransceiver_NewDesign
         /// Payload for a changed board-view checkbox setting. Every class here carries its setting
         /// only as a string in Name, so parsing and range checks fall to whoever handles the event.
         /// </summary>
-        public class NameUpdatedEventArgsViewConfigBoardcheckBox : EventArgs
+        public class SettingUpdatedEventArgsViewConfigBoardcheckBox : EventArgs
         {
             /// <summary>
             /// Settable after construction. A handler that changes Name alters what later handlers
@@ -19,11 +19,11 @@ namespace IsolatedTransceiver_NewDesign
         }
 
         /// <summary>
-        /// Separate type from NameUpdatedEventArgsViewConfigBoardcheckBox, differing only in letter
+        /// Separate type from SettingUpdatedEventArgsViewConfigBoardcheckBox, differing only in letter
         /// case. Handlers typed for one never receive the other, so the two must not be merged or
         /// swapped when wiring events.
         /// </summary>
-        public class NameUpdatedEventArgsViewconfBoardcheckBox : EventArgs
+        public class SettingUpdatedEventArgsViewconfBoardcheckBox : EventArgs
         {
             public string Name { get; set; }
         }
@@ -32,22 +32,22 @@ namespace IsolatedTransceiver_NewDesign
         /// One class per setting, not one shared class. The event's type alone tells which setting
         /// changed, and Name holds only its value.
         /// </summary>
-        public class NameUpdatedEventArgsI2CProtocol : EventArgs
+        public class SettingUpdatedEventArgsI2CProtocol : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsI2CInterface : EventArgs
+        public class SettingUpdatedEventArgsI2CInterface : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsI2CTREnable : EventArgs
+        public class SettingUpdatedEventArgsI2CTREnable : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsI2CClient : EventArgs
+        public class SettingUpdatedEventArgsI2CClient : EventArgs
         {
             public string Name { get; set; }
         }
@@ -56,12 +56,12 @@ namespace IsolatedTransceiver_NewDesign
         /// The rate arrives as text. A receiver converting it with int.Parse throws on an empty or
         /// non-numeric Name.
         /// </summary>
-        public class NameUpdatedEventArgsI2CBaudRate : EventArgs
+        public class SettingUpdatedEventArgsI2CBaudRate : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsI2CMode : EventArgs
+        public class SettingUpdatedEventArgsI2CMode : EventArgs
         {
             public string Name { get; set; }
         }
@@ -70,7 +70,7 @@ namespace IsolatedTransceiver_NewDesign
         /// Flag held as text, like every other value here. Whatever string form the sender writes
         /// has to match what the receiver compares against.
         /// </summary>
-        public class NameUpdatedEventArgsI2CWRFlag : EventArgs
+        public class SettingUpdatedEventArgsI2CWRFlag : EventArgs
         {
             public string Name { get; set; }
         }
@@ -78,37 +78,37 @@ namespace IsolatedTransceiver_NewDesign
         /// <summary>
         /// CAN group. Each value the loader applies travels in its own argument type.
         /// </summary>
-        public class NameUpdatedEventArgsCANProtocol : EventArgs
+        public class SettingUpdatedEventArgsCANProtocol : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANInterface : EventArgs
+        public class SettingUpdatedEventArgsCANInterface : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANTREnable : EventArgs
+        public class SettingUpdatedEventArgsCANTREnable : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANEnableRouting : EventArgs
+        public class SettingUpdatedEventArgsCANEnableRouting : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANInputTR : EventArgs
+        public class SettingUpdatedEventArgsCANInputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANOutputTR : EventArgs
+        public class SettingUpdatedEventArgsCANOutputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANBitRate : EventArgs
+        public class SettingUpdatedEventArgsCANBitRate : EventArgs
         {
             public string Name { get; set; }
         }
@@ -117,47 +117,47 @@ namespace IsolatedTransceiver_NewDesign
         /// Error filter and error masks 0 to 7 are eight distinct types. Adding or removing a mask
         /// index means adding or removing a type and the handler bound to it.
         /// </summary>
-        public class NameUpdatedEventArgsCANErrFilter : EventArgs
+        public class SettingUpdatedEventArgsCANErrFilter : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask0 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask0 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask1 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask1 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask2 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask2 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask3 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask3 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask4 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask4 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask5 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask5 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask6 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask6 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANErrMask7 : EventArgs
+        public class SettingUpdatedEventArgsCANErrMask7 : EventArgs
         {
             public string Name { get; set; }
         }
@@ -166,62 +166,62 @@ namespace IsolatedTransceiver_NewDesign
         /// Filters and masks 1 to 3 each come in normal and extended forms, as separate types. The
         /// extended value travels separately from the normal one and does not replace it.
         /// </summary>
-        public class NameUpdatedEventArgsCANFilter1normal : EventArgs
+        public class SettingUpdatedEventArgsCANFilter1normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANFilter1extended : EventArgs
+        public class SettingUpdatedEventArgsCANFilter1extended : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask1normal : EventArgs
+        public class SettingUpdatedEventArgsCANMask1normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask1extended : EventArgs
+        public class SettingUpdatedEventArgsCANMask1extended : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANFilter2normal : EventArgs
+        public class SettingUpdatedEventArgsCANFilter2normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANFilter2extended : EventArgs
+        public class SettingUpdatedEventArgsCANFilter2extended : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask2normal : EventArgs
+        public class SettingUpdatedEventArgsCANMask2normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask2extended : EventArgs
+        public class SettingUpdatedEventArgsCANMask2extended : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANFilter3normal : EventArgs
+        public class SettingUpdatedEventArgsCANFilter3normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANFilter3extended : EventArgs
+        public class SettingUpdatedEventArgsCANFilter3extended : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask3normal : EventArgs
+        public class SettingUpdatedEventArgsCANMask3normal : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsCANMask3extended : EventArgs
+        public class SettingUpdatedEventArgsCANMask3extended : EventArgs
         {
             public string Name { get; set; }
         }
@@ -230,47 +230,47 @@ namespace IsolatedTransceiver_NewDesign
         /// LVDS group. Transmit and receive settings, such as the baud rates and the internal
         /// clocks, are separate types, so the two directions can differ.
         /// </summary>
-        public class NameUpdatedEventArgsLVDSProtocol : EventArgs
+        public class SettingUpdatedEventArgsLVDSProtocol : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSInterface : EventArgs
+        public class SettingUpdatedEventArgsLVDSInterface : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSTREnable : EventArgs
+        public class SettingUpdatedEventArgsLVDSTREnable : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSEnableRouting : EventArgs
+        public class SettingUpdatedEventArgsLVDSEnableRouting : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSInputTR : EventArgs
+        public class SettingUpdatedEventArgsLVDSInputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSOutputTR : EventArgs
+        public class SettingUpdatedEventArgsLVDSOutputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSBaudRateTX : EventArgs
+        public class SettingUpdatedEventArgsLVDSBaudRateTX : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSBaudRateRX : EventArgs
+        public class SettingUpdatedEventArgsLVDSBaudRateRX : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSWordSize : EventArgs
+        public class SettingUpdatedEventArgsLVDSWordSize : EventArgs
         {
             public string Name { get; set; }
         }
@@ -278,22 +278,22 @@ namespace IsolatedTransceiver_NewDesign
         /// <summary>
         /// Delay as text. Its unit is decided wherever Name is produced and consumed.
         /// </summary>
-        public class NameUpdatedEventArgsLVDSFrameDelay : EventArgs
+        public class SettingUpdatedEventArgsLVDSFrameDelay : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSActiveLow : EventArgs
+        public class SettingUpdatedEventArgsLVDSActiveLow : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSInt_Clk_Tx : EventArgs
+        public class SettingUpdatedEventArgsLVDSInt_Clk_Tx : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsLVDSInt_Clk_Rx : EventArgs
+        public class SettingUpdatedEventArgsLVDSInt_Clk_Rx : EventArgs
         {
             public string Name { get; set; }
         }
@@ -302,7 +302,7 @@ namespace IsolatedTransceiver_NewDesign
         /// Name spelling differs from the other classes here. A handler must be declared with this
         /// exact type to be bound.
         /// </summary>
-        public class NameUpdatedEventArgsLVDSSec_Channel_Enable : EventArgs
+        public class SettingUpdatedEventArgsLVDSSec_Channel_Enable : EventArgs
         {
             public string Name { get; set; }
         }
@@ -310,37 +310,37 @@ namespace IsolatedTransceiver_NewDesign
         /// <summary>
         /// RS-485 group. It is the RS-232 set plus Duplex.
         /// </summary>
-        public class NameUpdatedEventArgsRS485Protocol : EventArgs
+        public class SettingUpdatedEventArgsRS485Protocol : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485Interface : EventArgs
+        public class SettingUpdatedEventArgsRS485Interface : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485TREnable : EventArgs
+        public class SettingUpdatedEventArgsRS485TREnable : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485EnableRouting : EventArgs
+        public class SettingUpdatedEventArgsRS485EnableRouting : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485InputTR : EventArgs
+        public class SettingUpdatedEventArgsRS485InputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485OutputTR : EventArgs
+        public class SettingUpdatedEventArgsRS485OutputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485BaudRate : EventArgs
+        public class SettingUpdatedEventArgsRS485BaudRate : EventArgs
         {
             public string Name { get; set; }
         }
@@ -349,27 +349,27 @@ namespace IsolatedTransceiver_NewDesign
         /// Parity, stop bits and word size arrive as strings. Each receiver must map them to its
         /// own settings.
         /// </summary>
-        public class NameUpdatedEventArgsRS485Parity : EventArgs
+        public class SettingUpdatedEventArgsRS485Parity : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485StopBits : EventArgs
+        public class SettingUpdatedEventArgsRS485StopBits : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485WordSize : EventArgs
+        public class SettingUpdatedEventArgsRS485WordSize : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485FlowControl : EventArgs
+        public class SettingUpdatedEventArgsRS485FlowControl : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS485Duplex : EventArgs
+        public class SettingUpdatedEventArgsRS485Duplex : EventArgs
         {
             public string Name { get; set; }
         }
@@ -377,71 +377,71 @@ namespace IsolatedTransceiver_NewDesign
         /// <summary>
         /// RS-232 group. It has no Duplex type.
         /// </summary>
-        public class NameUpdatedEventArgsRS232Protocol : EventArgs
+        public class SettingUpdatedEventArgsRS232Protocol : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232Interface : EventArgs
+        public class SettingUpdatedEventArgsRS232Interface : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232TREnable : EventArgs
+        public class SettingUpdatedEventArgsRS232TREnable : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232EnableRouting : EventArgs
+        public class SettingUpdatedEventArgsRS232EnableRouting : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232InputTR : EventArgs
+        public class SettingUpdatedEventArgsRS232InputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232OutputTR : EventArgs
+        public class SettingUpdatedEventArgsRS232OutputTR : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232BaudRate : EventArgs
+        public class SettingUpdatedEventArgsRS232BaudRate : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232Parity : EventArgs
+        public class SettingUpdatedEventArgsRS232Parity : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232StopBits : EventArgs
+        public class SettingUpdatedEventArgsRS232StopBits : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232WordSize : EventArgs
+        public class SettingUpdatedEventArgsRS232WordSize : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public class NameUpdatedEventArgsRS232FlowControl : EventArgs
+        public class SettingUpdatedEventArgsRS232FlowControl : EventArgs
         {
             public string Name { get; set; }
         }
 
         /// <summary>
         /// The trailing 1 belongs to the type name. No other SPI protocol type is declared here, so
-        /// code must refer to it exactly as NameUpdatedEventArgsSPIProtocol1.
+        /// code must refer to it exactly as SettingUpdatedEventArgsSPIProtocol1.
         /// </summary>
-        public class NameUpdatedEventArgsSPIProtocol1 : EventArgs
+        public class SettingUpdatedEventArgsSPIProtocol1 : EventArgs
         {
             public string Name { get; set; }
         }
 
-        public partial class NameUpdatedEventArgsSPIInterface : EventArgs
+        public partial class SettingUpdatedEventArgsSPIInterface : EventArgs
         {
             /// <summary>
             /// Declared partial, unlike its siblings. Members from other declarations of this class

@@ -6,101 +6,101 @@ namespace IsolatedTransceiver_NewDesign
     public partial class ConfigurationLoadInterface : Form
     {
         // Namen Aened
-        public event EventHandler<NameUpdatedEventArgs5> FirstNameUpdated5; // Event wird akt
-        protected virtual void OnFirstNameUpdated5(NameUpdatedEventArgs5 e) // Was passiert wenn das Event akt wird
+        public event EventHandler<SettingUpdatedEventArgs5> SettingUpdated5; // Event wird akt
+        protected virtual void OnSettingUpdated5(SettingUpdatedEventArgs5 e) // Was passiert wenn das Event akt wird
         {
-            if (FirstNameUpdated5 != null)
-                FirstNameUpdated5(this, e);
+            if (SettingUpdated5 != null)
+                SettingUpdated5(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgs6> FirstNameUpdated6; // Event wird akt
-        protected virtual void OnFirstNameUpdated6(NameUpdatedEventArgs6 e) // Was passiert wenn das Event akt wird
+        public event EventHandler<SettingUpdatedEventArgs6> SettingUpdated6; // Event wird akt
+        protected virtual void OnSettingUpdated6(SettingUpdatedEventArgs6 e) // Was passiert wenn das Event akt wird
         {
-            if (FirstNameUpdated6 != null)
-                FirstNameUpdated6(this, e);
+            if (SettingUpdated6 != null)
+                SettingUpdated6(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN1> FirstNameUpdatedPIN1; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN1(NameUpdatedEventArgsPIN1 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN1> SettingUpdatedPIN1; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN1(SettingUpdatedEventArgsPIN1 e)
         {
-            if (FirstNameUpdatedPIN1 != null)
-                FirstNameUpdatedPIN1(this, e);
+            if (SettingUpdatedPIN1 != null)
+                SettingUpdatedPIN1(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN2> FirstNameUpdatedPIN2; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN2(NameUpdatedEventArgsPIN2 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN2> SettingUpdatedPIN2; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN2(SettingUpdatedEventArgsPIN2 e)
         {
-            if (FirstNameUpdatedPIN2 != null)
-                FirstNameUpdatedPIN2(this, e);
+            if (SettingUpdatedPIN2 != null)
+                SettingUpdatedPIN2(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN3> FirstNameUpdatedPIN3; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN3(NameUpdatedEventArgsPIN3 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN3> SettingUpdatedPIN3; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN3(SettingUpdatedEventArgsPIN3 e)
         {
-            if (FirstNameUpdatedPIN3 != null)
-                FirstNameUpdatedPIN3(this, e);
+            if (SettingUpdatedPIN3 != null)
+                SettingUpdatedPIN3(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN4> FirstNameUpdatedPIN4; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN4(NameUpdatedEventArgsPIN4 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN4> SettingUpdatedPIN4; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN4(SettingUpdatedEventArgsPIN4 e)
         {
-            if (FirstNameUpdatedPIN4 != null)
-                FirstNameUpdatedPIN4(this, e);
+            if (SettingUpdatedPIN4 != null)
+                SettingUpdatedPIN4(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN5> FirstNameUpdatedPIN5; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN5(NameUpdatedEventArgsPIN5 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN5> SettingUpdatedPIN5; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN5(SettingUpdatedEventArgsPIN5 e)
         {
-            if (FirstNameUpdatedPIN5 != null)
-                FirstNameUpdatedPIN5(this, e);
+            if (SettingUpdatedPIN5 != null)
+                SettingUpdatedPIN5(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsPIN6> FirstNameUpdatedPIN6; // Event wird akt
-        protected virtual void OnFirstNameUpdatedPIN6(NameUpdatedEventArgsPIN6 e)
+        public event EventHandler<SettingUpdatedEventArgsPIN6> SettingUpdatedPIN6; // Event wird akt
+        protected virtual void OnSettingUpdatedPIN6(SettingUpdatedEventArgsPIN6 e)
         {
-            if (FirstNameUpdatedPIN6 != null)
-                FirstNameUpdatedPIN6(this, e);
+            if (SettingUpdatedPIN6 != null)
+                SettingUpdatedPIN6(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsValue1> FirstNameUpdatedValue1; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue1(NameUpdatedEventArgsValue1 e)
+        public event EventHandler<SettingUpdatedEventArgsValue1> SettingUpdatedValue1; // Event wird akt
+        protected virtual void OnSettingUpdatedValue1(SettingUpdatedEventArgsValue1 e)
         {
-            if (FirstNameUpdatedValue1 != null)
-                FirstNameUpdatedValue1(this, e);
+            if (SettingUpdatedValue1 != null)
+                SettingUpdatedValue1(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsValue2> FirstNameUpdatedValue2; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue2(NameUpdatedEventArgsValue2 e)
+        public event EventHandler<SettingUpdatedEventArgsValue2> SettingUpdatedValue2; // Event wird akt
+        protected virtual void OnSettingUpdatedValue2(SettingUpdatedEventArgsValue2 e)
         {
-            if (FirstNameUpdatedValue2 != null)
-                FirstNameUpdatedValue2(this, e);
+            if (SettingUpdatedValue2 != null)
+                SettingUpdatedValue2(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsValue3> FirstNameUpdatedValue3; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue3(NameUpdatedEventArgsValue3 e)
+        public event EventHandler<SettingUpdatedEventArgsValue3> SettingUpdatedValue3; // Event wird akt
+        protected virtual void OnSettingUpdatedValue3(SettingUpdatedEventArgsValue3 e)
         {
-            if (FirstNameUpdatedValue3 != null)
-                FirstNameUpdatedValue3(this, e);
+            if (SettingUpdatedValue3 != null)
+                SettingUpdatedValue3(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsValue4> FirstNameUpdatedValue4; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue4(NameUpdatedEventArgsValue4 e)
+        public event EventHandler<SettingUpdatedEventArgsValue4> SettingUpdatedValue4; // Event wird akt
+        protected virtual void OnSettingUpdatedValue4(SettingUpdatedEventArgsValue4 e)
         {
-            if (FirstNameUpdatedValue4 != null)
-                FirstNameUpdatedValue4(this, e);
+            if (SettingUpdatedValue4 != null)
+                SettingUpdatedValue4(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsValue5> FirstNameUpdatedValue5; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue5(NameUpdatedEventArgsValue5 e)
+        public event EventHandler<SettingUpdatedEventArgsValue5> SettingUpdatedValue5; // Event wird akt
+        protected virtual void OnSettingUpdatedValue5(SettingUpdatedEventArgsValue5 e)
         {
-            if (FirstNameUpdatedValue5 != null)
-                FirstNameUpdatedValue5(this, e);
+            if (SettingUpdatedValue5 != null)
+                SettingUpdatedValue5(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsValue6> FirstNameUpdatedValue6; // Event wird akt
-        protected virtual void OnFirstNameUpdatedValue6(NameUpdatedEventArgsValue6 e) // Was passiert wenn das Event akt wird
+        public event EventHandler<SettingUpdatedEventArgsValue6> SettingUpdatedValue6; // Event wird akt
+        protected virtual void OnSettingUpdatedValue6(SettingUpdatedEventArgsValue6 e) // Was passiert wenn das Event akt wird
         {
-            if (FirstNameUpdatedValue6 != null)
-                FirstNameUpdatedValue6(this, e);
+            if (SettingUpdatedValue6 != null)
+                SettingUpdatedValue6(this, e);
         }
     }
 }

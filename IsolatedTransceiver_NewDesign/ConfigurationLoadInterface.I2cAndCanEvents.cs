@@ -28,138 +28,138 @@ namespace IsolatedTransceiver_NewDesign
             // load dialog closes, so code after this line runs only after the dialog is dismissed.
             frm.ShowDialog();
         }
-        public event EventHandler<NameUpdatedEventArgsViewConfigBoardcheckBox> FirstNameUpdatedViewConfigBoardcheckBox;
+        public event EventHandler<SettingUpdatedEventArgsViewConfigBoardcheckBox> SettingUpdatedViewConfigBoardcheckBox;
 
         /// <summary>
         /// Each On... method raises its matching event with this form as sender. Being protected
         /// virtual, a derived form can override it to add work before or after subscribers run, or
         /// to stop them.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedViewConfigBoardcheckBox(NameUpdatedEventArgsViewConfigBoardcheckBox e)
+        protected virtual void OnSettingUpdatedViewConfigBoardcheckBox(SettingUpdatedEventArgsViewConfigBoardcheckBox e)
         {
             // With no subscribers the event field is null, and invoking it would throw
             // NullReferenceException, so raising is skipped. The same check guards every raiser
             // below.
-            if (FirstNameUpdatedViewConfigBoardcheckBox != null)
-                FirstNameUpdatedViewConfigBoardcheckBox(this, e);
+            if (SettingUpdatedViewConfigBoardcheckBox != null)
+                SettingUpdatedViewConfigBoardcheckBox(this, e);
         }
         /// <summary>
         /// This event is separate from the one above although the names differ only in letter case
         /// and spelling; each has its own argument type and subscribers.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsViewconfBoardcheckBox> FirstNameUpdatedViewconfBoardcheckBox;
+        public event EventHandler<SettingUpdatedEventArgsViewconfBoardcheckBox> SettingUpdatedViewconfBoardcheckBox;
 
 
 
-        protected virtual void OnFirstNameUpdatedViewconfBoardcheckBox(NameUpdatedEventArgsViewconfBoardcheckBox e)
+        protected virtual void OnSettingUpdatedViewconfBoardcheckBox(SettingUpdatedEventArgsViewconfBoardcheckBox e)
         {
-            if (FirstNameUpdatedViewconfBoardcheckBox != null)
-                FirstNameUpdatedViewconfBoardcheckBox(this, e);
+            if (SettingUpdatedViewconfBoardcheckBox != null)
+                SettingUpdatedViewconfBoardcheckBox(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsI2CProtocol> FirstNameUpdatedI2CProtocol;
+        public event EventHandler<SettingUpdatedEventArgsI2CProtocol> SettingUpdatedI2CProtocol;
 
-        protected virtual void OnFirstNameUpdatedI2CProtocol(NameUpdatedEventArgsI2CProtocol e)
+        protected virtual void OnSettingUpdatedI2CProtocol(SettingUpdatedEventArgsI2CProtocol e)
         {
-            if (FirstNameUpdatedI2CProtocol != null)
-                FirstNameUpdatedI2CProtocol(this, e);
+            if (SettingUpdatedI2CProtocol != null)
+                SettingUpdatedI2CProtocol(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsI2CInterface> FirstNameUpdatedI2CInterface;
+        public event EventHandler<SettingUpdatedEventArgsI2CInterface> SettingUpdatedI2CInterface;
 
-        protected virtual void OnFirstNameUpdatedI2CInterface(NameUpdatedEventArgsI2CInterface e)
+        protected virtual void OnSettingUpdatedI2CInterface(SettingUpdatedEventArgsI2CInterface e)
         {
-            if (FirstNameUpdatedI2CInterface != null)
-                FirstNameUpdatedI2CInterface(this, e);
+            if (SettingUpdatedI2CInterface != null)
+                SettingUpdatedI2CInterface(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsI2CTREnable> FirstNameUpdatedI2CTREnable;
+        public event EventHandler<SettingUpdatedEventArgsI2CTREnable> SettingUpdatedI2CTREnable;
 
-        protected virtual void OnFirstNameUpdatedI2CTREnable(NameUpdatedEventArgsI2CTREnable e)
+        protected virtual void OnSettingUpdatedI2CTREnable(SettingUpdatedEventArgsI2CTREnable e)
         {
-            if (FirstNameUpdatedI2CTREnable != null)
-                FirstNameUpdatedI2CTREnable(this, e);
+            if (SettingUpdatedI2CTREnable != null)
+                SettingUpdatedI2CTREnable(this, e);
         }
 
-        public event EventHandler<NameUpdatedEventArgsI2CClient> FirstNameUpdatedI2CClient;
+        public event EventHandler<SettingUpdatedEventArgsI2CClient> SettingUpdatedI2CClient;
 
         /// <summary>
         /// Raiser names here include "TR" while the event name does not; match by the argument type
         /// when wiring a raiser to its event.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedI2CTRClient(NameUpdatedEventArgsI2CClient e)
+        protected virtual void OnSettingUpdatedI2CTRClient(SettingUpdatedEventArgsI2CClient e)
         {
-            if (FirstNameUpdatedI2CClient != null)
-                FirstNameUpdatedI2CClient(this, e);
+            if (SettingUpdatedI2CClient != null)
+                SettingUpdatedI2CClient(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsI2CBaudRate> FirstNameUpdatedI2CBaudRate;
+        public event EventHandler<SettingUpdatedEventArgsI2CBaudRate> SettingUpdatedI2CBaudRate;
 
-        protected virtual void OnFirstNameUpdatedI2CTRBaudRate(NameUpdatedEventArgsI2CBaudRate e)
+        protected virtual void OnSettingUpdatedI2CTRBaudRate(SettingUpdatedEventArgsI2CBaudRate e)
         {
-            if (FirstNameUpdatedI2CBaudRate != null)
-                FirstNameUpdatedI2CBaudRate(this, e);
+            if (SettingUpdatedI2CBaudRate != null)
+                SettingUpdatedI2CBaudRate(this, e);
         }
 
-      public event EventHandler<NameUpdatedEventArgsI2CMode> FirstNameUpdatedI2CMode;
+      public event EventHandler<SettingUpdatedEventArgsI2CMode> SettingUpdatedI2CMode;
 
-        protected virtual void OnFirstNameUpdatedI2CTRMode(NameUpdatedEventArgsI2CMode e)
+        protected virtual void OnSettingUpdatedI2CTRMode(SettingUpdatedEventArgsI2CMode e)
         {
-            if (FirstNameUpdatedI2CMode != null)
-                FirstNameUpdatedI2CMode(this, e);
+            if (SettingUpdatedI2CMode != null)
+                SettingUpdatedI2CMode(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsI2CWRFlag> FirstNameUpdatedI2CWRFlag;
+        public event EventHandler<SettingUpdatedEventArgsI2CWRFlag> SettingUpdatedI2CWRFlag;
         /// <summary>
         /// Subscribers run in the order they were added, on the thread that calls the raiser,
         /// before the raiser returns.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedI2CTRWRFlag(NameUpdatedEventArgsI2CWRFlag e)
+        protected virtual void OnSettingUpdatedI2CTRWRFlag(SettingUpdatedEventArgsI2CWRFlag e)
         {
-            if (FirstNameUpdatedI2CWRFlag != null)
-                FirstNameUpdatedI2CWRFlag(this, e);
+            if (SettingUpdatedI2CWRFlag != null)
+                SettingUpdatedI2CWRFlag(this, e);
         }
 
         /// <summary>
         /// The CAN events follow the same pattern as the I2C events, one event and one raiser per
         /// option, each with its own argument type.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsCANProtocol> FirstNameUpdatedCANProtocol;
-        protected virtual void OnFirstNameUpdatedCANProtocol(NameUpdatedEventArgsCANProtocol e)
+        public event EventHandler<SettingUpdatedEventArgsCANProtocol> SettingUpdatedCANProtocol;
+        protected virtual void OnSettingUpdatedCANProtocol(SettingUpdatedEventArgsCANProtocol e)
         {
-            if (FirstNameUpdatedCANProtocol != null)
-                FirstNameUpdatedCANProtocol(this, e);
+            if (SettingUpdatedCANProtocol != null)
+                SettingUpdatedCANProtocol(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANInterface> FirstNameUpdatedCANInterface;
-        protected virtual void OnFirstNameUpdatedCANInterface(NameUpdatedEventArgsCANInterface e)
+        public event EventHandler<SettingUpdatedEventArgsCANInterface> SettingUpdatedCANInterface;
+        protected virtual void OnSettingUpdatedCANInterface(SettingUpdatedEventArgsCANInterface e)
         {
-            if (FirstNameUpdatedCANInterface != null)
-                FirstNameUpdatedCANInterface(this, e);
+            if (SettingUpdatedCANInterface != null)
+                SettingUpdatedCANInterface(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANTREnable> FirstNameUpdatedCANTREnable;
-        protected virtual void OnFirstNameUpdatedCANTREnable(NameUpdatedEventArgsCANTREnable e)
+        public event EventHandler<SettingUpdatedEventArgsCANTREnable> SettingUpdatedCANTREnable;
+        protected virtual void OnSettingUpdatedCANTREnable(SettingUpdatedEventArgsCANTREnable e)
         {
-            if (FirstNameUpdatedCANTREnable != null)
-                FirstNameUpdatedCANTREnable(this, e);
+            if (SettingUpdatedCANTREnable != null)
+                SettingUpdatedCANTREnable(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANEnableRouting> FirstNameUpdatedCANEnableRouting;
-        protected virtual void OnFirstNameUpdatedCANEnableRouting(NameUpdatedEventArgsCANEnableRouting e)
+        public event EventHandler<SettingUpdatedEventArgsCANEnableRouting> SettingUpdatedCANEnableRouting;
+        protected virtual void OnSettingUpdatedCANEnableRouting(SettingUpdatedEventArgsCANEnableRouting e)
         {
-            if (FirstNameUpdatedCANEnableRouting != null)
-                FirstNameUpdatedCANEnableRouting(this, e);
+            if (SettingUpdatedCANEnableRouting != null)
+                SettingUpdatedCANEnableRouting(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANInputTR> FirstNameUpdatedCANInputTR;
-        protected virtual void OnFirstNameUpdatedCANTRInputTR(NameUpdatedEventArgsCANInputTR e)
+        public event EventHandler<SettingUpdatedEventArgsCANInputTR> SettingUpdatedCANInputTR;
+        protected virtual void OnSettingUpdatedCANTRInputTR(SettingUpdatedEventArgsCANInputTR e)
         {
-            if (FirstNameUpdatedCANInputTR != null)
-                FirstNameUpdatedCANInputTR(this, e);
+            if (SettingUpdatedCANInputTR != null)
+                SettingUpdatedCANInputTR(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANOutputTR> FirstNameUpdatedCANOutputTR;
-        protected virtual void OnFirstNameUpdatedCANOutputTR(NameUpdatedEventArgsCANOutputTR e)
+        public event EventHandler<SettingUpdatedEventArgsCANOutputTR> SettingUpdatedCANOutputTR;
+        protected virtual void OnSettingUpdatedCANOutputTR(SettingUpdatedEventArgsCANOutputTR e)
         {
-            if (FirstNameUpdatedCANOutputTR != null)
-                FirstNameUpdatedCANOutputTR(this, e);
+            if (SettingUpdatedCANOutputTR != null)
+                SettingUpdatedCANOutputTR(this, e);
         }
-        public event EventHandler<NameUpdatedEventArgsCANBitRate> FirstNameUpdatedCANBitRate;
-        protected virtual void OnFirstNameUpdatedCANBitRate(NameUpdatedEventArgsCANBitRate e)
+        public event EventHandler<SettingUpdatedEventArgsCANBitRate> SettingUpdatedCANBitRate;
+        protected virtual void OnSettingUpdatedCANBitRate(SettingUpdatedEventArgsCANBitRate e)
         {
-            if (FirstNameUpdatedCANBitRate != null)
-                FirstNameUpdatedCANBitRate(this, e);
+            if (SettingUpdatedCANBitRate != null)
+                SettingUpdatedCANBitRate(this, e);
         }
     }
 }

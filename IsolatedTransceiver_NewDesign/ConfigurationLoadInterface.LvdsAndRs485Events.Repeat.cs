@@ -9,36 +9,36 @@ namespace IsolatedTransceiver_NewDesign
         /// Each setting has its own event and argument type, so a listener subscribes only to the
         /// settings it handles. Every raiser passes this form as the sender.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsLVDSActiveLow> FirstNameUpdatedLVDSActiveLow;
+        public event EventHandler<SettingUpdatedEventArgsLVDSActiveLow> SettingUpdatedLVDSActiveLow;
         /// <summary>
         /// The raisers are protected virtual so a derived form can intercept or suppress a
         /// notification by overriding them and choosing whether to call the base version.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedLVDSActiveLow(NameUpdatedEventArgsLVDSActiveLow e)
+        protected virtual void OnSettingUpdatedLVDSActiveLow(SettingUpdatedEventArgsLVDSActiveLow e)
         {
             // An event with no subscribers is null, and invoking it would throw
             // NullReferenceException. The check lets a setting change go unnoticed when nothing is
             // listening.
-            if (FirstNameUpdatedLVDSActiveLow != null)
-                FirstNameUpdatedLVDSActiveLow(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedLVDSActiveLow != null)
+                SettingUpdatedLVDSActiveLow(this, e);//Raises the SettingUpdated event.
         }
 
         /// <summary>
         /// Transmit and receive clocks are reported separately, so a listener for one is not called
         /// when only the other changes.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Tx> FirstNameUpdatedLVDSInt_Clk_Tx;
-        protected virtual void OnFirstNameUpdatedLVDSInt_Clk_Tx(NameUpdatedEventArgsLVDSInt_Clk_Tx e)
+        public event EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Tx> SettingUpdatedLVDSInt_Clk_Tx;
+        protected virtual void OnSettingUpdatedLVDSInt_Clk_Tx(SettingUpdatedEventArgsLVDSInt_Clk_Tx e)
         {
-            if (FirstNameUpdatedLVDSInt_Clk_Tx != null)
-                FirstNameUpdatedLVDSInt_Clk_Tx(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedLVDSInt_Clk_Tx != null)
+                SettingUpdatedLVDSInt_Clk_Tx(this, e);//Raises the SettingUpdated event.
         }
 
-        public event EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Rx> FirstNameUpdatedLVDSInt_Clk_Rx;
-        protected virtual void OnFirstNameUpdatedLVDSInt_Clk_Rx(NameUpdatedEventArgsLVDSInt_Clk_Rx e)
+        public event EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Rx> SettingUpdatedLVDSInt_Clk_Rx;
+        protected virtual void OnSettingUpdatedLVDSInt_Clk_Rx(SettingUpdatedEventArgsLVDSInt_Clk_Rx e)
         {
-            if (FirstNameUpdatedLVDSInt_Clk_Rx != null)
-                FirstNameUpdatedLVDSInt_Clk_Rx(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedLVDSInt_Clk_Rx != null)
+                SettingUpdatedLVDSInt_Clk_Rx(this, e);//Raises the SettingUpdated event.
         }
 
 
@@ -46,92 +46,92 @@ namespace IsolatedTransceiver_NewDesign
         /// The second channel enable has its own event and arguments, separate from the other
         /// differential-link settings.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsLVDSSec_Channel_Enable> FirstNameUpdatedLVDSSec_Channel_Enable;
-        protected virtual void OnFirstNameUpdatedLVDSSec_Channel_Enable(NameUpdatedEventArgsLVDSSec_Channel_Enable e)
+        public event EventHandler<SettingUpdatedEventArgsLVDSSec_Channel_Enable> SettingUpdatedLVDSSec_Channel_Enable;
+        protected virtual void OnSettingUpdatedLVDSSec_Channel_Enable(SettingUpdatedEventArgsLVDSSec_Channel_Enable e)
         {
-            if (FirstNameUpdatedLVDSSec_Channel_Enable != null)
-                FirstNameUpdatedLVDSSec_Channel_Enable(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedLVDSSec_Channel_Enable != null)
+                SettingUpdatedLVDSSec_Channel_Enable(this, e);//Raises the SettingUpdated event.
         }
         /// <summary>
         /// The serial bus events follow the same pattern as the differential-link ones: one event
         /// per setting, each null-checked before it is raised.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsRS485Protocol> FirstNameUpdatedRS485Protocol;
-        protected virtual void OnFirstNameUpdatedRS485Protocol(NameUpdatedEventArgsRS485Protocol e)
+        public event EventHandler<SettingUpdatedEventArgsRS485Protocol> SettingUpdatedRS485Protocol;
+        protected virtual void OnSettingUpdatedRS485Protocol(SettingUpdatedEventArgsRS485Protocol e)
         {
-            if (FirstNameUpdatedRS485Protocol != null)
-                FirstNameUpdatedRS485Protocol(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485Protocol != null)
+                SettingUpdatedRS485Protocol(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485Interface> FirstNameUpdatedRS485Interface;
-        protected virtual void OnFirstNameUpdatedRS485Interface(NameUpdatedEventArgsRS485Interface e)
+        public event EventHandler<SettingUpdatedEventArgsRS485Interface> SettingUpdatedRS485Interface;
+        protected virtual void OnSettingUpdatedRS485Interface(SettingUpdatedEventArgsRS485Interface e)
         {
-            if (FirstNameUpdatedRS485Interface != null)
-                FirstNameUpdatedRS485Interface(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485Interface != null)
+                SettingUpdatedRS485Interface(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485TREnable> FirstNameUpdatedRS485TREnable;
-        protected virtual void OnFirstNameUpdatedRS485TREnable(NameUpdatedEventArgsRS485TREnable e)
+        public event EventHandler<SettingUpdatedEventArgsRS485TREnable> SettingUpdatedRS485TREnable;
+        protected virtual void OnSettingUpdatedRS485TREnable(SettingUpdatedEventArgsRS485TREnable e)
         {
-            if (FirstNameUpdatedRS485TREnable != null)
-                FirstNameUpdatedRS485TREnable(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485TREnable != null)
+                SettingUpdatedRS485TREnable(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485EnableRouting> FirstNameUpdatedRS485EnableRouting;
-        protected virtual void OnFirstNameUpdatedRS485EnableRouting(NameUpdatedEventArgsRS485EnableRouting e)
+        public event EventHandler<SettingUpdatedEventArgsRS485EnableRouting> SettingUpdatedRS485EnableRouting;
+        protected virtual void OnSettingUpdatedRS485EnableRouting(SettingUpdatedEventArgsRS485EnableRouting e)
         {
-            if (FirstNameUpdatedRS485EnableRouting != null)
-                FirstNameUpdatedRS485EnableRouting(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485EnableRouting != null)
+                SettingUpdatedRS485EnableRouting(this, e);//Raises the SettingUpdated event.
         }
         /// <summary>
-        /// The raiser below is named OnFirstNameUpdatedRS485TRInputTR, not after this event.
+        /// The raiser below is named OnSettingUpdatedRS485TRInputTR, not after this event.
         /// Callers and overriders must use that name.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsRS485InputTR> FirstNameUpdatedRS485InputTR;
+        public event EventHandler<SettingUpdatedEventArgsRS485InputTR> SettingUpdatedRS485InputTR;
         /// <summary>
-        /// Raises FirstNameUpdatedRS485InputTR.
+        /// Raises SettingUpdatedRS485InputTR.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedRS485TRInputTR(NameUpdatedEventArgsRS485InputTR e)
+        protected virtual void OnSettingUpdatedRS485TRInputTR(SettingUpdatedEventArgsRS485InputTR e)
         {
-            if (FirstNameUpdatedRS485InputTR != null)
-                FirstNameUpdatedRS485InputTR(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485InputTR != null)
+                SettingUpdatedRS485InputTR(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485OutputTR> FirstNameUpdatedRS485OutputTR;
-        protected virtual void OnFirstNameUpdatedRS485OutputTR(NameUpdatedEventArgsRS485OutputTR e)
+        public event EventHandler<SettingUpdatedEventArgsRS485OutputTR> SettingUpdatedRS485OutputTR;
+        protected virtual void OnSettingUpdatedRS485OutputTR(SettingUpdatedEventArgsRS485OutputTR e)
         {
-            if (FirstNameUpdatedRS485OutputTR != null)
-                FirstNameUpdatedRS485OutputTR(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485OutputTR != null)
+                SettingUpdatedRS485OutputTR(this, e);//Raises the SettingUpdated event.
         }
         /// <summary>
         /// Baud rate, parity, stop bits, word size and flow control each raise their own event, so
         /// changing one serial framing setting notifies only that setting's listeners.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsRS485BaudRate> FirstNameUpdatedRS485BaudRate;
-        protected virtual void OnFirstNameUpdatedRS485BaudRate(NameUpdatedEventArgsRS485BaudRate e)
+        public event EventHandler<SettingUpdatedEventArgsRS485BaudRate> SettingUpdatedRS485BaudRate;
+        protected virtual void OnSettingUpdatedRS485BaudRate(SettingUpdatedEventArgsRS485BaudRate e)
         {
-            if (FirstNameUpdatedRS485BaudRate != null)
-                FirstNameUpdatedRS485BaudRate(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485BaudRate != null)
+                SettingUpdatedRS485BaudRate(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485Parity> FirstNameUpdatedRS485Parity;
-        protected virtual void OnFirstNameUpdatedRS485Parity(NameUpdatedEventArgsRS485Parity e)
+        public event EventHandler<SettingUpdatedEventArgsRS485Parity> SettingUpdatedRS485Parity;
+        protected virtual void OnSettingUpdatedRS485Parity(SettingUpdatedEventArgsRS485Parity e)
         {
-            if (FirstNameUpdatedRS485Parity != null)
-                FirstNameUpdatedRS485Parity(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485Parity != null)
+                SettingUpdatedRS485Parity(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485StopBits> FirstNameUpdatedRS485StopBits;
-        protected virtual void OnFirstNameUpdatedRS485StopBits(NameUpdatedEventArgsRS485StopBits e)
+        public event EventHandler<SettingUpdatedEventArgsRS485StopBits> SettingUpdatedRS485StopBits;
+        protected virtual void OnSettingUpdatedRS485StopBits(SettingUpdatedEventArgsRS485StopBits e)
         {
-            if (FirstNameUpdatedRS485StopBits != null)
-                FirstNameUpdatedRS485StopBits(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485StopBits != null)
+                SettingUpdatedRS485StopBits(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485WordSize> FirstNameUpdatedRS485WordSize;
-        protected virtual void OnFirstNameUpdatedRS485WordSize(NameUpdatedEventArgsRS485WordSize e)
+        public event EventHandler<SettingUpdatedEventArgsRS485WordSize> SettingUpdatedRS485WordSize;
+        protected virtual void OnSettingUpdatedRS485WordSize(SettingUpdatedEventArgsRS485WordSize e)
         {
-            if (FirstNameUpdatedRS485WordSize != null)
-                FirstNameUpdatedRS485WordSize(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485WordSize != null)
+                SettingUpdatedRS485WordSize(this, e);//Raises the SettingUpdated event.
         }
-        public event EventHandler<NameUpdatedEventArgsRS485FlowControl> FirstNameUpdatedRS485FlowControl;
-        protected virtual void OnFirstNameUpdatedRS485FlowControl(NameUpdatedEventArgsRS485FlowControl e)
+        public event EventHandler<SettingUpdatedEventArgsRS485FlowControl> SettingUpdatedRS485FlowControl;
+        protected virtual void OnSettingUpdatedRS485FlowControl(SettingUpdatedEventArgsRS485FlowControl e)
         {
-            if (FirstNameUpdatedRS485FlowControl != null)
-                FirstNameUpdatedRS485FlowControl(this, e);//Raises the NameUpdated event.
+            if (SettingUpdatedRS485FlowControl != null)
+                SettingUpdatedRS485FlowControl(this, e);//Raises the SettingUpdated event.
         }
     }
 }

@@ -9,150 +9,150 @@ namespace IsolatedTransceiver_NewDesign
 		/// Each setting has its own event and its own argument type, so a subscriber listens only
 		/// for the setting it cares about and never has to inspect which setting changed.
 		/// </summary>
-		public event EventHandler<NameUpdatedEventArgsLVDSActiveLow> FirstNameUpdatedLVDSActiveLow;
+		public event EventHandler<SettingUpdatedEventArgsLVDSActiveLow> SettingUpdatedLVDSActiveLow;
 
         /// <summary>
         /// Handlers run synchronously on the caller's thread, in the order they subscribed. An
         /// exception thrown by one handler reaches the caller of this method, and the handlers
         /// after it are not run.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedLVDSActiveLow(NameUpdatedEventArgsLVDSActiveLow e)
+        protected virtual void OnSettingUpdatedLVDSActiveLow(SettingUpdatedEventArgsLVDSActiveLow e)
         {
             // The event field is null while nothing is subscribed, so this check is what keeps a
             // raise with no listeners from throwing a NullReferenceException; the same guard is
             // repeated in every raiser below.
-            if (FirstNameUpdatedLVDSActiveLow != null)                                                                
-                FirstNameUpdatedLVDSActiveLow(this, e);
+            if (SettingUpdatedLVDSActiveLow != null)                                                                
+                SettingUpdatedLVDSActiveLow(this, e);
         }
 
 		
-		public event EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Tx> FirstNameUpdatedLVDSInt_Clk_Tx;
+		public event EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Tx> SettingUpdatedLVDSInt_Clk_Tx;
 
         /// <summary>
         /// Being protected virtual, a derived form can override any of these raisers to change or
         /// suppress a notification. An override that does not call the base method stops the
         /// subscribers from being notified.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedLVDSInt_Clk_Tx(NameUpdatedEventArgsLVDSInt_Clk_Tx e)
+        protected virtual void OnSettingUpdatedLVDSInt_Clk_Tx(SettingUpdatedEventArgsLVDSInt_Clk_Tx e)
         {
-            if (FirstNameUpdatedLVDSInt_Clk_Tx != null)                                                                
-                FirstNameUpdatedLVDSInt_Clk_Tx(this, e);
+            if (SettingUpdatedLVDSInt_Clk_Tx != null)                                                                
+                SettingUpdatedLVDSInt_Clk_Tx(this, e);
         }	
 		
-		public event EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Rx> FirstNameUpdatedLVDSInt_Clk_Rx;
+		public event EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Rx> SettingUpdatedLVDSInt_Clk_Rx;
 
-        protected virtual void OnFirstNameUpdatedLVDSInt_Clk_Rx(NameUpdatedEventArgsLVDSInt_Clk_Rx e)
+        protected virtual void OnSettingUpdatedLVDSInt_Clk_Rx(SettingUpdatedEventArgsLVDSInt_Clk_Rx e)
         {
-            if (FirstNameUpdatedLVDSInt_Clk_Rx != null)                                                                
-                FirstNameUpdatedLVDSInt_Clk_Rx(this, e);
+            if (SettingUpdatedLVDSInt_Clk_Rx != null)                                                                
+                SettingUpdatedLVDSInt_Clk_Rx(this, e);
         }	
 
 		/// <summary>
 		/// The differential link settings above and the serial bus settings below follow the same
 		/// pattern, so a new setting needs an event, an argument type and a raiser of this shape.
 		/// </summary>
-		public event EventHandler<NameUpdatedEventArgsLVDSSec_Channel_Enable> FirstNameUpdatedLVDSSec_Channel_Enable;
+		public event EventHandler<SettingUpdatedEventArgsLVDSSec_Channel_Enable> SettingUpdatedLVDSSec_Channel_Enable;
 
-        protected virtual void OnFirstNameUpdatedLVDSSec_Channel_Enable(NameUpdatedEventArgsLVDSSec_Channel_Enable e)
+        protected virtual void OnSettingUpdatedLVDSSec_Channel_Enable(SettingUpdatedEventArgsLVDSSec_Channel_Enable e)
         {
-            if (FirstNameUpdatedLVDSSec_Channel_Enable != null)                                                                
-                FirstNameUpdatedLVDSSec_Channel_Enable(this, e);
+            if (SettingUpdatedLVDSSec_Channel_Enable != null)                                                                
+                SettingUpdatedLVDSSec_Channel_Enable(this, e);
         }
 
 		/// <summary>
 		/// The sender passed to every handler is this form, so a handler can read other controls on
 		/// it if a change depends on more than one setting.
 		/// </summary>
-		public event EventHandler<NameUpdatedEventArgsRS485Protocol> FirstNameUpdatedRS485Protocol;
+		public event EventHandler<SettingUpdatedEventArgsRS485Protocol> SettingUpdatedRS485Protocol;
 
-        protected virtual void OnFirstNameUpdatedRS485Protocol(NameUpdatedEventArgsRS485Protocol e)
+        protected virtual void OnSettingUpdatedRS485Protocol(SettingUpdatedEventArgsRS485Protocol e)
         {
-            if (FirstNameUpdatedRS485Protocol != null)                                                                
-                FirstNameUpdatedRS485Protocol(this, e);
+            if (SettingUpdatedRS485Protocol != null)                                                                
+                SettingUpdatedRS485Protocol(this, e);
         }	
 		
-		public event EventHandler<NameUpdatedEventArgsRS485Interface> FirstNameUpdatedRS485Interface;
+		public event EventHandler<SettingUpdatedEventArgsRS485Interface> SettingUpdatedRS485Interface;
 
-        protected virtual void OnFirstNameUpdatedRS485Interface(NameUpdatedEventArgsRS485Interface e)
+        protected virtual void OnSettingUpdatedRS485Interface(SettingUpdatedEventArgsRS485Interface e)
         {
-            if (FirstNameUpdatedRS485Interface != null)                                                                
-                FirstNameUpdatedRS485Interface(this, e);
+            if (SettingUpdatedRS485Interface != null)                                                                
+                SettingUpdatedRS485Interface(this, e);
         }	
 		
-		public event EventHandler<NameUpdatedEventArgsRS485TREnable> FirstNameUpdatedRS485TREnable;
+		public event EventHandler<SettingUpdatedEventArgsRS485TREnable> SettingUpdatedRS485TREnable;
 
-        protected virtual void OnFirstNameUpdatedRS485TREnable(NameUpdatedEventArgsRS485TREnable e)
+        protected virtual void OnSettingUpdatedRS485TREnable(SettingUpdatedEventArgsRS485TREnable e)
         {
-            if (FirstNameUpdatedRS485TREnable != null)                                                                
-                FirstNameUpdatedRS485TREnable(this, e);
+            if (SettingUpdatedRS485TREnable != null)                                                                
+                SettingUpdatedRS485TREnable(this, e);
         }	
 			
-		public event EventHandler<NameUpdatedEventArgsRS485EnableRouting> FirstNameUpdatedRS485EnableRouting;
+		public event EventHandler<SettingUpdatedEventArgsRS485EnableRouting> SettingUpdatedRS485EnableRouting;
 
-        protected virtual void OnFirstNameUpdatedRS485EnableRouting(NameUpdatedEventArgsRS485EnableRouting e)
+        protected virtual void OnSettingUpdatedRS485EnableRouting(SettingUpdatedEventArgsRS485EnableRouting e)
         {
-            if (FirstNameUpdatedRS485EnableRouting != null)                                                                
-                FirstNameUpdatedRS485EnableRouting(this, e);
+            if (SettingUpdatedRS485EnableRouting != null)                                                                
+                SettingUpdatedRS485EnableRouting(this, e);
         }
 		
-		public event EventHandler<NameUpdatedEventArgsRS485InputTR> FirstNameUpdatedRS485InputTR;
+		public event EventHandler<SettingUpdatedEventArgsRS485InputTR> SettingUpdatedRS485InputTR;
 
         /// <summary>
         /// This raiser's name differs from its event's name, so a search for the event name will
         /// not find it; callers must use the name as written here.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedRS485TRInputTR(NameUpdatedEventArgsRS485InputTR e)
+        protected virtual void OnSettingUpdatedRS485TRInputTR(SettingUpdatedEventArgsRS485InputTR e)
         {
-            if (FirstNameUpdatedRS485InputTR != null)                                                                
-                FirstNameUpdatedRS485InputTR(this, e);
+            if (SettingUpdatedRS485InputTR != null)                                                                
+                SettingUpdatedRS485InputTR(this, e);
         }	
 
-		public event EventHandler<NameUpdatedEventArgsRS485OutputTR> FirstNameUpdatedRS485OutputTR;
+		public event EventHandler<SettingUpdatedEventArgsRS485OutputTR> SettingUpdatedRS485OutputTR;
 
-        protected virtual void OnFirstNameUpdatedRS485OutputTR(NameUpdatedEventArgsRS485OutputTR e)
+        protected virtual void OnSettingUpdatedRS485OutputTR(SettingUpdatedEventArgsRS485OutputTR e)
         {
-            if (FirstNameUpdatedRS485OutputTR != null)                                                                
-                FirstNameUpdatedRS485OutputTR(this, e);
+            if (SettingUpdatedRS485OutputTR != null)                                                                
+                SettingUpdatedRS485OutputTR(this, e);
         }	
 		
-		public event EventHandler<NameUpdatedEventArgsRS485BaudRate> FirstNameUpdatedRS485BaudRate;
+		public event EventHandler<SettingUpdatedEventArgsRS485BaudRate> SettingUpdatedRS485BaudRate;
 
-        protected virtual void OnFirstNameUpdatedRS485BaudRate(NameUpdatedEventArgsRS485BaudRate e)
+        protected virtual void OnSettingUpdatedRS485BaudRate(SettingUpdatedEventArgsRS485BaudRate e)
         {
-            if (FirstNameUpdatedRS485BaudRate != null)                                                                
-                FirstNameUpdatedRS485BaudRate(this, e);
+            if (SettingUpdatedRS485BaudRate != null)                                                                
+                SettingUpdatedRS485BaudRate(this, e);
         }
 		
-		public event EventHandler<NameUpdatedEventArgsRS485Parity> FirstNameUpdatedRS485Parity;
+		public event EventHandler<SettingUpdatedEventArgsRS485Parity> SettingUpdatedRS485Parity;
 
-        protected virtual void OnFirstNameUpdatedRS485Parity(NameUpdatedEventArgsRS485Parity e)
+        protected virtual void OnSettingUpdatedRS485Parity(SettingUpdatedEventArgsRS485Parity e)
         {
-            if (FirstNameUpdatedRS485Parity != null)                                                                
-                FirstNameUpdatedRS485Parity(this, e);
+            if (SettingUpdatedRS485Parity != null)                                                                
+                SettingUpdatedRS485Parity(this, e);
         }
 		
-		public event EventHandler<NameUpdatedEventArgsRS485StopBits> FirstNameUpdatedRS485StopBits;
+		public event EventHandler<SettingUpdatedEventArgsRS485StopBits> SettingUpdatedRS485StopBits;
 
-        protected virtual void OnFirstNameUpdatedRS485StopBits(NameUpdatedEventArgsRS485StopBits e)
+        protected virtual void OnSettingUpdatedRS485StopBits(SettingUpdatedEventArgsRS485StopBits e)
         {
-            if (FirstNameUpdatedRS485StopBits != null)                                                                
-                FirstNameUpdatedRS485StopBits(this, e);
+            if (SettingUpdatedRS485StopBits != null)                                                                
+                SettingUpdatedRS485StopBits(this, e);
         }
 		
-		public event EventHandler<NameUpdatedEventArgsRS485WordSize> FirstNameUpdatedRS485WordSize;
+		public event EventHandler<SettingUpdatedEventArgsRS485WordSize> SettingUpdatedRS485WordSize;
 
-        protected virtual void OnFirstNameUpdatedRS485WordSize(NameUpdatedEventArgsRS485WordSize e)
+        protected virtual void OnSettingUpdatedRS485WordSize(SettingUpdatedEventArgsRS485WordSize e)
         {
-            if (FirstNameUpdatedRS485WordSize != null)                                                                
-                FirstNameUpdatedRS485WordSize(this, e);
+            if (SettingUpdatedRS485WordSize != null)                                                                
+                SettingUpdatedRS485WordSize(this, e);
         }
 		
-		public event EventHandler<NameUpdatedEventArgsRS485FlowControl> FirstNameUpdatedRS485FlowControl;
+		public event EventHandler<SettingUpdatedEventArgsRS485FlowControl> SettingUpdatedRS485FlowControl;
 
-        protected virtual void OnFirstNameUpdatedRS485FlowControl(NameUpdatedEventArgsRS485FlowControl e)
+        protected virtual void OnSettingUpdatedRS485FlowControl(SettingUpdatedEventArgsRS485FlowControl e)
         {
-            if (FirstNameUpdatedRS485FlowControl != null)                                                                
-                FirstNameUpdatedRS485FlowControl(this, e);
+            if (SettingUpdatedRS485FlowControl != null)                                                                
+                SettingUpdatedRS485FlowControl(this, e);
         }
 
 

@@ -12,19 +12,19 @@ namespace IsolatedTransceiver_NewDesign
         /// to the settings it cares about. Adding a setting means adding a new pair of event and
         /// protected virtual raiser, following this shape.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsRS485Duplex> FirstNameUpdatedRS485Duplex;
+        public event EventHandler<SettingUpdatedEventArgsRS485Duplex> SettingUpdatedRS485Duplex;
         /// <summary>
         /// When nobody is subscribed, this returns without doing anything, so raising a change
         /// before any listener is attached is silently lost. Derived forms can override it to
         /// intercept or suppress the notification.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedRS485Duplex(NameUpdatedEventArgsRS485Duplex e)
+        protected virtual void OnSettingUpdatedRS485Duplex(SettingUpdatedEventArgsRS485Duplex e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS485Duplex != null)
-                FirstNameUpdatedRS485Duplex(this, e);
+            if (SettingUpdatedRS485Duplex != null)
+                SettingUpdatedRS485Duplex(this, e);
 
         }
 
@@ -34,15 +34,15 @@ namespace IsolatedTransceiver_NewDesign
         /// The RS232 settings start here. Each raiser passes this form as the sender, so a handler
         /// can tell which configuration window reported the change.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsRS232Protocol> FirstNameUpdatedRS232Protocol;
+        public event EventHandler<SettingUpdatedEventArgsRS232Protocol> SettingUpdatedRS232Protocol;
 
-        protected virtual void OnFirstNameUpdatedRS232Protocol(NameUpdatedEventArgsRS232Protocol e)
+        protected virtual void OnSettingUpdatedRS232Protocol(SettingUpdatedEventArgsRS232Protocol e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232Protocol != null)
-                FirstNameUpdatedRS232Protocol(this, e);
+            if (SettingUpdatedRS232Protocol != null)
+                SettingUpdatedRS232Protocol(this, e);
 
         }
 
@@ -50,33 +50,33 @@ namespace IsolatedTransceiver_NewDesign
 
         //captures the event when the interface is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232Interface> FirstNameUpdatedRS232Interface;
+        public event EventHandler<SettingUpdatedEventArgsRS232Interface> SettingUpdatedRS232Interface;
 
-        protected virtual void OnFirstNameUpdatedRS232Interface(NameUpdatedEventArgsRS232Interface e)
+        protected virtual void OnSettingUpdatedRS232Interface(SettingUpdatedEventArgsRS232Interface e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232Interface != null)
-                FirstNameUpdatedRS232Interface(this, e);
+            if (SettingUpdatedRS232Interface != null)
+                SettingUpdatedRS232Interface(this, e);
         }
 
 
 
         //captures the event when the TR Enable is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232TREnable> FirstNameUpdatedRS232TREnable;
+        public event EventHandler<SettingUpdatedEventArgsRS232TREnable> SettingUpdatedRS232TREnable;
         /// <summary>
         /// The argument object is passed to subscribers exactly as received. Every handler sees the
         /// same instance, in the order the handlers were added.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedRS232TREnable(NameUpdatedEventArgsRS232TREnable e)
+        protected virtual void OnSettingUpdatedRS232TREnable(SettingUpdatedEventArgsRS232TREnable e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232TREnable != null)
-                FirstNameUpdatedRS232TREnable(this, e);
+            if (SettingUpdatedRS232TREnable != null)
+                SettingUpdatedRS232TREnable(this, e);
 
         }
 
@@ -84,33 +84,33 @@ namespace IsolatedTransceiver_NewDesign
 
         //captures the event when the Enable_Routing is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232EnableRouting> FirstNameUpdatedRS232EnableRouting;
-        protected virtual void OnFirstNameUpdatedRS232EnableRouting(NameUpdatedEventArgsRS232EnableRouting e)
+        public event EventHandler<SettingUpdatedEventArgsRS232EnableRouting> SettingUpdatedRS232EnableRouting;
+        protected virtual void OnSettingUpdatedRS232EnableRouting(SettingUpdatedEventArgsRS232EnableRouting e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232EnableRouting != null)
-                FirstNameUpdatedRS232EnableRouting(this, e);
+            if (SettingUpdatedRS232EnableRouting != null)
+                SettingUpdatedRS232EnableRouting(this, e);
 
         }
 
 
         //captures the event when the TR update occurs
 
-        public event EventHandler<NameUpdatedEventArgsRS232InputTR> FirstNameUpdatedRS232InputTR;
+        public event EventHandler<SettingUpdatedEventArgsRS232InputTR> SettingUpdatedRS232InputTR;
         /// <summary>
-        /// This raiser fires FirstNameUpdatedRS232InputTR, even though its own name reads
-        /// RS232TRInputTR. Callers that look for OnFirstNameUpdatedRS232InputTR will not find it.
+        /// This raiser fires SettingUpdatedRS232InputTR, even though its own name reads
+        /// RS232TRInputTR. Callers that look for OnSettingUpdatedRS232InputTR will not find it.
         /// Renaming either member means updating every caller and any override in a derived form.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedRS232TRInputTR(NameUpdatedEventArgsRS232InputTR e)
+        protected virtual void OnSettingUpdatedRS232TRInputTR(SettingUpdatedEventArgsRS232InputTR e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232InputTR != null)
-                FirstNameUpdatedRS232InputTR(this, e);
+            if (SettingUpdatedRS232InputTR != null)
+                SettingUpdatedRS232InputTR(this, e);
 
         }
 
@@ -118,41 +118,41 @@ namespace IsolatedTransceiver_NewDesign
 
         //captures the event when the TR update occurs
 
-        public event EventHandler<NameUpdatedEventArgsRS232OutputTR> FirstNameUpdatedRS232OutputTR;
-        protected virtual void OnFirstNameUpdatedRS232OutputTR(NameUpdatedEventArgsRS232OutputTR e)
+        public event EventHandler<SettingUpdatedEventArgsRS232OutputTR> SettingUpdatedRS232OutputTR;
+        protected virtual void OnSettingUpdatedRS232OutputTR(SettingUpdatedEventArgsRS232OutputTR e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232OutputTR != null)
-                FirstNameUpdatedRS232OutputTR(this, e);
+            if (SettingUpdatedRS232OutputTR != null)
+                SettingUpdatedRS232OutputTR(this, e);
 
         }
 
 
         //captures the event when the BaudRate is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232BaudRate> FirstNameUpdatedRS232BaudRate;
-        protected virtual void OnFirstNameUpdatedRS232BaudRate(NameUpdatedEventArgsRS232BaudRate e)
+        public event EventHandler<SettingUpdatedEventArgsRS232BaudRate> SettingUpdatedRS232BaudRate;
+        protected virtual void OnSettingUpdatedRS232BaudRate(SettingUpdatedEventArgsRS232BaudRate e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232BaudRate != null)
-                FirstNameUpdatedRS232BaudRate(this, e);
+            if (SettingUpdatedRS232BaudRate != null)
+                SettingUpdatedRS232BaudRate(this, e);
 
         }
 
         //captures the event when the Parity is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232Parity> FirstNameUpdatedRS232Parity;
-        protected virtual void OnFirstNameUpdatedRS232Parity(NameUpdatedEventArgsRS232Parity e)
+        public event EventHandler<SettingUpdatedEventArgsRS232Parity> SettingUpdatedRS232Parity;
+        protected virtual void OnSettingUpdatedRS232Parity(SettingUpdatedEventArgsRS232Parity e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232Parity != null)
-                FirstNameUpdatedRS232Parity(this, e);
+            if (SettingUpdatedRS232Parity != null)
+                SettingUpdatedRS232Parity(this, e);
 
         }
 
@@ -160,14 +160,14 @@ namespace IsolatedTransceiver_NewDesign
 
         ////captures the event when the StopBits is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232StopBits> FirstNameUpdatedRS232StopBits;
-        protected virtual void OnFirstNameUpdatedRS232StopBits(NameUpdatedEventArgsRS232StopBits e)
+        public event EventHandler<SettingUpdatedEventArgsRS232StopBits> SettingUpdatedRS232StopBits;
+        protected virtual void OnSettingUpdatedRS232StopBits(SettingUpdatedEventArgsRS232StopBits e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232StopBits != null)
-                FirstNameUpdatedRS232StopBits(this, e);
+            if (SettingUpdatedRS232StopBits != null)
+                SettingUpdatedRS232StopBits(this, e);
 
         }
 
@@ -175,28 +175,28 @@ namespace IsolatedTransceiver_NewDesign
 
         ////captures the event when the WordSize is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232WordSize> FirstNameUpdatedRS232WordSize;
-        protected virtual void OnFirstNameUpdatedRS232WordSize(NameUpdatedEventArgsRS232WordSize e)
+        public event EventHandler<SettingUpdatedEventArgsRS232WordSize> SettingUpdatedRS232WordSize;
+        protected virtual void OnSettingUpdatedRS232WordSize(SettingUpdatedEventArgsRS232WordSize e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232WordSize != null)
-                FirstNameUpdatedRS232WordSize(this, e);
+            if (SettingUpdatedRS232WordSize != null)
+                SettingUpdatedRS232WordSize(this, e);
         }
 
 
 
         //captures the event when the FlowControl is updated
 
-        public event EventHandler<NameUpdatedEventArgsRS232FlowControl> FirstNameUpdatedRS232FlowControl;
-        protected virtual void OnFirstNameUpdatedRS232FlowControl(NameUpdatedEventArgsRS232FlowControl e)
+        public event EventHandler<SettingUpdatedEventArgsRS232FlowControl> SettingUpdatedRS232FlowControl;
+        protected virtual void OnSettingUpdatedRS232FlowControl(SettingUpdatedEventArgsRS232FlowControl e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedRS232FlowControl != null)
-                FirstNameUpdatedRS232FlowControl(this, e);
+            if (SettingUpdatedRS232FlowControl != null)
+                SettingUpdatedRS232FlowControl(this, e);
 
         }
 
@@ -207,14 +207,14 @@ namespace IsolatedTransceiver_NewDesign
         /// RS232 group: one event per setting, each with its own argument type, and the form itself
         /// as sender.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPIProtocol1> FirstNameUpdatedSPIProtocol1;
-        protected virtual void OnFirstNameUpdatedSPIProtocol1(NameUpdatedEventArgsSPIProtocol1 e)
+        public event EventHandler<SettingUpdatedEventArgsSPIProtocol1> SettingUpdatedSPIProtocol1;
+        protected virtual void OnSettingUpdatedSPIProtocol1(SettingUpdatedEventArgsSPIProtocol1 e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedSPIProtocol1 != null)
-                FirstNameUpdatedSPIProtocol1(this, e);
+            if (SettingUpdatedSPIProtocol1 != null)
+                SettingUpdatedSPIProtocol1(this, e);
 
         }
 
@@ -222,39 +222,39 @@ namespace IsolatedTransceiver_NewDesign
 
         //captures the event when the interface is updated
 
-        public event EventHandler<NameUpdatedEventArgsSPIInterface> FirstNameUpdatedSPIInterface;
+        public event EventHandler<SettingUpdatedEventArgsSPIInterface> SettingUpdatedSPIInterface;
 
         /// <summary>
-        /// This raises FirstNameUpdatedSPIInterface, not the RS232 interface event. Its name has no
-        /// SPI prefix, so it is easy to confuse with OnFirstNameUpdatedRS232Interface when wiring
+        /// This raises SettingUpdatedSPIInterface, not the RS232 interface event. Its name has no
+        /// SPI prefix, so it is easy to confuse with OnSettingUpdatedRS232Interface when wiring
         /// up a new control.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedInterface(NameUpdatedEventArgsSPIInterface e)
+        protected virtual void OnSettingUpdatedInterface(SettingUpdatedEventArgsSPIInterface e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedSPIInterface != null)
-                FirstNameUpdatedSPIInterface(this, e);
+            if (SettingUpdatedSPIInterface != null)
+                SettingUpdatedSPIInterface(this, e);
         }
 
 
 
         //captures the event when the TR Enable is updated
 
-        public event EventHandler<NameUpdatedEventArgsTREnable> FirstNameUpdatedTREnable;
+        public event EventHandler<SettingUpdatedEventArgsTREnable> SettingUpdatedTREnable;
         /// <summary>
-        /// FirstNameUpdatedTREnable is a separate event from FirstNameUpdatedRS232TREnable. A
+        /// SettingUpdatedTREnable is a separate event from SettingUpdatedRS232TREnable. A
         /// subscriber to one never hears about changes raised through the other, so a listener that
         /// wants both links must subscribe to both.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedTREnable(NameUpdatedEventArgsTREnable e)
+        protected virtual void OnSettingUpdatedTREnable(SettingUpdatedEventArgsTREnable e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedTREnable != null)
-                FirstNameUpdatedTREnable(this, e);
+            if (SettingUpdatedTREnable != null)
+                SettingUpdatedTREnable(this, e);
 
         }
 
@@ -262,19 +262,19 @@ namespace IsolatedTransceiver_NewDesign
 
         //captures the event when the Enable_Routing is updated
 
-        public event EventHandler<NameUpdatedEventArgsEnableRouting> FirstNameUpdatedEnableRouting;
+        public event EventHandler<SettingUpdatedEventArgsEnableRouting> SettingUpdatedEnableRouting;
         /// <summary>
-        /// FirstNameUpdatedEnableRouting is likewise independent of
-        /// FirstNameUpdatedRS232EnableRouting. Each has its own argument type, and one handler
+        /// SettingUpdatedEnableRouting is likewise independent of
+        /// SettingUpdatedRS232EnableRouting. Each has its own argument type, and one handler
         /// method cannot serve both without two signatures.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedEnableRouting(NameUpdatedEventArgsEnableRouting e)
+        protected virtual void OnSettingUpdatedEnableRouting(SettingUpdatedEventArgsEnableRouting e)
         {
 
             //check to see if there are any subscribers to this event
 
-            if (FirstNameUpdatedEnableRouting != null)
-                FirstNameUpdatedEnableRouting(this, e);
+            if (SettingUpdatedEnableRouting != null)
+                SettingUpdatedEnableRouting(this, e);
 
         }
     }

@@ -2,22 +2,11 @@ namespace IsolatedTransceiver_NewDesign
 {
     public partial class ConfigurationLoadInterface : System.Windows.Forms.Form
     {
-        public partial class NameUpdatedEventArgsSPIInterface : System.EventArgs
+        public partial class SettingUpdatedEventArgsSPIInterface : System.EventArgs
         {
         }
 
-        public class NameUpdatedEventArgsTREnable : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsEnableRouting : System.EventArgs
+        public class SettingUpdatedEventArgsTREnable : System.EventArgs
         {
             private string name;
 
@@ -28,7 +17,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsSPIInputTR : System.EventArgs
+        public class SettingUpdatedEventArgsEnableRouting : System.EventArgs
         {
             private string name;
 
@@ -39,7 +28,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsOutputTR : System.EventArgs
+        public class SettingUpdatedEventArgsSPIInputTR : System.EventArgs
         {
             private string name;
 
@@ -50,7 +39,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsSPIMaxSpeed_textBox : System.EventArgs
+        public class SettingUpdatedEventArgsOutputTR : System.EventArgs
         {
             private string name;
 
@@ -61,96 +50,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-
-
-        public class NameUpdatedEventArgsSPI_LSBFirst : System.EventArgs
-        {
-            private string name;
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsSPI_WordSize : System.EventArgs
-        {
-            private string name;
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsSPI_MODE : System.EventArgs
-        {
-            private string name;
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-
-
-        public class NameUpdatedEventArgsGPIOEnable1 : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsGPIOEnable2 : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsGPIOEnable3 : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsGPIOEnable4 : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsGPIOEnable5 : System.EventArgs
-        {
-            private string name;
-
-            public string Name
-            {
-                get { return this.name; }
-                set { this.name = value; }
-            }
-        }
-
-        public class NameUpdatedEventArgsGPIOEnable6 : System.EventArgs
+        public class SettingUpdatedEventArgsSPIMaxSpeed_textBox : System.EventArgs
         {
             private string name;
 
@@ -163,8 +63,39 @@ namespace IsolatedTransceiver_NewDesign
 
 
 
+        public class SettingUpdatedEventArgsSPI_LSBFirst : System.EventArgs
+        {
+            private string name;
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
 
-        public class NameUpdatedEventArgs1 : System.EventArgs
+        public class SettingUpdatedEventArgsSPI_WordSize : System.EventArgs
+        {
+            private string name;
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgsSPI_MODE : System.EventArgs
+        {
+            private string name;
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+
+
+        public class SettingUpdatedEventArgsGPIOEnable1 : System.EventArgs
         {
             private string name;
 
@@ -175,7 +106,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgs2 : System.EventArgs
+        public class SettingUpdatedEventArgsGPIOEnable2 : System.EventArgs
         {
             private string name;
 
@@ -186,7 +117,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgs3 : System.EventArgs
+        public class SettingUpdatedEventArgsGPIOEnable3 : System.EventArgs
         {
             private string name;
 
@@ -197,7 +128,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgs4 : System.EventArgs
+        public class SettingUpdatedEventArgsGPIOEnable4 : System.EventArgs
         {
             private string name;
 
@@ -208,7 +139,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgs5 : System.EventArgs
+        public class SettingUpdatedEventArgsGPIOEnable5 : System.EventArgs
         {
             private string name;
 
@@ -219,7 +150,76 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgs6 : System.EventArgs
+        public class SettingUpdatedEventArgsGPIOEnable6 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+
+
+
+        public class SettingUpdatedEventArgs1 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgs2 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgs3 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgs4 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgs5 : System.EventArgs
+        {
+            private string name;
+
+            public string Name
+            {
+                get { return this.name; }
+                set { this.name = value; }
+            }
+        }
+
+        public class SettingUpdatedEventArgs6 : System.EventArgs
         {
             private string name;
 
@@ -233,7 +233,7 @@ namespace IsolatedTransceiver_NewDesign
 
 
         
-        public class NameUpdatedEventArgsPIN1 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN1 : System.EventArgs
         {
             private string name;
 
@@ -244,7 +244,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsPIN2 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN2 : System.EventArgs
         {
             private string name;
 
@@ -255,7 +255,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsPIN3 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN3 : System.EventArgs
         {
             private string name;
 
@@ -266,7 +266,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsPIN4 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN4 : System.EventArgs
         {
             private string name;
 
@@ -277,7 +277,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsPIN5 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN5 : System.EventArgs
         {
             private string name;
 
@@ -288,7 +288,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsPIN6 : System.EventArgs
+        public class SettingUpdatedEventArgsPIN6 : System.EventArgs
         {
             private string name;
 
@@ -303,7 +303,7 @@ namespace IsolatedTransceiver_NewDesign
 
 
 
-        public class NameUpdatedEventArgsValue1 : System.EventArgs
+        public class SettingUpdatedEventArgsValue1 : System.EventArgs
         {
             private string name;
 
@@ -314,7 +314,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsValue2 : System.EventArgs
+        public class SettingUpdatedEventArgsValue2 : System.EventArgs
         {
             private string name;
 
@@ -325,7 +325,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsValue3 : System.EventArgs
+        public class SettingUpdatedEventArgsValue3 : System.EventArgs
         {
             private string name;
 
@@ -336,7 +336,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsValue4 : System.EventArgs
+        public class SettingUpdatedEventArgsValue4 : System.EventArgs
         {
             private string name;
 
@@ -347,7 +347,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsValue5 : System.EventArgs
+        public class SettingUpdatedEventArgsValue5 : System.EventArgs
         {
             private string name;
 
@@ -358,7 +358,7 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
-        public class NameUpdatedEventArgsValue6 : System.EventArgs
+        public class SettingUpdatedEventArgsValue6 : System.EventArgs
         {
             private string name;
 

@@ -8,46 +8,46 @@ namespace IsolatedTransceiver_NewDesign
     public partial class ConfigurationLoadInterface : Form
     {
         /// <summary>
-        /// Raised through OnFirstNameUpdatedSPIInputTR. Add and remove keep nameUpdatedSPIInputTR current without a
+        /// Raised through OnSettingUpdatedSPIInputTR. Add and remove keep settingUpdatedSPIInputTR current without a
         /// lock, so handlers can be attached or detached from any thread.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPIInputTR> FirstNameUpdatedSPIInputTR
+        public event EventHandler<SettingUpdatedEventArgsSPIInputTR> SettingUpdatedSPIInputTR
         {
             add
             {
                 // The field is read once into a local; each retry works from the list
-                // CompareExchange returned, never from a second read of nameUpdatedSPIInputTR.
-                EventHandler<NameUpdatedEventArgsSPIInputTR> handler = nameUpdatedSPIInputTR;
-                EventHandler<NameUpdatedEventArgsSPIInputTR> comparand;
+                // CompareExchange returned, never from a second read of settingUpdatedSPIInputTR.
+                EventHandler<SettingUpdatedEventArgsSPIInputTR> handler = settingUpdatedSPIInputTR;
+                EventHandler<SettingUpdatedEventArgsSPIInputTR> comparand;
                 do
                 {
                     comparand = handler;
                     // Delegate.Combine never changes comparand; it returns a new list. With
                     // comparand null it returns value itself, so the first subscriber needs no
                     // special case. A null value leaves the list as it was.
-                    EventHandler<NameUpdatedEventArgsSPIInputTR> value2 = (EventHandler<NameUpdatedEventArgsSPIInputTR>)Delegate.Combine(comparand, value);
-                    // CompareExchange stores value2 only if nameUpdatedSPIInputTR still equals comparand, and always
-                    // returns what nameUpdatedSPIInputTR held before. If another thread changed nameUpdatedSPIInputTR in between, that
+                    EventHandler<SettingUpdatedEventArgsSPIInputTR> value2 = (EventHandler<SettingUpdatedEventArgsSPIInputTR>)Delegate.Combine(comparand, value);
+                    // CompareExchange stores value2 only if settingUpdatedSPIInputTR still equals comparand, and always
+                    // returns what settingUpdatedSPIInputTR held before. If another thread changed settingUpdatedSPIInputTR in between, that
                     // newer list comes back, the loop rebuilds from it, and neither subscription
                     // is lost.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPIInputTR>>(ref nameUpdatedSPIInputTR, value2, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPIInputTR>>(ref settingUpdatedSPIInputTR, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsSPIInputTR> handler = nameUpdatedSPIInputTR;
-                EventHandler<NameUpdatedEventArgsSPIInputTR> comparand;
+                EventHandler<SettingUpdatedEventArgsSPIInputTR> handler = settingUpdatedSPIInputTR;
+                EventHandler<SettingUpdatedEventArgsSPIInputTR> comparand;
                 do
                 {
                     comparand = handler;
                     // Delegate.Remove takes out only the last occurrence of value. A handler added
                     // twice must be removed twice before it stops running. Removing a handler that
                     // is not in the list returns comparand unchanged, so the exchange succeeds and
-                    // nothing happens. Removing the only handler yields null, which sends nameUpdatedSPIInputTR back
+                    // nothing happens. Removing the only handler yields null, which sends settingUpdatedSPIInputTR back
                     // to its empty state.
-                    EventHandler<NameUpdatedEventArgsSPIInputTR> value2 = (EventHandler<NameUpdatedEventArgsSPIInputTR>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPIInputTR>>(ref nameUpdatedSPIInputTR, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPIInputTR> value2 = (EventHandler<SettingUpdatedEventArgsSPIInputTR>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPIInputTR>>(ref settingUpdatedSPIInputTR, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
@@ -57,646 +57,646 @@ namespace IsolatedTransceiver_NewDesign
         /// Derived forms can override this to add work before or after raising, or to suppress it.
         /// An override that skips the base call stops every subscriber from being told.
         /// </summary>
-        protected virtual void OnFirstNameUpdatedSPIInputTR(NameUpdatedEventArgsSPIInputTR e)
+        protected virtual void OnSettingUpdatedSPIInputTR(SettingUpdatedEventArgsSPIInputTR e)
         {
 			// The field is copied to a local before the null test. Another thread may remove the
 			// last handler between the test and the call, and this local still holds the list that
 			// was checked. Delegates cannot be changed in place, so the copied list stays the same
 			// during the call.
-			EventHandler<NameUpdatedEventArgsSPIInputTR> firstNameUpdatedSPIInputTREvent = this.nameUpdatedSPIInputTR;
+			EventHandler<SettingUpdatedEventArgsSPIInputTR> settingUpdatedSPIInputTREvent = this.settingUpdatedSPIInputTR;
             // With no subscribers the field is null and nothing runs; raising with no listeners is
             // not an error.
-            if (firstNameUpdatedSPIInputTREvent != null)
+            if (settingUpdatedSPIInputTREvent != null)
             {
                 // Handlers run in subscription order on the calling thread, and this call waits
                 // for all of them. A handler subscribed twice runs twice. If one handler throws,
                 // the handlers after it are skipped and the exception reaches the caller.
-                firstNameUpdatedSPIInputTREvent(this, e);
+                settingUpdatedSPIInputTREvent(this, e);
             }
         }
 
         /// <summary>
-        /// Uses the lock-free add and remove shown for the first event, with nameUpdatedOutputTR as its list.
+        /// Uses the lock-free add and remove shown for the first event, with settingUpdatedOutputTR as its list.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsOutputTR> FirstNameUpdatedOutputTR
+        public event EventHandler<SettingUpdatedEventArgsOutputTR> SettingUpdatedOutputTR
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsOutputTR> handler = nameUpdatedOutputTR;
-                EventHandler<NameUpdatedEventArgsOutputTR> comparand;
+                EventHandler<SettingUpdatedEventArgsOutputTR> handler = settingUpdatedOutputTR;
+                EventHandler<SettingUpdatedEventArgsOutputTR> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsOutputTR> value2 = (EventHandler<NameUpdatedEventArgsOutputTR>)Delegate.Combine(comparand, value);
-                    // Same retry rule as the first event: the change to nameUpdatedOutputTR is stored only if no
+                    EventHandler<SettingUpdatedEventArgsOutputTR> value2 = (EventHandler<SettingUpdatedEventArgsOutputTR>)Delegate.Combine(comparand, value);
+                    // Same retry rule as the first event: the change to settingUpdatedOutputTR is stored only if no
                     // other thread replaced the list since it was read.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsOutputTR>>(ref nameUpdatedOutputTR, value2, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsOutputTR>>(ref settingUpdatedOutputTR, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsOutputTR> handler = nameUpdatedOutputTR;
-                EventHandler<NameUpdatedEventArgsOutputTR> comparand;
+                EventHandler<SettingUpdatedEventArgsOutputTR> handler = settingUpdatedOutputTR;
+                EventHandler<SettingUpdatedEventArgsOutputTR> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsOutputTR> value2 = (EventHandler<NameUpdatedEventArgsOutputTR>)Delegate.Remove(comparand, value);
+                    EventHandler<SettingUpdatedEventArgsOutputTR> value2 = (EventHandler<SettingUpdatedEventArgsOutputTR>)Delegate.Remove(comparand, value);
                     // Removal follows the same rules: the last occurrence goes, a missing handler
                     // is ignored, and an emptied list becomes null.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsOutputTR>>(ref nameUpdatedOutputTR, value2, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsOutputTR>>(ref settingUpdatedOutputTR, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedOutputTR(NameUpdatedEventArgsOutputTR e)
+        protected virtual void OnSettingUpdatedOutputTR(SettingUpdatedEventArgsOutputTR e)
         {
 			// The local copy keeps the null test and the call on the same list.
-			EventHandler<NameUpdatedEventArgsOutputTR> firstNameUpdatedOutputTREvent = this.nameUpdatedOutputTR;
-            if (firstNameUpdatedOutputTREvent != null)
+			EventHandler<SettingUpdatedEventArgsOutputTR> settingUpdatedOutputTREvent = this.settingUpdatedOutputTR;
+            if (settingUpdatedOutputTREvent != null)
             {
-                firstNameUpdatedOutputTREvent(this, e);
+                settingUpdatedOutputTREvent(this, e);
             }
         }
 
         /// <summary>
-        /// Follows the first event's pattern, with nameUpdatedSPIMaxSpeed_textBox as its list.
+        /// Follows the first event's pattern, with settingUpdatedSPIMaxSpeed_textBox as its list.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> FirstNameUpdatedSPIMaxSpeed_textBox
+        public event EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> SettingUpdatedSPIMaxSpeed_textBox
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> handler = nameUpdatedSPIMaxSpeed_textBox;
-                EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> comparand;
+                EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> handler = settingUpdatedSPIMaxSpeed_textBox;
+                EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> value2 = (EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedSPIMaxSpeed_textBox.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox>>(ref nameUpdatedSPIMaxSpeed_textBox, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> value2 = (EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedSPIMaxSpeed_textBox.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox>>(ref settingUpdatedSPIMaxSpeed_textBox, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> handler = nameUpdatedSPIMaxSpeed_textBox;
-                EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> comparand;
+                EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> handler = settingUpdatedSPIMaxSpeed_textBox;
+                EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> value2 = (EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox>>(ref nameUpdatedSPIMaxSpeed_textBox, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> value2 = (EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox>>(ref settingUpdatedSPIMaxSpeed_textBox, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedSPIMaxSpeed_textBox(NameUpdatedEventArgsSPIMaxSpeed_textBox e)
+        protected virtual void OnSettingUpdatedSPIMaxSpeed_textBox(SettingUpdatedEventArgsSPIMaxSpeed_textBox e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> firstNameUpdatedSPIMaxSpeed_textBoxEvent = this.nameUpdatedSPIMaxSpeed_textBox;
-            if (firstNameUpdatedSPIMaxSpeed_textBoxEvent != null)
+			EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> settingUpdatedSPIMaxSpeed_textBoxEvent = this.settingUpdatedSPIMaxSpeed_textBox;
+            if (settingUpdatedSPIMaxSpeed_textBoxEvent != null)
             {
-                firstNameUpdatedSPIMaxSpeed_textBoxEvent(this, e);
+                settingUpdatedSPIMaxSpeed_textBoxEvent(this, e);
             }
         }
 
         /// <summary>
-        /// Follows the first event's pattern, with nameUpdatedSPI_LSBFirst as its list.
+        /// Follows the first event's pattern, with settingUpdatedSPI_LSBFirst as its list.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPI_LSBFirst> FirstNameUpdatedSPI_LSBFirst
+        public event EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> SettingUpdatedSPI_LSBFirst
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsSPI_LSBFirst> handler = nameUpdatedSPI_LSBFirst;
-                EventHandler<NameUpdatedEventArgsSPI_LSBFirst> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> handler = settingUpdatedSPI_LSBFirst;
+                EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_LSBFirst> value2 = (EventHandler<NameUpdatedEventArgsSPI_LSBFirst>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedSPI_LSBFirst.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_LSBFirst>>(ref nameUpdatedSPI_LSBFirst, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> value2 = (EventHandler<SettingUpdatedEventArgsSPI_LSBFirst>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedSPI_LSBFirst.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_LSBFirst>>(ref settingUpdatedSPI_LSBFirst, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsSPI_LSBFirst> handler = nameUpdatedSPI_LSBFirst;
-                EventHandler<NameUpdatedEventArgsSPI_LSBFirst> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> handler = settingUpdatedSPI_LSBFirst;
+                EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_LSBFirst> value2 = (EventHandler<NameUpdatedEventArgsSPI_LSBFirst>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_LSBFirst>>(ref nameUpdatedSPI_LSBFirst, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> value2 = (EventHandler<SettingUpdatedEventArgsSPI_LSBFirst>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_LSBFirst>>(ref settingUpdatedSPI_LSBFirst, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedSPI_LSBFirst(NameUpdatedEventArgsSPI_LSBFirst e)
+        protected virtual void OnSettingUpdatedSPI_LSBFirst(SettingUpdatedEventArgsSPI_LSBFirst e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsSPI_LSBFirst> firstNameUpdatedSPI_LSBFirstEvent = this.nameUpdatedSPI_LSBFirst;
-            if (firstNameUpdatedSPI_LSBFirstEvent != null)
+			EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> settingUpdatedSPI_LSBFirstEvent = this.settingUpdatedSPI_LSBFirst;
+            if (settingUpdatedSPI_LSBFirstEvent != null)
             {
-                firstNameUpdatedSPI_LSBFirstEvent(this, e);
+                settingUpdatedSPI_LSBFirstEvent(this, e);
             }
         }
 
         /// <summary>
-        /// Follows the first event's pattern, with nameUpdatedSPI_WordSize as its list.
+        /// Follows the first event's pattern, with settingUpdatedSPI_WordSize as its list.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPI_WordSize> FirstNameUpdatedSPI_WordSize
+        public event EventHandler<SettingUpdatedEventArgsSPI_WordSize> SettingUpdatedSPI_WordSize
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsSPI_WordSize> handler = nameUpdatedSPI_WordSize;
-                EventHandler<NameUpdatedEventArgsSPI_WordSize> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_WordSize> handler = settingUpdatedSPI_WordSize;
+                EventHandler<SettingUpdatedEventArgsSPI_WordSize> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_WordSize> value2 = (EventHandler<NameUpdatedEventArgsSPI_WordSize>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedSPI_WordSize.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_WordSize>>(ref nameUpdatedSPI_WordSize, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_WordSize> value2 = (EventHandler<SettingUpdatedEventArgsSPI_WordSize>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedSPI_WordSize.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_WordSize>>(ref settingUpdatedSPI_WordSize, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsSPI_WordSize> handler = nameUpdatedSPI_WordSize;
-                EventHandler<NameUpdatedEventArgsSPI_WordSize> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_WordSize> handler = settingUpdatedSPI_WordSize;
+                EventHandler<SettingUpdatedEventArgsSPI_WordSize> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_WordSize> value2 = (EventHandler<NameUpdatedEventArgsSPI_WordSize>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_WordSize>>(ref nameUpdatedSPI_WordSize, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_WordSize> value2 = (EventHandler<SettingUpdatedEventArgsSPI_WordSize>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_WordSize>>(ref settingUpdatedSPI_WordSize, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedSPI_WordSize(NameUpdatedEventArgsSPI_WordSize e)
+        protected virtual void OnSettingUpdatedSPI_WordSize(SettingUpdatedEventArgsSPI_WordSize e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsSPI_WordSize> firstNameUpdatedSPI_WordSizeEvent = this.nameUpdatedSPI_WordSize;
-            if (firstNameUpdatedSPI_WordSizeEvent != null)
+			EventHandler<SettingUpdatedEventArgsSPI_WordSize> settingUpdatedSPI_WordSizeEvent = this.settingUpdatedSPI_WordSize;
+            if (settingUpdatedSPI_WordSizeEvent != null)
             {
-                firstNameUpdatedSPI_WordSizeEvent(this, e);
+                settingUpdatedSPI_WordSizeEvent(this, e);
             }
         }
 
         /// <summary>
-        /// Follows the first event's pattern, with nameUpdatedSPI_MODE as its list.
+        /// Follows the first event's pattern, with settingUpdatedSPI_MODE as its list.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsSPI_MODE> FirstNameUpdatedSPI_MODE
+        public event EventHandler<SettingUpdatedEventArgsSPI_MODE> SettingUpdatedSPI_MODE
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsSPI_MODE> handler = nameUpdatedSPI_MODE;
-                EventHandler<NameUpdatedEventArgsSPI_MODE> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_MODE> handler = settingUpdatedSPI_MODE;
+                EventHandler<SettingUpdatedEventArgsSPI_MODE> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_MODE> value2 = (EventHandler<NameUpdatedEventArgsSPI_MODE>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedSPI_MODE.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_MODE>>(ref nameUpdatedSPI_MODE, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_MODE> value2 = (EventHandler<SettingUpdatedEventArgsSPI_MODE>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedSPI_MODE.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_MODE>>(ref settingUpdatedSPI_MODE, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsSPI_MODE> handler = nameUpdatedSPI_MODE;
-                EventHandler<NameUpdatedEventArgsSPI_MODE> comparand;
+                EventHandler<SettingUpdatedEventArgsSPI_MODE> handler = settingUpdatedSPI_MODE;
+                EventHandler<SettingUpdatedEventArgsSPI_MODE> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsSPI_MODE> value2 = (EventHandler<NameUpdatedEventArgsSPI_MODE>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsSPI_MODE>>(ref nameUpdatedSPI_MODE, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsSPI_MODE> value2 = (EventHandler<SettingUpdatedEventArgsSPI_MODE>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsSPI_MODE>>(ref settingUpdatedSPI_MODE, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedSPI_MODE(NameUpdatedEventArgsSPI_MODE e)
+        protected virtual void OnSettingUpdatedSPI_MODE(SettingUpdatedEventArgsSPI_MODE e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsSPI_MODE> firstNameUpdatedSPI_MODEEvent = this.nameUpdatedSPI_MODE;
-            if (firstNameUpdatedSPI_MODEEvent != null)
+			EventHandler<SettingUpdatedEventArgsSPI_MODE> settingUpdatedSPI_MODEEvent = this.settingUpdatedSPI_MODE;
+            if (settingUpdatedSPI_MODEEvent != null)
             {
-                firstNameUpdatedSPI_MODEEvent(this, e);
+                settingUpdatedSPI_MODEEvent(this, e);
             }
         }
 
         /// <summary>
-        /// The six GPIO enable events each keep their own list, nameUpdatedGPIOEnable1 through nameUpdatedGPIOEnable6. Subscribing to one
+        /// The six GPIO enable events each keep their own list, settingUpdatedGPIOEnable1 through settingUpdatedGPIOEnable6. Subscribing to one
         /// never delivers changes of another.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable1> FirstNameUpdatedGPIOEnable1
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable1> SettingUpdatedGPIOEnable1
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable1> handler = nameUpdatedGPIOEnable1;
-                EventHandler<NameUpdatedEventArgsGPIOEnable1> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable1> handler = settingUpdatedGPIOEnable1;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable1> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable1> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable1>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable1.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable1>>(ref nameUpdatedGPIOEnable1, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable1> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable1>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable1.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable1>>(ref settingUpdatedGPIOEnable1, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable1> handler = nameUpdatedGPIOEnable1;
-                EventHandler<NameUpdatedEventArgsGPIOEnable1> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable1> handler = settingUpdatedGPIOEnable1;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable1> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable1> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable1>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable1>>(ref nameUpdatedGPIOEnable1, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable1> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable1>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable1>>(ref settingUpdatedGPIOEnable1, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable1(NameUpdatedEventArgsGPIOEnable1 e)
+        protected virtual void OnSettingUpdatedGPIOEnable1(SettingUpdatedEventArgsGPIOEnable1 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable1> firstNameUpdatedGPIOEnable1Event = this.nameUpdatedGPIOEnable1;
-            if (firstNameUpdatedGPIOEnable1Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable1> settingUpdatedGPIOEnable1Event = this.settingUpdatedGPIOEnable1;
+            if (settingUpdatedGPIOEnable1Event != null)
             {
-                firstNameUpdatedGPIOEnable1Event(this, e);
+                settingUpdatedGPIOEnable1Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable2> FirstNameUpdatedGPIOEnable2
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable2> SettingUpdatedGPIOEnable2
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable2> handler = nameUpdatedGPIOEnable2;
-                EventHandler<NameUpdatedEventArgsGPIOEnable2> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable2> handler = settingUpdatedGPIOEnable2;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable2> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable2> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable2>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable2.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable2>>(ref nameUpdatedGPIOEnable2, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable2> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable2>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable2.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable2>>(ref settingUpdatedGPIOEnable2, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable2> handler = nameUpdatedGPIOEnable2;
-                EventHandler<NameUpdatedEventArgsGPIOEnable2> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable2> handler = settingUpdatedGPIOEnable2;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable2> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable2> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable2>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable2>>(ref nameUpdatedGPIOEnable2, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable2> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable2>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable2>>(ref settingUpdatedGPIOEnable2, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable2(NameUpdatedEventArgsGPIOEnable2 e)
+        protected virtual void OnSettingUpdatedGPIOEnable2(SettingUpdatedEventArgsGPIOEnable2 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable2> firstNameUpdatedGPIOEnable2Event = this.nameUpdatedGPIOEnable2;
-            if (firstNameUpdatedGPIOEnable2Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable2> settingUpdatedGPIOEnable2Event = this.settingUpdatedGPIOEnable2;
+            if (settingUpdatedGPIOEnable2Event != null)
             {
-                firstNameUpdatedGPIOEnable2Event(this, e);
+                settingUpdatedGPIOEnable2Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable3> FirstNameUpdatedGPIOEnable3
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable3> SettingUpdatedGPIOEnable3
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable3> handler = nameUpdatedGPIOEnable3;
-                EventHandler<NameUpdatedEventArgsGPIOEnable3> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable3> handler = settingUpdatedGPIOEnable3;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable3> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable3> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable3>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable3.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable3>>(ref nameUpdatedGPIOEnable3, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable3> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable3>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable3.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable3>>(ref settingUpdatedGPIOEnable3, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable3> handler = nameUpdatedGPIOEnable3;
-                EventHandler<NameUpdatedEventArgsGPIOEnable3> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable3> handler = settingUpdatedGPIOEnable3;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable3> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable3> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable3>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable3>>(ref nameUpdatedGPIOEnable3, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable3> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable3>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable3>>(ref settingUpdatedGPIOEnable3, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable3(NameUpdatedEventArgsGPIOEnable3 e)
+        protected virtual void OnSettingUpdatedGPIOEnable3(SettingUpdatedEventArgsGPIOEnable3 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable3> firstNameUpdatedGPIOEnable3Event = this.nameUpdatedGPIOEnable3;
-            if (firstNameUpdatedGPIOEnable3Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable3> settingUpdatedGPIOEnable3Event = this.settingUpdatedGPIOEnable3;
+            if (settingUpdatedGPIOEnable3Event != null)
             {
-                firstNameUpdatedGPIOEnable3Event(this, e);
+                settingUpdatedGPIOEnable3Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable4> FirstNameUpdatedGPIOEnable4
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable4> SettingUpdatedGPIOEnable4
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable4> handler = nameUpdatedGPIOEnable4;
-                EventHandler<NameUpdatedEventArgsGPIOEnable4> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable4> handler = settingUpdatedGPIOEnable4;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable4> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable4> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable4>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable4.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable4>>(ref nameUpdatedGPIOEnable4, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable4> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable4>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable4.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable4>>(ref settingUpdatedGPIOEnable4, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable4> handler = nameUpdatedGPIOEnable4;
-                EventHandler<NameUpdatedEventArgsGPIOEnable4> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable4> handler = settingUpdatedGPIOEnable4;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable4> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable4> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable4>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable4>>(ref nameUpdatedGPIOEnable4, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable4> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable4>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable4>>(ref settingUpdatedGPIOEnable4, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable4(NameUpdatedEventArgsGPIOEnable4 e)
+        protected virtual void OnSettingUpdatedGPIOEnable4(SettingUpdatedEventArgsGPIOEnable4 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable4> firstNameUpdatedGPIOEnable4Event = this.nameUpdatedGPIOEnable4;
-            if (firstNameUpdatedGPIOEnable4Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable4> settingUpdatedGPIOEnable4Event = this.settingUpdatedGPIOEnable4;
+            if (settingUpdatedGPIOEnable4Event != null)
             {
-                firstNameUpdatedGPIOEnable4Event(this, e);
+                settingUpdatedGPIOEnable4Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable5> FirstNameUpdatedGPIOEnable5
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable5> SettingUpdatedGPIOEnable5
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable5> handler = nameUpdatedGPIOEnable5;
-                EventHandler<NameUpdatedEventArgsGPIOEnable5> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable5> handler = settingUpdatedGPIOEnable5;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable5> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable5> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable5>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable5.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable5>>(ref nameUpdatedGPIOEnable5, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable5> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable5>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable5.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable5>>(ref settingUpdatedGPIOEnable5, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable5> handler = nameUpdatedGPIOEnable5;
-                EventHandler<NameUpdatedEventArgsGPIOEnable5> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable5> handler = settingUpdatedGPIOEnable5;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable5> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable5> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable5>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable5>>(ref nameUpdatedGPIOEnable5, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable5> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable5>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable5>>(ref settingUpdatedGPIOEnable5, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable5(NameUpdatedEventArgsGPIOEnable5 e)
+        protected virtual void OnSettingUpdatedGPIOEnable5(SettingUpdatedEventArgsGPIOEnable5 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable5> firstNameUpdatedGPIOEnable5Event = this.nameUpdatedGPIOEnable5;
-            if (firstNameUpdatedGPIOEnable5Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable5> settingUpdatedGPIOEnable5Event = this.settingUpdatedGPIOEnable5;
+            if (settingUpdatedGPIOEnable5Event != null)
             {
-                firstNameUpdatedGPIOEnable5Event(this, e);
+                settingUpdatedGPIOEnable5Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgsGPIOEnable6> FirstNameUpdatedGPIOEnable6
+        public event EventHandler<SettingUpdatedEventArgsGPIOEnable6> SettingUpdatedGPIOEnable6
         {
             add
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable6> handler = nameUpdatedGPIOEnable6;
-                EventHandler<NameUpdatedEventArgsGPIOEnable6> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable6> handler = settingUpdatedGPIOEnable6;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable6> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable6> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable6>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdatedGPIOEnable6.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable6>>(ref nameUpdatedGPIOEnable6, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable6> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable6>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdatedGPIOEnable6.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable6>>(ref settingUpdatedGPIOEnable6, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgsGPIOEnable6> handler = nameUpdatedGPIOEnable6;
-                EventHandler<NameUpdatedEventArgsGPIOEnable6> comparand;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable6> handler = settingUpdatedGPIOEnable6;
+                EventHandler<SettingUpdatedEventArgsGPIOEnable6> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgsGPIOEnable6> value2 = (EventHandler<NameUpdatedEventArgsGPIOEnable6>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgsGPIOEnable6>>(ref nameUpdatedGPIOEnable6, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgsGPIOEnable6> value2 = (EventHandler<SettingUpdatedEventArgsGPIOEnable6>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgsGPIOEnable6>>(ref settingUpdatedGPIOEnable6, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdatedGPIOEnable6(NameUpdatedEventArgsGPIOEnable6 e)
+        protected virtual void OnSettingUpdatedGPIOEnable6(SettingUpdatedEventArgsGPIOEnable6 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgsGPIOEnable6> firstNameUpdatedGPIOEnable6Event = this.nameUpdatedGPIOEnable6;
-            if (firstNameUpdatedGPIOEnable6Event != null)
+			EventHandler<SettingUpdatedEventArgsGPIOEnable6> settingUpdatedGPIOEnable6Event = this.settingUpdatedGPIOEnable6;
+            if (settingUpdatedGPIOEnable6Event != null)
             {
-                firstNameUpdatedGPIOEnable6Event(this, e);
+                settingUpdatedGPIOEnable6Event(this, e);
             }
         }
 
         /// <summary>
-        /// The four numbered events each keep their own list, nameUpdated1 through nameUpdated4, and follow the same
+        /// The four numbered events each keep their own list, settingUpdated1 through settingUpdated4, and follow the same
         /// add, remove and raise rules.
         /// </summary>
-        public event EventHandler<NameUpdatedEventArgs1> FirstNameUpdated1
+        public event EventHandler<SettingUpdatedEventArgs1> SettingUpdated1
         {
             add
             {
-                EventHandler<NameUpdatedEventArgs1> handler = nameUpdated1;
-                EventHandler<NameUpdatedEventArgs1> comparand;
+                EventHandler<SettingUpdatedEventArgs1> handler = settingUpdated1;
+                EventHandler<SettingUpdatedEventArgs1> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs1> value2 = (EventHandler<NameUpdatedEventArgs1>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdated1.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs1>>(ref nameUpdated1, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs1> value2 = (EventHandler<SettingUpdatedEventArgs1>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdated1.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs1>>(ref settingUpdated1, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgs1> handler = nameUpdated1;
-                EventHandler<NameUpdatedEventArgs1> comparand;
+                EventHandler<SettingUpdatedEventArgs1> handler = settingUpdated1;
+                EventHandler<SettingUpdatedEventArgs1> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs1> value2 = (EventHandler<NameUpdatedEventArgs1>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs1>>(ref nameUpdated1, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs1> value2 = (EventHandler<SettingUpdatedEventArgs1>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs1>>(ref settingUpdated1, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdated1(NameUpdatedEventArgs1 e)
+        protected virtual void OnSettingUpdated1(SettingUpdatedEventArgs1 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgs1> firstNameUpdated1Event = this.nameUpdated1;
-            if (firstNameUpdated1Event != null)
+			EventHandler<SettingUpdatedEventArgs1> settingUpdated1Event = this.settingUpdated1;
+            if (settingUpdated1Event != null)
             {
-                firstNameUpdated1Event(this, e);
+                settingUpdated1Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgs2> FirstNameUpdated2
+        public event EventHandler<SettingUpdatedEventArgs2> SettingUpdated2
         {
             add
             {
-                EventHandler<NameUpdatedEventArgs2> handler = nameUpdated2;
-                EventHandler<NameUpdatedEventArgs2> comparand;
+                EventHandler<SettingUpdatedEventArgs2> handler = settingUpdated2;
+                EventHandler<SettingUpdatedEventArgs2> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs2> value2 = (EventHandler<NameUpdatedEventArgs2>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdated2.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs2>>(ref nameUpdated2, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs2> value2 = (EventHandler<SettingUpdatedEventArgs2>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdated2.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs2>>(ref settingUpdated2, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgs2> handler = nameUpdated2;
-                EventHandler<NameUpdatedEventArgs2> comparand;
+                EventHandler<SettingUpdatedEventArgs2> handler = settingUpdated2;
+                EventHandler<SettingUpdatedEventArgs2> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs2> value2 = (EventHandler<NameUpdatedEventArgs2>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs2>>(ref nameUpdated2, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs2> value2 = (EventHandler<SettingUpdatedEventArgs2>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs2>>(ref settingUpdated2, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdated2(NameUpdatedEventArgs2 e)
+        protected virtual void OnSettingUpdated2(SettingUpdatedEventArgs2 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgs2> firstNameUpdated2Event = this.nameUpdated2;
-            if (firstNameUpdated2Event != null)
+			EventHandler<SettingUpdatedEventArgs2> settingUpdated2Event = this.settingUpdated2;
+            if (settingUpdated2Event != null)
             {
-                firstNameUpdated2Event(this, e);
+                settingUpdated2Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgs3> FirstNameUpdated3
+        public event EventHandler<SettingUpdatedEventArgs3> SettingUpdated3
         {
             add
             {
-                EventHandler<NameUpdatedEventArgs3> handler = nameUpdated3;
-                EventHandler<NameUpdatedEventArgs3> comparand;
+                EventHandler<SettingUpdatedEventArgs3> handler = settingUpdated3;
+                EventHandler<SettingUpdatedEventArgs3> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs3> value2 = (EventHandler<NameUpdatedEventArgs3>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdated3.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs3>>(ref nameUpdated3, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs3> value2 = (EventHandler<SettingUpdatedEventArgs3>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdated3.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs3>>(ref settingUpdated3, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgs3> handler = nameUpdated3;
-                EventHandler<NameUpdatedEventArgs3> comparand;
+                EventHandler<SettingUpdatedEventArgs3> handler = settingUpdated3;
+                EventHandler<SettingUpdatedEventArgs3> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs3> value2 = (EventHandler<NameUpdatedEventArgs3>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs3>>(ref nameUpdated3, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs3> value2 = (EventHandler<SettingUpdatedEventArgs3>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs3>>(ref settingUpdated3, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdated3(NameUpdatedEventArgs3 e)
+        protected virtual void OnSettingUpdated3(SettingUpdatedEventArgs3 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgs3> firstNameUpdated3Event = this.nameUpdated3;
-            if (firstNameUpdated3Event != null)
+			EventHandler<SettingUpdatedEventArgs3> settingUpdated3Event = this.settingUpdated3;
+            if (settingUpdated3Event != null)
             {
-                firstNameUpdated3Event(this, e);
+                settingUpdated3Event(this, e);
             }
         }
 
-        public event EventHandler<NameUpdatedEventArgs4> FirstNameUpdated4
+        public event EventHandler<SettingUpdatedEventArgs4> SettingUpdated4
         {
             add
             {
-                EventHandler<NameUpdatedEventArgs4> handler = nameUpdated4;
-                EventHandler<NameUpdatedEventArgs4> comparand;
+                EventHandler<SettingUpdatedEventArgs4> handler = settingUpdated4;
+                EventHandler<SettingUpdatedEventArgs4> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs4> value2 = (EventHandler<NameUpdatedEventArgs4>)Delegate.Combine(comparand, value);
-                    // The same reference-checked retry applies to nameUpdated4.
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs4>>(ref nameUpdated4, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs4> value2 = (EventHandler<SettingUpdatedEventArgs4>)Delegate.Combine(comparand, value);
+                    // The same reference-checked retry applies to settingUpdated4.
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs4>>(ref settingUpdated4, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
             remove
             {
-                EventHandler<NameUpdatedEventArgs4> handler = nameUpdated4;
-                EventHandler<NameUpdatedEventArgs4> comparand;
+                EventHandler<SettingUpdatedEventArgs4> handler = settingUpdated4;
+                EventHandler<SettingUpdatedEventArgs4> comparand;
                 do
                 {
                     comparand = handler;
-                    EventHandler<NameUpdatedEventArgs4> value2 = (EventHandler<NameUpdatedEventArgs4>)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler<NameUpdatedEventArgs4>>(ref nameUpdated4, value2, comparand);
+                    EventHandler<SettingUpdatedEventArgs4> value2 = (EventHandler<SettingUpdatedEventArgs4>)Delegate.Remove(comparand, value);
+                    handler = Interlocked.CompareExchange<EventHandler<SettingUpdatedEventArgs4>>(ref settingUpdated4, value2, comparand);
                 }
                 while ((object)handler != (object)comparand);
             }
         }
 
-        protected virtual void OnFirstNameUpdated4(NameUpdatedEventArgs4 e)
+        protected virtual void OnSettingUpdated4(SettingUpdatedEventArgs4 e)
         {
 			// The local copy guards against the last handler leaving between the test and the
 			// call.
-			EventHandler<NameUpdatedEventArgs4> firstNameUpdated4Event = this.nameUpdated4;
-            if (firstNameUpdated4Event != null)
+			EventHandler<SettingUpdatedEventArgs4> settingUpdated4Event = this.settingUpdated4;
+            if (settingUpdated4Event != null)
             {
-                firstNameUpdated4Event(this, e);
+                settingUpdated4Event(this, e);
             }
         }
 

@@ -89,130 +89,130 @@ namespace IsolatedTransceiver_NewDesign
         /// for one setting cannot be stored in another setting's field. All of them are null until
         /// something subscribes, so invoking one needs a null check.
         /// </summary>
-        private EventHandler<NameUpdatedEventArgsViewConfigBoardcheckBox> nameUpdatedViewConfigBoardcheckBox;
-        private EventHandler<NameUpdatedEventArgsViewconfBoardcheckBox> nameUpdatedViewconfBoardcheckBox;
-        private EventHandler<NameUpdatedEventArgsI2CProtocol> nameUpdatedI2CProtocol;
-        private EventHandler<NameUpdatedEventArgsI2CInterface> nameUpdatedI2CInterface;
-        private EventHandler<NameUpdatedEventArgsI2CTREnable> nameUpdatedI2CTREnable;
-        private EventHandler<NameUpdatedEventArgsI2CClient> nameUpdatedI2CClient;
-        private EventHandler<NameUpdatedEventArgsI2CBaudRate> nameUpdatedI2CBaudRate;
-        private EventHandler<NameUpdatedEventArgsI2CMode> nameUpdatedI2CMode;
-        private EventHandler<NameUpdatedEventArgsI2CWRFlag> nameUpdatedI2CWRFlag;
-        private EventHandler<NameUpdatedEventArgsCANProtocol> nameUpdatedCANProtocol;
-        private EventHandler<NameUpdatedEventArgsCANInterface> nameUpdatedCANInterface;
-        private EventHandler<NameUpdatedEventArgsCANTREnable> nameUpdatedCANTREnable;
-        private EventHandler<NameUpdatedEventArgsCANEnableRouting> nameUpdatedCANEnableRouting;
-        private EventHandler<NameUpdatedEventArgsCANInputTR> nameUpdatedCANInputTR;
-        private EventHandler<NameUpdatedEventArgsCANOutputTR> nameUpdatedCANOutputTR;
-        private EventHandler<NameUpdatedEventArgsCANBitRate> nameUpdatedCANBitRate;
-        private EventHandler<NameUpdatedEventArgsCANErrFilter> nameUpdatedCANErrFilter;
+        private EventHandler<SettingUpdatedEventArgsViewConfigBoardcheckBox> settingUpdatedViewConfigBoardcheckBox;
+        private EventHandler<SettingUpdatedEventArgsViewconfBoardcheckBox> settingUpdatedViewconfBoardcheckBox;
+        private EventHandler<SettingUpdatedEventArgsI2CProtocol> settingUpdatedI2CProtocol;
+        private EventHandler<SettingUpdatedEventArgsI2CInterface> settingUpdatedI2CInterface;
+        private EventHandler<SettingUpdatedEventArgsI2CTREnable> settingUpdatedI2CTREnable;
+        private EventHandler<SettingUpdatedEventArgsI2CClient> settingUpdatedI2CClient;
+        private EventHandler<SettingUpdatedEventArgsI2CBaudRate> settingUpdatedI2CBaudRate;
+        private EventHandler<SettingUpdatedEventArgsI2CMode> settingUpdatedI2CMode;
+        private EventHandler<SettingUpdatedEventArgsI2CWRFlag> settingUpdatedI2CWRFlag;
+        private EventHandler<SettingUpdatedEventArgsCANProtocol> settingUpdatedCANProtocol;
+        private EventHandler<SettingUpdatedEventArgsCANInterface> settingUpdatedCANInterface;
+        private EventHandler<SettingUpdatedEventArgsCANTREnable> settingUpdatedCANTREnable;
+        private EventHandler<SettingUpdatedEventArgsCANEnableRouting> settingUpdatedCANEnableRouting;
+        private EventHandler<SettingUpdatedEventArgsCANInputTR> settingUpdatedCANInputTR;
+        private EventHandler<SettingUpdatedEventArgsCANOutputTR> settingUpdatedCANOutputTR;
+        private EventHandler<SettingUpdatedEventArgsCANBitRate> settingUpdatedCANBitRate;
+        private EventHandler<SettingUpdatedEventArgsCANErrFilter> settingUpdatedCANErrFilter;
         /// <summary>
         /// The eight error-mask delegates, 0 to 7, sit alongside the ErrMaskListcheckedListBox00
         /// control. Keep their numbering aligned with the list's item order if either changes.
         /// </summary>
-        private EventHandler<NameUpdatedEventArgsCANErrMask0> nameUpdatedCANErrMask0;
-        private EventHandler<NameUpdatedEventArgsCANErrMask1> nameUpdatedCANErrMask1;
-        private EventHandler<NameUpdatedEventArgsCANErrMask2> nameUpdatedCANErrMask2;
-        private EventHandler<NameUpdatedEventArgsCANErrMask3> nameUpdatedCANErrMask3;
-        private EventHandler<NameUpdatedEventArgsCANErrMask4> nameUpdatedCANErrMask4;
-        private EventHandler<NameUpdatedEventArgsCANErrMask5> nameUpdatedCANErrMask5;
-        private EventHandler<NameUpdatedEventArgsCANErrMask6> nameUpdatedCANErrMask6;
-        private EventHandler<NameUpdatedEventArgsCANErrMask7> nameUpdatedCANErrMask7;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask0> settingUpdatedCANErrMask0;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask1> settingUpdatedCANErrMask1;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask2> settingUpdatedCANErrMask2;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask3> settingUpdatedCANErrMask3;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask4> settingUpdatedCANErrMask4;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask5> settingUpdatedCANErrMask5;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask6> settingUpdatedCANErrMask6;
+        private EventHandler<SettingUpdatedEventArgsCANErrMask7> settingUpdatedCANErrMask7;
         /// <summary>
         /// The three CAN filter and mask pairs each have a normal and an extended variant. That
         /// gives twelve fields that have to stay in step when a filter slot is added or removed.
         /// </summary>
-        private EventHandler<NameUpdatedEventArgsCANFilter1normal> nameUpdatedCANFilter1normal;
-        private EventHandler<NameUpdatedEventArgsCANFilter1extended> nameUpdatedCANFilter1extended;
-        private EventHandler<NameUpdatedEventArgsCANMask1normal> nameUpdatedCANMask1normal;
-        private EventHandler<NameUpdatedEventArgsCANMask1extended> nameUpdatedCANMask1extended;
-        private EventHandler<NameUpdatedEventArgsCANFilter2normal> nameUpdatedCANFilter2normal;
-        private EventHandler<NameUpdatedEventArgsCANFilter2extended> nameUpdatedCANFilter2extended;
-        private EventHandler<NameUpdatedEventArgsCANMask2normal> nameUpdatedCANMask2normal;
-        private EventHandler<NameUpdatedEventArgsCANMask2extended> nameUpdatedCANMask2extended;
-        private EventHandler<NameUpdatedEventArgsCANFilter3normal> nameUpdatedCANFilter3normal;
-        private EventHandler<NameUpdatedEventArgsCANFilter3extended> nameUpdatedCANFilter3extended;
-        private EventHandler<NameUpdatedEventArgsCANMask3normal> nameUpdatedCANMask3normal;
-        private EventHandler<NameUpdatedEventArgsCANMask3extended> nameUpdatedCANMask3extended;
-        private EventHandler<NameUpdatedEventArgsLVDSProtocol> nameUpdatedLVDSProtocol;
-        private EventHandler<NameUpdatedEventArgsLVDSInterface> nameUpdatedLVDSInterface;
-        private EventHandler<NameUpdatedEventArgsLVDSTREnable> nameUpdatedLVDSTREnable;
-        private EventHandler<NameUpdatedEventArgsLVDSEnableRouting> nameUpdatedLVDSEnableRouting;
-        private EventHandler<NameUpdatedEventArgsLVDSInputTR> nameUpdatedLVDSInputTR;
-        private EventHandler<NameUpdatedEventArgsLVDSOutputTR> nameUpdatedLVDSOutputTR;
-        private EventHandler<NameUpdatedEventArgsLVDSBaudRateTX> nameUpdatedLVDSBaudRateTX;
-        private EventHandler<NameUpdatedEventArgsLVDSBaudRateRX> nameUpdatedLVDSBaudRateRX;
-        private EventHandler<NameUpdatedEventArgsLVDSWordSize> nameUpdatedLVDSWordSize;
-        private EventHandler<NameUpdatedEventArgsLVDSFrameDelay> nameUpdatedLVDSFrameDelay;
-        private EventHandler<NameUpdatedEventArgsLVDSActiveLow> nameUpdatedLVDSActiveLow;
-        private EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Tx> nameUpdatedLVDSInt_Clk_Tx;
-        private EventHandler<NameUpdatedEventArgsLVDSInt_Clk_Rx> nameUpdatedLVDSInt_Clk_Rx;
-        private EventHandler<NameUpdatedEventArgsLVDSSec_Channel_Enable> nameUpdatedLVDSSec_Channel_Enable;
-        private EventHandler<NameUpdatedEventArgsRS485Protocol> nameUpdatedRS485Protocol;
-        private EventHandler<NameUpdatedEventArgsRS485Interface> nameUpdatedRS485Interface;
-        private EventHandler<NameUpdatedEventArgsRS485TREnable> nameUpdatedRS485TREnable;
-        private EventHandler<NameUpdatedEventArgsRS485EnableRouting> nameUpdatedRS485EnableRouting;
-        private EventHandler<NameUpdatedEventArgsRS485InputTR> nameUpdatedRS485InputTR;
-        private EventHandler<NameUpdatedEventArgsRS485OutputTR> nameUpdatedRS485OutputTR;
-        private EventHandler<NameUpdatedEventArgsRS485BaudRate> nameUpdatedRS485BaudRate;
-        private EventHandler<NameUpdatedEventArgsRS485Parity> nameUpdatedRS485Parity;
-        private EventHandler<NameUpdatedEventArgsRS485StopBits> nameUpdatedRS485StopBits;
-        private EventHandler<NameUpdatedEventArgsRS485WordSize> nameUpdatedRS485WordSize;
-        private EventHandler<NameUpdatedEventArgsRS485FlowControl> nameUpdatedRS485FlowControl;
-        private EventHandler<NameUpdatedEventArgsRS485Duplex> nameUpdatedRS485Duplex;
-        private EventHandler<NameUpdatedEventArgsRS232Protocol> nameUpdatedRS232Protocol;
-        private EventHandler<NameUpdatedEventArgsRS232Interface> nameUpdatedRS232Interface;
-        private EventHandler<NameUpdatedEventArgsRS232TREnable> nameUpdatedRS232TREnable;
-        private EventHandler<NameUpdatedEventArgsRS232EnableRouting> nameUpdatedRS232EnableRouting;
-        private EventHandler<NameUpdatedEventArgsRS232InputTR> nameUpdatedRS232InputTR;
-        private EventHandler<NameUpdatedEventArgsRS232OutputTR> nameUpdatedRS232OutputTR;
-        private EventHandler<NameUpdatedEventArgsRS232BaudRate> nameUpdatedRS232BaudRate;
-        private EventHandler<NameUpdatedEventArgsRS232Parity> nameUpdatedRS232Parity;
-        private EventHandler<NameUpdatedEventArgsRS232StopBits> nameUpdatedRS232StopBits;
-        private EventHandler<NameUpdatedEventArgsRS232WordSize> nameUpdatedRS232WordSize;
-        private EventHandler<NameUpdatedEventArgsRS232FlowControl> nameUpdatedRS232FlowControl;
-        private EventHandler<NameUpdatedEventArgsSPIProtocol1> nameUpdatedSPIProtocol1;
-        private EventHandler<NameUpdatedEventArgsSPIInterface> nameUpdatedSPIInterface;
+        private EventHandler<SettingUpdatedEventArgsCANFilter1normal> settingUpdatedCANFilter1normal;
+        private EventHandler<SettingUpdatedEventArgsCANFilter1extended> settingUpdatedCANFilter1extended;
+        private EventHandler<SettingUpdatedEventArgsCANMask1normal> settingUpdatedCANMask1normal;
+        private EventHandler<SettingUpdatedEventArgsCANMask1extended> settingUpdatedCANMask1extended;
+        private EventHandler<SettingUpdatedEventArgsCANFilter2normal> settingUpdatedCANFilter2normal;
+        private EventHandler<SettingUpdatedEventArgsCANFilter2extended> settingUpdatedCANFilter2extended;
+        private EventHandler<SettingUpdatedEventArgsCANMask2normal> settingUpdatedCANMask2normal;
+        private EventHandler<SettingUpdatedEventArgsCANMask2extended> settingUpdatedCANMask2extended;
+        private EventHandler<SettingUpdatedEventArgsCANFilter3normal> settingUpdatedCANFilter3normal;
+        private EventHandler<SettingUpdatedEventArgsCANFilter3extended> settingUpdatedCANFilter3extended;
+        private EventHandler<SettingUpdatedEventArgsCANMask3normal> settingUpdatedCANMask3normal;
+        private EventHandler<SettingUpdatedEventArgsCANMask3extended> settingUpdatedCANMask3extended;
+        private EventHandler<SettingUpdatedEventArgsLVDSProtocol> settingUpdatedLVDSProtocol;
+        private EventHandler<SettingUpdatedEventArgsLVDSInterface> settingUpdatedLVDSInterface;
+        private EventHandler<SettingUpdatedEventArgsLVDSTREnable> settingUpdatedLVDSTREnable;
+        private EventHandler<SettingUpdatedEventArgsLVDSEnableRouting> settingUpdatedLVDSEnableRouting;
+        private EventHandler<SettingUpdatedEventArgsLVDSInputTR> settingUpdatedLVDSInputTR;
+        private EventHandler<SettingUpdatedEventArgsLVDSOutputTR> settingUpdatedLVDSOutputTR;
+        private EventHandler<SettingUpdatedEventArgsLVDSBaudRateTX> settingUpdatedLVDSBaudRateTX;
+        private EventHandler<SettingUpdatedEventArgsLVDSBaudRateRX> settingUpdatedLVDSBaudRateRX;
+        private EventHandler<SettingUpdatedEventArgsLVDSWordSize> settingUpdatedLVDSWordSize;
+        private EventHandler<SettingUpdatedEventArgsLVDSFrameDelay> settingUpdatedLVDSFrameDelay;
+        private EventHandler<SettingUpdatedEventArgsLVDSActiveLow> settingUpdatedLVDSActiveLow;
+        private EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Tx> settingUpdatedLVDSInt_Clk_Tx;
+        private EventHandler<SettingUpdatedEventArgsLVDSInt_Clk_Rx> settingUpdatedLVDSInt_Clk_Rx;
+        private EventHandler<SettingUpdatedEventArgsLVDSSec_Channel_Enable> settingUpdatedLVDSSec_Channel_Enable;
+        private EventHandler<SettingUpdatedEventArgsRS485Protocol> settingUpdatedRS485Protocol;
+        private EventHandler<SettingUpdatedEventArgsRS485Interface> settingUpdatedRS485Interface;
+        private EventHandler<SettingUpdatedEventArgsRS485TREnable> settingUpdatedRS485TREnable;
+        private EventHandler<SettingUpdatedEventArgsRS485EnableRouting> settingUpdatedRS485EnableRouting;
+        private EventHandler<SettingUpdatedEventArgsRS485InputTR> settingUpdatedRS485InputTR;
+        private EventHandler<SettingUpdatedEventArgsRS485OutputTR> settingUpdatedRS485OutputTR;
+        private EventHandler<SettingUpdatedEventArgsRS485BaudRate> settingUpdatedRS485BaudRate;
+        private EventHandler<SettingUpdatedEventArgsRS485Parity> settingUpdatedRS485Parity;
+        private EventHandler<SettingUpdatedEventArgsRS485StopBits> settingUpdatedRS485StopBits;
+        private EventHandler<SettingUpdatedEventArgsRS485WordSize> settingUpdatedRS485WordSize;
+        private EventHandler<SettingUpdatedEventArgsRS485FlowControl> settingUpdatedRS485FlowControl;
+        private EventHandler<SettingUpdatedEventArgsRS485Duplex> settingUpdatedRS485Duplex;
+        private EventHandler<SettingUpdatedEventArgsRS232Protocol> settingUpdatedRS232Protocol;
+        private EventHandler<SettingUpdatedEventArgsRS232Interface> settingUpdatedRS232Interface;
+        private EventHandler<SettingUpdatedEventArgsRS232TREnable> settingUpdatedRS232TREnable;
+        private EventHandler<SettingUpdatedEventArgsRS232EnableRouting> settingUpdatedRS232EnableRouting;
+        private EventHandler<SettingUpdatedEventArgsRS232InputTR> settingUpdatedRS232InputTR;
+        private EventHandler<SettingUpdatedEventArgsRS232OutputTR> settingUpdatedRS232OutputTR;
+        private EventHandler<SettingUpdatedEventArgsRS232BaudRate> settingUpdatedRS232BaudRate;
+        private EventHandler<SettingUpdatedEventArgsRS232Parity> settingUpdatedRS232Parity;
+        private EventHandler<SettingUpdatedEventArgsRS232StopBits> settingUpdatedRS232StopBits;
+        private EventHandler<SettingUpdatedEventArgsRS232WordSize> settingUpdatedRS232WordSize;
+        private EventHandler<SettingUpdatedEventArgsRS232FlowControl> settingUpdatedRS232FlowControl;
+        private EventHandler<SettingUpdatedEventArgsSPIProtocol1> settingUpdatedSPIProtocol1;
+        private EventHandler<SettingUpdatedEventArgsSPIInterface> settingUpdatedSPIInterface;
         /// <summary>
         /// These SPI delegate names drop the SPI prefix (TREnable, EnableRouting, OutputTR). Do not
         /// confuse them with the per-protocol ones above that carry one.
         /// </summary>
-        private EventHandler<NameUpdatedEventArgsTREnable> nameUpdatedTREnable;
-        private EventHandler<NameUpdatedEventArgsEnableRouting> nameUpdatedEnableRouting;
-        private EventHandler<NameUpdatedEventArgsSPIInputTR> nameUpdatedSPIInputTR;
-        private EventHandler<NameUpdatedEventArgsOutputTR> nameUpdatedOutputTR;
-        private EventHandler<NameUpdatedEventArgsSPIMaxSpeed_textBox> nameUpdatedSPIMaxSpeed_textBox;
-        private EventHandler<NameUpdatedEventArgsSPI_LSBFirst> nameUpdatedSPI_LSBFirst;
-        private EventHandler<NameUpdatedEventArgsSPI_WordSize> nameUpdatedSPI_WordSize;
-        private EventHandler<NameUpdatedEventArgsSPI_MODE> nameUpdatedSPI_MODE;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable1> nameUpdatedGPIOEnable1;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable2> nameUpdatedGPIOEnable2;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable3> nameUpdatedGPIOEnable3;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable4> nameUpdatedGPIOEnable4;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable5> nameUpdatedGPIOEnable5;
-        private EventHandler<NameUpdatedEventArgsGPIOEnable6> nameUpdatedGPIOEnable6;
+        private EventHandler<SettingUpdatedEventArgsTREnable> settingUpdatedTREnable;
+        private EventHandler<SettingUpdatedEventArgsEnableRouting> settingUpdatedEnableRouting;
+        private EventHandler<SettingUpdatedEventArgsSPIInputTR> settingUpdatedSPIInputTR;
+        private EventHandler<SettingUpdatedEventArgsOutputTR> settingUpdatedOutputTR;
+        private EventHandler<SettingUpdatedEventArgsSPIMaxSpeed_textBox> settingUpdatedSPIMaxSpeed_textBox;
+        private EventHandler<SettingUpdatedEventArgsSPI_LSBFirst> settingUpdatedSPI_LSBFirst;
+        private EventHandler<SettingUpdatedEventArgsSPI_WordSize> settingUpdatedSPI_WordSize;
+        private EventHandler<SettingUpdatedEventArgsSPI_MODE> settingUpdatedSPI_MODE;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable1> settingUpdatedGPIOEnable1;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable2> settingUpdatedGPIOEnable2;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable3> settingUpdatedGPIOEnable3;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable4> settingUpdatedGPIOEnable4;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable5> settingUpdatedGPIOEnable5;
+        private EventHandler<SettingUpdatedEventArgsGPIOEnable6> settingUpdatedGPIOEnable6;
         /// <summary>
         /// There are three numbered groups of six: the plain-numbered ones, then PIN, then Value.
         /// Each group is indexed 1 to 6, in parallel with the GPIO controls.
         /// </summary>
-        private EventHandler<NameUpdatedEventArgs1> nameUpdated1;
-        private EventHandler<NameUpdatedEventArgs2> nameUpdated2;
-        private EventHandler<NameUpdatedEventArgs3> nameUpdated3;
-        private EventHandler<NameUpdatedEventArgs4> nameUpdated4;
-        private EventHandler<NameUpdatedEventArgs5> nameUpdated5;
-        private EventHandler<NameUpdatedEventArgs6> nameUpdated6;
-        private EventHandler<NameUpdatedEventArgsPIN1> nameUpdatedPIN1;
-        private EventHandler<NameUpdatedEventArgsPIN2> nameUpdatedPIN2;
-        private EventHandler<NameUpdatedEventArgsPIN3> nameUpdatedPIN3;
-        private EventHandler<NameUpdatedEventArgsPIN4> nameUpdatedPIN4;
-        private EventHandler<NameUpdatedEventArgsPIN5> nameUpdatedPIN5;
-        private EventHandler<NameUpdatedEventArgsPIN6> nameUpdatedPIN6;
-        private EventHandler<NameUpdatedEventArgsValue1> nameUpdatedValue1;
-        private EventHandler<NameUpdatedEventArgsValue2> nameUpdatedValue2;
-        private EventHandler<NameUpdatedEventArgsValue3> nameUpdatedValue3;
-        private EventHandler<NameUpdatedEventArgsValue4> nameUpdatedValue4;
-        private EventHandler<NameUpdatedEventArgsValue5> nameUpdatedValue5;
-        private EventHandler<NameUpdatedEventArgsValue6> nameUpdatedValue6;
+        private EventHandler<SettingUpdatedEventArgs1> settingUpdated1;
+        private EventHandler<SettingUpdatedEventArgs2> settingUpdated2;
+        private EventHandler<SettingUpdatedEventArgs3> settingUpdated3;
+        private EventHandler<SettingUpdatedEventArgs4> settingUpdated4;
+        private EventHandler<SettingUpdatedEventArgs5> settingUpdated5;
+        private EventHandler<SettingUpdatedEventArgs6> settingUpdated6;
+        private EventHandler<SettingUpdatedEventArgsPIN1> settingUpdatedPIN1;
+        private EventHandler<SettingUpdatedEventArgsPIN2> settingUpdatedPIN2;
+        private EventHandler<SettingUpdatedEventArgsPIN3> settingUpdatedPIN3;
+        private EventHandler<SettingUpdatedEventArgsPIN4> settingUpdatedPIN4;
+        private EventHandler<SettingUpdatedEventArgsPIN5> settingUpdatedPIN5;
+        private EventHandler<SettingUpdatedEventArgsPIN6> settingUpdatedPIN6;
+        private EventHandler<SettingUpdatedEventArgsValue1> settingUpdatedValue1;
+        private EventHandler<SettingUpdatedEventArgsValue2> settingUpdatedValue2;
+        private EventHandler<SettingUpdatedEventArgsValue3> settingUpdatedValue3;
+        private EventHandler<SettingUpdatedEventArgsValue4> settingUpdatedValue4;
+        private EventHandler<SettingUpdatedEventArgsValue5> settingUpdatedValue5;
+        private EventHandler<SettingUpdatedEventArgsValue6> settingUpdatedValue6;
         #endregion
         #region Controls
         private GroupBox groupBox1;
@@ -407,7 +407,7 @@ namespace IsolatedTransceiver_NewDesign
         public TextBox LVDS_BaudRate_Tx_textBox;
         /// <summary>
         /// This control's name has no LVDS prefix, even though it pairs with
-        /// nameUpdatedLVDSSec_Channel_Enable.
+        /// settingUpdatedLVDSSec_Channel_Enable.
         /// </summary>
         public ComboBox Sec_Channel_Enable_comboBox;
         public ComboBox LVDS_Int_Clk_Tx_comboBox;

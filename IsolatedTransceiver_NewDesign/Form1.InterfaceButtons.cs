@@ -19,7 +19,7 @@ namespace IsolatedTransceiver_NewDesign
         /// the exact string "1" unticks ViewConfigBoardcheckBox and sets VarTestViewConfigchechbox
         /// to "1"; any other value changes nothing.
         /// </summary>
-        private void General_Config_Int_FirstNameUpdatedViewConfigBoardcheckBox(object sender, ConfigurationLoadInterface.NameUpdatedEventArgsViewConfigBoardcheckBox e)
+        private void General_Config_Int_SettingUpdatedViewConfigBoardcheckBox(object sender, ConfigurationLoadInterface.SettingUpdatedEventArgsViewConfigBoardcheckBox e)
         {
             string firstName = "0";
 
@@ -44,7 +44,7 @@ namespace IsolatedTransceiver_NewDesign
         /// Same rule as the handler above, but for ViewconfBoardcheckBox. Both handlers write the
         /// same VarTestViewConfigchechbox field, so either event sets it to "1".
         /// </summary>
-        private void General_Config_Int_FirstNameUpdatedViewconfBoardcheckBox(object sender, ConfigurationLoadInterface.NameUpdatedEventArgsViewconfBoardcheckBox e)
+        private void General_Config_Int_SettingUpdatedViewconfBoardcheckBox(object sender, ConfigurationLoadInterface.SettingUpdatedEventArgsViewconfBoardcheckBox e)
         {
             string firstName = "0";
 
