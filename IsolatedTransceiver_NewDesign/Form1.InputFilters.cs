@@ -766,8 +766,8 @@ try
                 // The value must be a non-negative decimal that fits 32 bits unsigned;
                 // Convert.ToUInt64 throws OverflowException, not caught here, for values beyond 64
                 // bits.
-                UInt64 numberOfUssers = Convert.ToUInt64(SPI_MaxSpeed_textBox.Text);
-                if (numberOfUssers > 4294967295)
+                UInt64 value = Convert.ToUInt64(SPI_MaxSpeed_textBox.Text);
+                if (value > UInt32.MaxValue)
                 {
                     e.Cancel = true;
                     System.Windows.Forms.MessageBox.Show("You have to enter number up to 4294967295");
@@ -795,8 +795,8 @@ try
         {
             try
             {
-                UInt64 numberOfUssers = Convert.ToUInt64(LVDS_BaudRate_Tx_textBox.Text);
-                if (numberOfUssers > 4294967295)
+                UInt64 value = Convert.ToUInt64(LVDS_BaudRate_Tx_textBox.Text);
+                if (value > UInt32.MaxValue)
                 {
                     e.Cancel = true;
                     System.Windows.Forms.MessageBox.Show("You have to enter number up to 4294967295");
@@ -815,8 +815,8 @@ try
         {
             try
             {
-                UInt64 numberOfUssers = Convert.ToUInt64(LVDS_BaudRate_Rx_textBox.Text);
-                if (numberOfUssers > 4294967295)
+                UInt64 value = Convert.ToUInt64(LVDS_BaudRate_Rx_textBox.Text);
+                if (value > UInt32.MaxValue)
                 {
                     e.Cancel = true;
                     System.Windows.Forms.MessageBox.Show("You have to enter number up to 4294967295");
@@ -836,8 +836,8 @@ try
             {
                 // UInt64.Parse throws ArgumentNullException never here since Text is not null; a
                 // minus sign throws OverflowException, which is not caught.
-                UInt64 numberOfUssers = UInt64.Parse(CAN_BitRate_textBox00.Text);
-                if (numberOfUssers > 4294967295)
+                UInt64 value = UInt64.Parse(CAN_BitRate_textBox00.Text);
+                if (value > UInt32.MaxValue)
                 {
                     e.Cancel = true;
                     System.Windows.Forms.MessageBox.Show("You have to enter number up to 4294967295");
@@ -1158,9 +1158,9 @@ try
             {
                 // The client address is parsed as decimal even though the keypress handler lets
                 // A-F through, so letters fail here with the "false" message.
-                UInt64 numberOfUssers = UInt64.Parse(I2C_Client_textBox.Text);
-                // 0xFF caps the value at 255, one byte.
-                if (numberOfUssers > 0xFF)
+                UInt64 value = UInt64.Parse(I2C_Client_textBox.Text);
+                // Byte.MaxValue caps the value at 255, one byte.
+                if (value > Byte.MaxValue)
                 {
                     e.Cancel = true;
                     System.Windows.Forms.MessageBox.Show("You have to enter number up to 255");
