@@ -203,8 +203,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 // A closed Socket cannot connect again, so a new one replaces clientSocket_CAN
                 // before each attempt.
-                Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_CAN = sock;
+                user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
@@ -596,8 +595,7 @@ namespace IsolatedTransceiver_NewDesign
             // only clears the receive box.
             if (!user.clientSocket_CAN.Connected)
             {
-                Socket sockc = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_CAN = sockc;
+                user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
@@ -1537,8 +1535,7 @@ namespace IsolatedTransceiver_NewDesign
            // the next window that uses user.clientSocket_CAN.
            if (!user.clientSocket_CAN.Connected)
             {
-                Socket sockr = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_CAN = sockr;
+                user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);

@@ -142,8 +142,7 @@ namespace IsolatedTransceiver_NewDesign
                                     // A fresh socket replaces the old one. A socket that has been
                                     // closed or has failed to connect is not reused for a new
                                     // connect.
-                                    Socket clientSocket_RS485 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_RS485 = clientSocket_RS485;
+                                    user.clientSocket_RS485 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
@@ -217,8 +216,7 @@ namespace IsolatedTransceiver_NewDesign
                                 if (!user.clientSocket_RS232.Connected)
                                 {
 
-                                    Socket clientSocket_RS232 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_RS232 = clientSocket_RS232;
+                                    user.clientSocket_RS232 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
@@ -279,8 +277,7 @@ namespace IsolatedTransceiver_NewDesign
                                 ip_address = Enter_IP_Address_textbox.Text;
                                 if (!user.clientSocket_CAN.Connected)
                                 {
-                                    Socket clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_CAN = clientSocket_CAN;
+                                    user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null,null);
@@ -334,8 +331,7 @@ namespace IsolatedTransceiver_NewDesign
 
                                 if (!user.clientSocket_SPORT.Connected)
                                 {
-                                    Socket clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_SPORT = clientSocket_SPORT;
+                                    user.clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
@@ -397,8 +393,7 @@ namespace IsolatedTransceiver_NewDesign
 
                                 if (!user.clientSocket_SPI.Connected)
                                 {
-                                    Socket clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_SPI = clientSocket_SPI;
+                                    user.clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
@@ -456,8 +451,7 @@ namespace IsolatedTransceiver_NewDesign
                                 ip_address = Enter_IP_Address_textbox.Text;
                                 if (!user.clientSocket_I2C.Connected)
                                 {
-                                    Socket clientSocket_I2C = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                    user.clientSocket_I2C = clientSocket_I2C;
+                                    user.clientSocket_I2C = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     try
                                     {
                                         IAsyncResult result_Transmitter = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
@@ -562,8 +556,7 @@ namespace IsolatedTransceiver_NewDesign
                             Board_status_label.Text = "Not Connected";
                             // Without this fresh socket, the "not connected" check above would
                             // retry BeginConnect on a socket that has already failed.
-                            Socket clientSocket_config = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                            evalboard.clientSocket_config = clientSocket_config;
+                            evalboard.clientSocket_config = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                         }
                     }

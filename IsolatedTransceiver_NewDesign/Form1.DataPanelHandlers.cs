@@ -510,8 +510,7 @@ namespace IsolatedTransceiver_NewDesign
 
                 // A new socket replaces the old one each time, because a disconnected Socket
                 // object cannot be used to connect again.
-                System.Net.Sockets.Socket clientSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                user.clientSocket_RS485 = clientSocket;
+                user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
 
                 
@@ -614,8 +613,7 @@ namespace IsolatedTransceiver_NewDesign
 
             if (user.clientSocket_RS232.Connected == false)
             {
-                Socket clientSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                user.clientSocket_RS232 = clientSocket;
+                user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
                 try
                 {

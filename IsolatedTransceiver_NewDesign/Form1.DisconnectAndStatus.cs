@@ -143,8 +143,7 @@ namespace IsolatedTransceiver_NewDesign
 
                     // A closed Socket cannot connect again, so a fresh unconnected socket takes
                     // its place for the next connect.
-                    Socket clientSocket_config = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                    evalboard.clientSocket_config = clientSocket_config;
+                    evalboard.clientSocket_config = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     try
                     {
                         // Thread.Suspend throws when t1 is not running (never started or already
@@ -274,23 +273,17 @@ namespace IsolatedTransceiver_NewDesign
 
                 // Every channel socket is replaced, connected or not, so all six start unconnected
                 // and ready for a new connect.
-                Socket clientSocket_RS485 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_RS485 = clientSocket_RS485;
+                user.clientSocket_RS485 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-                Socket clientSocket_RS232 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_RS232 = clientSocket_RS232;
+                user.clientSocket_RS232 = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-                Socket clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_CAN = clientSocket_CAN;
+                user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-                Socket clientSocket_I2C = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_I2C = clientSocket_I2C;
+                user.clientSocket_I2C = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-                Socket clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_SPI = clientSocket_SPI;
+                user.clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-                Socket clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_SPORT = clientSocket_SPORT;
+                user.clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 DATAMenupanel.Visible = false;
                 Initial_Menu_BoardConfigpanel.Visible = true;
             }

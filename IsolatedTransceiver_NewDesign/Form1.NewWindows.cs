@@ -258,8 +258,7 @@ namespace IsolatedTransceiver_NewDesign
                     {
                         // A new socket replaces the old one in user. A disconnected Socket object
                         // is not reused for a fresh connect here.
-                        var clientSocket0_RS485 = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        user.clientSocket_RS485 = clientSocket0_RS485;
+                        user.clientSocket_RS485 = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         try
                         {
                             // The port comes from the transceiver object, and the host is the
@@ -430,8 +429,7 @@ namespace IsolatedTransceiver_NewDesign
                     // effects.
                     if (!user.clientSocket_RS232.Connected & (RS232_checkBox.Checked && RS232_TransceiverEnable_checkBox.Checked))
                     {
-                        var clientSocket0_RS232 = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        user.clientSocket_RS232 = clientSocket0_RS232;
+                        user.clientSocket_RS232 = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         try {
                             IAsyncResult result = user.clientSocket_RS232.BeginConnect(ip_address, RS232_TRX.Transceiver_TCP_Port, null, null);
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
@@ -568,8 +566,7 @@ namespace IsolatedTransceiver_NewDesign
 
                     if (!user.clientSocket_CAN.Connected & (CAN0_Checkbutton.Checked && CAN_TransceiverEnable_checkBox00.Checked))
                     {
-                        var clientSocket0_CAN = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        user.clientSocket_CAN = clientSocket0_CAN;
+                        user.clientSocket_CAN = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);
@@ -708,8 +705,7 @@ namespace IsolatedTransceiver_NewDesign
 
                     if (!user.clientSocket_SPORT.Connected & (LVDS_checkBox.Checked && LVDS_TR_Enable_checkBox.Checked))
                     {
-                        var clientSocket0_LVDS = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        user.clientSocket_SPORT = clientSocket0_LVDS;
+                        user.clientSocket_SPORT = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_SPORT.BeginConnect(ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
@@ -852,8 +848,7 @@ namespace IsolatedTransceiver_NewDesign
 
                         if (!user.clientSocket_SPI.Connected & (SPI_checkBox.Checked && SPI_TR_Enable_checkBox.Checked))
                         {
-                            var clientSocket0_SPI = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                            user.clientSocket_SPI = clientSocket0_SPI;
+                            user.clientSocket_SPI = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                             try
                             {
                                 IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
@@ -1003,8 +998,7 @@ namespace IsolatedTransceiver_NewDesign
                     // effects.
                     if (!user.clientSocket_I2C.Connected & (I2C_checkBox.Checked & I2C_TR_Enable_checkBox.Checked))
                     {
-                        var clientSocket0_I2C = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        user.clientSocket_I2C = clientSocket0_I2C;
+                        user.clientSocket_I2C = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);

@@ -342,8 +342,7 @@ namespace IsolatedTransceiver_NewDesign
             // turns red.
             if (!user.clientSocket_CAN.Connected)
             {
-                Socket connecting_client_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_CAN = connecting_client_CAN;
+                user.clientSocket_CAN = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_CAN.BeginConnect(ip_address, CAN_TRX.Transceiver_TCP_Port, null, null);

@@ -2283,8 +2283,7 @@ namespace IsolatedTransceiver_NewDesign
                     {
                         // A new Socket replaces the old one before connecting. A Socket that
                         // failed or was closed cannot be connected again.
-                        System.Net.Sockets.Socket temp_TCPSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                        user.clientSocket_RS485 = temp_TCPSocket_RS485;
+                        user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
@@ -2343,8 +2342,7 @@ namespace IsolatedTransceiver_NewDesign
                     bool rs232_connected_now = false;
                     if (!user.clientSocket_RS232.Connected)
                     {
-                        System.Net.Sockets.Socket temp_TCPSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                        user.clientSocket_RS232 = temp_TCPSocket_RS232;
+                        user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
                         try
                         {
@@ -2395,8 +2393,7 @@ namespace IsolatedTransceiver_NewDesign
                     bool can0_connected_now = false;
                     if (!user.clientSocket_CAN.Connected)
                     {
-                        System.Net.Sockets.Socket temp_TCPSocket_CAN0 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                        user.clientSocket_CAN = temp_TCPSocket_CAN0;
+                        user.clientSocket_CAN = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
                         try
                         {
@@ -2446,9 +2443,7 @@ namespace IsolatedTransceiver_NewDesign
                     bool lvds_connected_now = false;
                     if (!user.clientSocket_SPORT.Connected)
                     {
-                        System.Net.Sockets.Socket temp_TCPSocket_LVDS = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-
-                        user.clientSocket_SPORT = temp_TCPSocket_LVDS;
+                        user.clientSocket_SPORT = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
                         try
                         {
@@ -2496,8 +2491,7 @@ namespace IsolatedTransceiver_NewDesign
                     bool spi_connected_now = false;
                     if (!user.clientSocket_SPI.Connected)
                     {
-                        System.Net.Sockets.Socket temp_TCPSocket_SPI = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                        user.clientSocket_SPI = temp_TCPSocket_SPI;
+                        user.clientSocket_SPI = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
@@ -2546,8 +2540,7 @@ namespace IsolatedTransceiver_NewDesign
                     bool i2c_connected_now = false;
                     if (!user.clientSocket_I2C.Connected)
                     {
-                        System.Net.Sockets.Socket temp_TCPSocket_I2C = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                        user.clientSocket_I2C = temp_TCPSocket_I2C;
+                        user.clientSocket_I2C = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                         try
                         {
                             IAsyncResult result = user.clientSocket_I2C.BeginConnect(ip_address, I2C_TRX.Transceiver_TCP_Port, null, null);
@@ -2991,8 +2984,7 @@ namespace IsolatedTransceiver_NewDesign
                     MessageBox.Show("try to reconnect with the New IP Address");
                     // A new unconnected config socket, so the next connect to the new address can
                     // start fresh.
-                    System.Net.Sockets.Socket temp_TCPSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    evalboard.clientSocket_config = temp_TCPSocket;
+                    evalboard.clientSocket_config = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     // Unchecked so the next click does not send the address change again.
                     SetNewAddress_checkBox.Checked = false;
 
@@ -3072,23 +3064,17 @@ namespace IsolatedTransceiver_NewDesign
 
                     // Every data socket is replaced after the disconnects, so the next click
                     // creates new connections.
-                    System.Net.Sockets.Socket temp_TCPSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_RS485 = temp_TCPSocket_RS485;
+                    user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
-                    System.Net.Sockets.Socket temp_TCPSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_RS232 = temp_TCPSocket_RS232;
+                    user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
-                    System.Net.Sockets.Socket temp_TCPSocket_CAN0 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_CAN = temp_TCPSocket_CAN0;
+                    user.clientSocket_CAN = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
-                    System.Net.Sockets.Socket temp_TCPSocket_I2C = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_I2C = temp_TCPSocket_I2C;
+                    user.clientSocket_I2C = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
-                    System.Net.Sockets.Socket temp_TCPSocket_SPI = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_SPI = temp_TCPSocket_SPI;
+                    user.clientSocket_SPI = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
-                    System.Net.Sockets.Socket temp_TCPSocket_SPORT = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    user.clientSocket_SPORT = temp_TCPSocket_SPORT;
+                    user.clientSocket_SPORT = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
                     Initial_panel.Visible = true;
 

@@ -626,8 +626,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 // A new socket replaces the one held in user, so every other reader of
                 // user.clientSocket_SPORT sees the new connection.
-                Socket sportsocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                this.user.clientSocket_SPORT = sportsocket;
+                this.user.clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult sportresult = user.clientSocket_SPORT.BeginConnect(this.ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
@@ -1341,8 +1340,7 @@ namespace IsolatedTransceiver_NewDesign
 
             if (this.user.clientSocket_SPORT.Connected == false)
             {
-                Socket sportsocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                this.user.clientSocket_SPORT = sportsocket;
+                this.user.clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult sportresult = user.clientSocket_SPORT.BeginConnect(this.ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);
@@ -1476,8 +1474,7 @@ namespace IsolatedTransceiver_NewDesign
             System.Threading.Thread.Sleep(100);
             if (this.user.clientSocket_SPORT.Connected == false)
             {
-                Socket sportsocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                this.user.clientSocket_SPORT = sportsocket;
+                this.user.clientSocket_SPORT = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult sportresult = user.clientSocket_SPORT.BeginConnect(this.ip_address, LVDS_TRX.Transceiver_TCP_Port, null, null);

@@ -173,8 +173,7 @@ namespace IsolatedTransceiver_NewDesign
             // A new socket is created for every connect, because a socket that has been
             // disconnected is not reconnected here. The new one replaces user.clientSocket_RS232,
             // which other code on the user object shares.
-            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-            user.clientSocket_RS232 = newSocket;
+            user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
             try
             {
                 // Begin asynchronous connection
@@ -1070,8 +1069,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
 
         if (!user.clientSocket_RS232.Connected)
         {
-            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-            user.clientSocket_RS232 = newSocket;
+            user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
             try
             {
                 // Begin asynchronous connection
@@ -1224,8 +1222,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
             System.Threading.Thread.Sleep(100);
             if (!user.clientSocket_RS232.Connected)
             {
-                System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                user.clientSocket_RS232 = newSocket;
+                user.clientSocket_RS232 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                 try
                 {
                     // Begin asynchronous connection

@@ -173,8 +173,7 @@ namespace IsolatedTransceiver_NewDesign
             // A new socket is created for every connect, because a socket that has been
             // disconnected is not reconnected here. The new one replaces user.clientSocket_RS485,
             // which other code on the user object shares.
-            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-            user.clientSocket_RS485 = newSocket;
+            user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
             try
             {
                 // Begin asynchronous connection
@@ -1132,8 +1131,7 @@ user.clientSocket_RS485.Send(buffer_RS485);
 
         if (!user.clientSocket_RS485.Connected)
         {
-            System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-            user.clientSocket_RS485 = newSocket;
+            user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
             try
             {
                 // Begin asynchronous connection
@@ -1286,8 +1284,7 @@ user.clientSocket_RS485.Send(buffer_RS485);
             System.Threading.Thread.Sleep(100);
             if (!user.clientSocket_RS485.Connected)
             {
-                System.Net.Sockets.Socket newSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                user.clientSocket_RS485 = newSocket;
+                user.clientSocket_RS485 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                 try
                 {
                     // Begin asynchronous connection

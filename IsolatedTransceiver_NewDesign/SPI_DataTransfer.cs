@@ -129,8 +129,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 // A socket that has been disconnected is not reconnected here. A fresh one is made
                 // and takes its place in user.clientSocket_SPI.
-                Socket newclienSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_SPI = newclienSocket_SPI;
+                user.clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
@@ -742,8 +741,7 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (!user.clientSocket_SPI.Connected)
             {
-                Socket newclienSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_SPI = newclienSocket_SPI;
+                user.clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
@@ -970,8 +968,7 @@ namespace IsolatedTransceiver_NewDesign
             Thread.Sleep(100);
             if (!user.clientSocket_SPI.Connected)
             {
-                Socket newclienSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                user.clientSocket_SPI = newclienSocket_SPI;
+                user.clientSocket_SPI = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 try
                 {
                     IAsyncResult result = user.clientSocket_SPI.BeginConnect(ip_address, SPI_TRX.Transceiver_TCP_Port, null, null);
