@@ -2669,7 +2669,7 @@ namespace IsolatedTransceiver_NewDesign
             this.Name = "ConfigurationLoadInterface";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Board configuration";
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.ConfigurationLoadInterface_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox18.ResumeLayout(false);

@@ -17,7 +17,7 @@ namespace IsolatedTransceiver_NewDesign
           /// Each file is walked element by element, and an element is handled only if its name
           /// matches a case label exactly, including letter case.
           /// </summary>
-          private void Form2_Load(object sender, EventArgs e)
+          private void ConfigurationLoadInterface_Load(object sender, EventArgs e)
 				{ 
                  // The parent's flag is reset before the early return below, so it is cleared even
                  // when nothing else on the form is loaded.

@@ -349,7 +349,7 @@ namespace IsolatedTransceiver_NewDesign
                                         // item (masks up to 511), so item k is taken from string
                                         // index 8-k: 5 gives "000000101", which ticks items 0 and
                                         // 2. Each item is set from its bit, so a 0 bit clears a
-                                        // tick shown before the load, as Form2_Load does.
+                                        // tick shown before the load, as ConfigurationLoadInterface_Load does.
                                         string Errmaskreaded = Convert.ToString(entero, 2).PadLeft(9, '0');
                                         try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(0, Errmaskreaded.Substring(8, 1) == "1"); } catch { }
                                         try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(1, Errmaskreaded.Substring(7, 1) == "1"); } catch { }
