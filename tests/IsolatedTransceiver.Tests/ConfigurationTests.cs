@@ -158,9 +158,10 @@ namespace IsolatedTransceiver.Tests
 
                 ClickRow(program, 1, false);
                 string off = StandIn.WaitFor(board, "root/RS232:", "RS232_Transceiver_en=0", "RS232_Baud=38400");
-                string closed = StandIn.WaitFor(board, "8600 closed");
-                StandIn.WaitFor(board, "root/deconnect:", "Socket=2");
-                Assert.True(Array.IndexOf(board.Log, closed) < Array.IndexOf(board.Log, off));
+                StandIn.WaitFor(board, "8600 closed");
+                // The close command and the config share the board connection, so their order is the order sent.
+                string close = StandIn.WaitFor(board, "root/deconnect:", "Socket=2");
+                Assert.True(Array.IndexOf(board.Log, close) < Array.IndexOf(board.Log, off));
                 Assert.False(program.Read("RS232_TransceiverEnable_checkBox", c => ((CheckBox)c).Checked));
 
                 ClickRow(program, 1, true);
