@@ -266,15 +266,9 @@ namespace IsolatedTransceiver_NewDesign
                             IAsyncResult result = user.clientSocket_RS485.BeginConnect(ip_address, RS485_TRX.Transceiver_TCP_Port, null, null);
                             // The UI thread blocks for up to 2000 ms waiting for the connect
                             // attempt to finish. A true result means the attempt completed within
-                            // that time. EndConnect then reads the outcome, and a refused attempt
-                            // counts as a failure.
+                            // that time. A refused attempt completes too, so Connected decides.
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                            if (success)
-                            {
-                                try { user.clientSocket_RS485.EndConnect(result); }
-                                catch (SocketException) { success = false; }
-                            }
-                            if (success)
+                            if (success && user.clientSocket_RS485.Connected)
                             {
                                 // When the connect succeeds, the OFF lamp clears, the ON lamp turns
                                 // green and the interface button turns blue.
@@ -793,37 +787,37 @@ namespace IsolatedTransceiver_NewDesign
 
                             try
                             {
-                            using (XmlReader reader = new XmlTextReader(xmlString) { DtdProcessing = DtdProcessing.Prohibit })
-                            {
-                                XmlWriterSettings setting = new XmlWriterSettings();
-                                setting.Indent = true;
-                                using (XmlWriter writer = XmlWriter.Create(sb, setting))
+                                using (XmlReader reader = new XmlTextReader(xmlString) { DtdProcessing = DtdProcessing.Prohibit })
                                 {
-                                    // reader:
-                                    while (reader.Read())
+                                    XmlWriterSettings setting = new XmlWriterSettings();
+                                    setting.Indent = true;
+                                    using (XmlWriter writer = XmlWriter.Create(sb, setting))
                                     {
-                                        switch (reader.NodeType)
+                                        // reader:
+                                        while (reader.Read())
                                         {
-                                            case XmlNodeType.Element:
-                                                writer.WriteStartElement(reader.Name);
-                                                break;
-                                            case XmlNodeType.Text:
-                                                writer.WriteString(reader.Value);
-                                                break;
-                                            case XmlNodeType.XmlDeclaration:
-                                            case XmlNodeType.ProcessingInstruction:
-                                                writer.WriteProcessingInstruction(reader.Name, reader.Value);
-                                                break;
-                                            case XmlNodeType.Comment:
-                                                writer.WriteComment(reader.Value);
-                                                break;
-                                            case XmlNodeType.EndElement:
-                                                writer.WriteFullEndElement();
-                                                break;
+                                            switch (reader.NodeType)
+                                            {
+                                                case XmlNodeType.Element:
+                                                    writer.WriteStartElement(reader.Name);
+                                                    break;
+                                                case XmlNodeType.Text:
+                                                    writer.WriteString(reader.Value);
+                                                    break;
+                                                case XmlNodeType.XmlDeclaration:
+                                                case XmlNodeType.ProcessingInstruction:
+                                                    writer.WriteProcessingInstruction(reader.Name, reader.Value);
+                                                    break;
+                                                case XmlNodeType.Comment:
+                                                    writer.WriteComment(reader.Value);
+                                                    break;
+                                                case XmlNodeType.EndElement:
+                                                    writer.WriteFullEndElement();
+                                                    break;
+                                            }
                                         }
                                     }
                                 }
-                            }
                             }
                             catch
                             {

@@ -2290,13 +2290,8 @@ namespace IsolatedTransceiver_NewDesign
                             // Waits up to 2000 ms on the UI thread. On timeout or a refused
                             // connect the socket stays unconnected and the OFF box turns red.
                             bool success = result.AsyncWaitHandle.WaitOne(2000, true);
-                            if (success)
-                            {
-                                try { user.clientSocket_RS485.EndConnect(result); }
-                                catch { success = false; }
-                            }
 
-                            if (success)
+                            if (success && user.clientSocket_RS485.Connected)
                             {
                                 rs485_connected_now = true;
                                 click_confpanel.Visible = false;
