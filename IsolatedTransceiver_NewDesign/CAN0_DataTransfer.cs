@@ -19,6 +19,10 @@ namespace IsolatedTransceiver_NewDesign
         /// CAN0_Checkbutton apply to this instance.
         /// </summary>
         Form1 mainform = new Form1();
+
+        // Set while a receive waits on the channel's socket (Form1.ReceiveAlone), so a reader
+        // started beside it ends at once.
+        private int receiving;
        
         /// <summary>
         /// Used as the host for every reconnect attempt on clientSocket_CAN.
@@ -262,7 +266,7 @@ namespace IsolatedTransceiver_NewDesign
                         // This blocks the background thread until CAN0_ReceiveACK returns. Any
                         // exception, including one from logging, is swallowed, and that ends this
                         // link of the chain.
-                        withoutACK1 = user.CAN0_ReceiveACK(user.clientSocket_CAN);
+                        withoutACK1 = Form1.ReceiveAlone(ref receiving, () => user.CAN0_ReceiveACK(user.clientSocket_CAN));
                         UpdateTextBox_can22222(withoutACK1);
 
                         //--------LOG TO FILE --------------
@@ -339,7 +343,7 @@ namespace IsolatedTransceiver_NewDesign
         private void button2_Click(object sender, EventArgs e)
         {
             // Clearing the box raises TextChanged, which starts another receive thread while the
-            // socket is connected.
+            // socket is connected; it ends at once while a receive already waits.
             CAN0_Rec_textbox.Text = "";
         }
 
@@ -446,7 +450,7 @@ namespace IsolatedTransceiver_NewDesign
         {
                 try
                 {
-                    string TR_RX_Data = user.CAN0_ReceiveACK(user.clientSocket_CAN);
+                    string TR_RX_Data = Form1.ReceiveAlone(ref receiving, () => user.CAN0_ReceiveACK(user.clientSocket_CAN));
                     UpdateTextBox_can22222(TR_RX_Data);
                 }
                 catch { }
@@ -581,8 +585,8 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// This is the ON button. Unchecking it re-enters this handler, and the nested call does
-        /// the connect and starts the receive. The outer call then clears the receive box, which
-        /// can start another receive thread if the connect succeeded.
+        /// the connect and starts the receive. The outer call then clears the receive box and
+        /// returns.
         /// </summary>
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
@@ -590,6 +594,8 @@ namespace IsolatedTransceiver_NewDesign
             {
                 CAN0_ON_checkBox.Checked = false;
                 CAN0_Rec_textbox.Text = "";
+                // The call re-entered above has made the one connect attempt.
+                return;
             }
             // A connect is only attempted when the socket is down, so pressing ON while connected
             // only clears the receive box.
@@ -1442,7 +1448,8 @@ namespace IsolatedTransceiver_NewDesign
         /// <summary>
         /// This runs on every close of the form, including the one from the Close Window button. It
         /// clears the receive box first, which can start one more receive thread while still
-        /// connected, then sends the close notice, disconnects, and reconnects.
+        /// connected (it ends at once while a receive already waits), then sends the close
+        /// notice, disconnects, and reconnects.
         /// </summary>
         private void CAN0NewScreenClosed(object sender, FormClosedEventArgs e) {
             CAN0_Rec_textbox.Text = "";
@@ -1617,13 +1624,12 @@ namespace IsolatedTransceiver_NewDesign
                                 // The ID is parsed as hex (up to FFFFFFFF = 4294967295). An ID
                                 // that is not hex throws, and the catch below drops the line.
                                 long decValue = Convert.ToInt64(readvalue[0], 16);
-                                // For a 3- or 4-character ID, the value must be 0–2047 or
+                                // For an ID of 3 to 8 characters, the value must be 0–2047 or
                                 // 134217728–4294967295, and the data must be "R" or an even length
-                                // from 2 to 16. An ID of 5 to 8 characters satisfies the left side
-                                // on length alone, so for those only the presence of ':' is
-                                // checked. Example: "123:0011" passes, while "123:001" fails
-                                // because the data has odd length.
-                                if ((((readvalue[0] != "") && (readvalue[1] != "") && (readvalue[0].Length > 0) && (readvalue[0].Length < 9) && (((decValue >= 0) && (decValue <= 2047)) || ((decValue >= 134217728) && (decValue <= 4294967295))) && ((((readvalue[1].Length == 1) && (readvalue[1] == "R")) || (readvalue[1].Length == 2) || (readvalue[1].Length == 4) || (readvalue[1].Length == 6) || (readvalue[1].Length == 8) || (readvalue[1].Length == 10) || (readvalue[1].Length == 12) || (readvalue[1].Length == 14) || (readvalue[1].Length == 16)) && ((readvalue[0].Length == 3) || (readvalue[0].Length == 4)))) || (readvalue[0].Length == 5) || (readvalue[0].Length == 6) || (readvalue[0].Length == 7) || (readvalue[0].Length == 8)) && (line.IndexOf(":") != -1))
+                                // from 2 to 16, as a loaded file is checked. Example: "123:0011"
+                                // passes, while "123:001" and "1A2B3C4D:001" fail because the data
+                                // has odd length.
+                                if ((((readvalue[0] != "") && (readvalue[1] != "") && (readvalue[0].Length > 0) && (readvalue[0].Length < 9) && (((decValue >= 0) && (decValue <= 2047)) || ((decValue >= 134217728) && (decValue <= 4294967295))) && ((((readvalue[1].Length == 1) && (readvalue[1] == "R")) || (readvalue[1].Length == 2) || (readvalue[1].Length == 4) || (readvalue[1].Length == 6) || (readvalue[1].Length == 8) || (readvalue[1].Length == 10) || (readvalue[1].Length == 12) || (readvalue[1].Length == 14) || (readvalue[1].Length == 16)) && ((readvalue[0].Length == 3) || (readvalue[0].Length == 4) || (readvalue[0].Length == 5) || (readvalue[0].Length == 6) || (readvalue[0].Length == 7) || (readvalue[0].Length == 8))))) && (line.IndexOf(":") != -1))
                                 {
                                     // Read XML
                                     string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "can_send_Cmd1.xml");
@@ -1639,7 +1645,9 @@ namespace IsolatedTransceiver_NewDesign
                                         write.WriteEndDocument();
                                         write.Close();
                                     }
-                                    catch { }
+                                    // A file that could not be written is not read back, so no
+                                    // earlier frame is sent in its place.
+                                    catch { return; }
                                     StringBuilder xmlString = new StringBuilder();
                                     string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "can_send_Cmd1.xml");
                                     // This read is outside any inner try, so a failure here goes

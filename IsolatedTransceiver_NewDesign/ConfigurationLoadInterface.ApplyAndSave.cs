@@ -24,6 +24,8 @@ namespace IsolatedTransceiver_NewDesign
             DialogResult result = MessageBox.Show(msg, "", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
+                // Cleared by any file below that cannot be written, so the user is told.
+                bool saved = true;
 
                 // The parent receives the string "0" on every confirmed save, before any bus
                 // setting is copied.
@@ -508,9 +510,9 @@ namespace IsolatedTransceiver_NewDesign
                 XmlTextWriter writerRs485;
                 try
                 {
-                    // If anything in this block throws, the empty catch swallows it. The writer is
-                    // then never closed, and the file may be left truncated or locked while the
-                    // next files are still attempted. The user receives no indication of failure.
+                    // If anything in this block throws, the catch notes it. The writer is then
+                    // never closed, and the file may be left truncated or locked while the next
+                    // files are still attempted; the user is told once they all have been.
                     writerRs485 = new XmlTextWriter(RS458name, System.Text.Encoding.UTF8);
                     // The true argument writes standalone="yes" into the XML declaration.
                     // Formatting is set before the first element, so the whole document is
@@ -529,7 +531,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerRs485.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Parity_RS232 = string.Empty;
                 String Enable_RS232 = string.Empty;
                 String Baudrate_RS232 = string.Empty;
@@ -677,7 +679,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerRS232.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Enable_CAN = string.Empty;
                 String Error_Filter_CAN = string.Empty;
                 int Error_Mask_CAN = 0;
@@ -899,7 +901,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerCAN.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Enable_LVDS = string.Empty;
                 String Data_Size_LVDS = string.Empty;
                 String Frame_DElay_LVDS = string.Empty;
@@ -1048,7 +1050,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerLVDS.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Max_speed_SPI = string.Empty;
                 String LSB_First_SPI = string.Empty;
                 String WordSize_SPI = string.Empty;
@@ -1188,7 +1190,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerWTHL.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Enable_I2C = string.Empty;
                 String Client_I2C = string.Empty;
                 String BaudRate_I2C = string.Empty;
@@ -1262,7 +1264,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerI2C.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 String Enable_GPIO1 = string.Empty;
                 String Enable_GPIO2 = string.Empty;
                 String Enable_GPIO3 = string.Empty;
@@ -1540,7 +1542,7 @@ namespace IsolatedTransceiver_NewDesign
                     writerGPIO.Close();
                 }
                 catch
-                { }
+                { saved = false; }
                 // The combined file repeats every node above in the same order under one "root":
                 // RS485, RS232, CAN, LVDS/SPORT, SPI, I2C, then GPIO1 through GPIO6. It is built
                 // from the same local values, so it matches the separate files whenever all of the
@@ -1616,7 +1618,11 @@ namespace IsolatedTransceiver_NewDesign
                     writerCF.Close();
                 }
                 catch
-                { }
+                { saved = false; }
+                if (!saved)
+                {
+                    MessageBox.Show("Configuration Not Saved");
+                }
             }
             else if (result == DialogResult.No)
             {

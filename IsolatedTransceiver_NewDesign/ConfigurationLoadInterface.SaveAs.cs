@@ -16,6 +16,8 @@ namespace IsolatedTransceiver_NewDesign
 		private void button3_Click(object sender, EventArgs e)
 		{
 			Form1 form = new Form1();
+			// Cleared by any file below that cannot be written, so the user is told.
+			bool saved = true;
 			string str = string.Empty;
 			string str2 = string.Empty;
 			string str3 = string.Empty;
@@ -205,7 +207,7 @@ namespace IsolatedTransceiver_NewDesign
 			// Each interface file lives beside the executable and is overwritten on every click.
 			string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RS485.xml");
 			XmlTextWriter writer;
-			// A failure while writing this file is swallowed, and the next interface is still
+			// A failure while writing this file is noted, and the next interface is still
 			// processed. The values computed above are still used for the combined file.
 			try
 			{
@@ -225,6 +227,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str13 = string.Empty;
 			string str14 = string.Empty;
@@ -406,6 +409,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str25 = string.Empty;
 			string str26 = string.Empty;
@@ -699,6 +703,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str45 = string.Empty;
 			string str46 = string.Empty;
@@ -889,6 +894,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str60 = string.Empty;
 			string str61 = string.Empty;
@@ -1072,6 +1078,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str71 = string.Empty;
 			string str72 = string.Empty;
@@ -1168,6 +1175,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
 			}
 			string str81 = string.Empty;
 			string str82 = string.Empty;
@@ -1489,6 +1497,11 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				saved = false;
+			}
+			if (!saved)
+			{
+				MessageBox.Show("Configuration Not Saved");
 			}
 			// If the dialog is cancelled, no combined file is written; the per-interface files
 			// above are already saved.
@@ -1500,10 +1513,18 @@ namespace IsolatedTransceiver_NewDesign
 			{
 				// This first writes the chosen path as plain text into the file. The XmlTextWriter
 				// below opens the same path and truncates it, so only the XML content remains.
-				StreamWriter writer8 = new StreamWriter(dialog.FileName.ToString());
-				fileName = dialog.FileName;
-				writer8.Write(fileName);
-				writer8.Close();
+				try
+				{
+					StreamWriter writer8 = new StreamWriter(dialog.FileName.ToString());
+					fileName = dialog.FileName;
+					writer8.Write(fileName);
+					writer8.Close();
+				}
+				catch
+				{
+					MessageBox.Show("Configuration Not Saved");
+					return;
+				}
 			}
 			else
 			{
@@ -1511,8 +1532,8 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			try
 			{
-				// Any exception here is swallowed, like the per-interface writes, so the user gets
-				// no message if the combined file cannot be written.
+				// If the combined file cannot be written, the user is told, as for the
+				// per-interface writes.
 				XmlTextWriter writer9 = new XmlTextWriter(fileName, Encoding.UTF8);
 				writer9.WriteStartDocument(true);
 				writer9.Formatting = Formatting.Indented;
@@ -1583,6 +1604,7 @@ namespace IsolatedTransceiver_NewDesign
 			}
 			catch
 			{
+				MessageBox.Show("Configuration Not Saved");
 			}
 		}
 

@@ -49,8 +49,8 @@ namespace IsolatedTransceiver_NewDesign
 
         private void button37_Click(object sender, EventArgs e)
         {
-            // Each line of the send box is handled on its own pass, but the counter update further
-            // down adds the full text length once per line.
+            // Each line of the send box is handled on its own pass, and the counter update further
+            // down adds that line's length.
             foreach (string I2CSendData in I2C_SendDatatextBox.Lines)
             {
                 // OddData is the length of the current line, so each line is tested and trimmed
@@ -132,10 +132,10 @@ namespace IsolatedTransceiver_NewDesign
                                 MessageBox.Show("Please enter a pair number of Bytes");
                             }
                         }
-                        // The TX counter grows by the text length divided by 1000, so 2000
+                        // The TX counter grows by the line length divided by 1000, so 2000
                         // characters add 2.0. Each counter is kept as a double and also as its
                         // string form for display.
-                        I2C_VAR_TX = I2C_VAR_TX + (I2C_SendDatatextBox.Text.Length / 1000.0);
+                        I2C_VAR_TX = I2C_VAR_TX + (I2CSendData.Length / 1000.0);
                         I2C_TX_DATA = I2C_VAR_TX.ToString();
                     }
                     catch
@@ -180,9 +180,11 @@ namespace IsolatedTransceiver_NewDesign
             {
                 if (user.clientSocket_I2C.Connected)
                 {                   
-                    // The lambda reads the text box inside the new thread, so the text passed is
-                    // the value at the time the thread runs, not when this handler ran.
-                    ThreadStart childref = delegate { I2C_DataTransferFunction(this.I2C_ReceiveData_TextBox.Text, I2C_ReceiveData_TextBox.TextLength); };
+                    // The text box is read here, on the UI thread, and the new thread gets the
+                    // text as it was when this handler ran.
+                    string receivedText = I2C_ReceiveData_TextBox.Text;
+                    int receivedLength = I2C_ReceiveData_TextBox.TextLength;
+                    ThreadStart childref = delegate { I2C_DataTransferFunction(receivedText, receivedLength); };
                     new Thread(childref).Start();
                 }
             }
@@ -491,7 +493,7 @@ namespace IsolatedTransceiver_NewDesign
 
         /// <summary>
         /// Turning on is also edge-triggered. Resetting Checked to false re-enters this handler,
-        /// and a socket that is still not connected would start a second connection attempt.
+        /// which makes the one connection attempt; this call then returns.
         /// </summary>
         private void RS485_ON_checkBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -501,6 +503,8 @@ namespace IsolatedTransceiver_NewDesign
               RS485_ON_checkBox.Checked = false;
               RS485_ReceiveData_textBox.Text = "";
               RS485_ON_OFF_Var = 0;
+              // The call re-entered above has made the one connect attempt.
+              return;
               
             }
 
@@ -606,6 +610,8 @@ namespace IsolatedTransceiver_NewDesign
               RS232_ONcheckBox.Checked = false;
               RS232_ReceiveData_textBox.Text = "";
               RS232_ON_OFF_Var = 0;
+              // The call re-entered above has made the one connect attempt.
+              return;
             
             }
 

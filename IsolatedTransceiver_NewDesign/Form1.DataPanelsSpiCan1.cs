@@ -398,7 +398,8 @@ namespace IsolatedTransceiver_NewDesign
                 {
 
                     // The dialog runs on its own thread, so its modal ShowDialog does not block
-                    // the main form.
+                    // the main form. The received text is read here, on the UI thread.
+                    string receivedText = SPI_ReceiveData_textBox.Text;
                     ThreadStart operation = delegate
                                                 {
                                                     string returndata4 = "";
@@ -406,7 +407,7 @@ namespace IsolatedTransceiver_NewDesign
                                                     // The text handed to SPI_comm is made of
                                                     // semicolon-separated fields. The received text is
                                                     // the fourth field, after an empty third field.
-                                                    returndata4 = "SPI Data Transfer" + ";" + "Data Received" + ";" + ";" + SPI_ReceiveData_textBox.Text;
+                                                    returndata4 = "SPI Data Transfer" + ";" + "Data Received" + ";" + ";" + receivedText;
                                                     SPI_comm pc4 = new SPI_comm(returndata4);
                                                     pc4.ShowDialog();
 

@@ -136,19 +136,19 @@ namespace IsolatedTransceiver_NewDesign
                             state1 = 0;
                             board_State = false;
                             if (evalboard.clientSocket_config.Connected)
-                                Board_status_label.Text = "Connected";
+                                Board_status_label.Invoke((MethodInvoker)delegate { Board_status_label.Text = "Connected"; });
                             else
                                 UpdateBoard_status_label("");
                             if (evalboard.clientSocket_config.Connected)
-                                pictureBox1.Image = Properties.Resources.cerc_vert;
+                                pictureBox1.Invoke((MethodInvoker)delegate { pictureBox1.Image = Properties.Resources.cerc_vert; });
                             else
-                                pictureBox1.Image = Properties.Resources.cerc_rouge;
+                                pictureBox1.Invoke((MethodInvoker)delegate { pictureBox1.Image = Properties.Resources.cerc_rouge; });
                             // The config link is disconnected before the socket object is
                             // replaced, so the board sees the connection close.
                             if (evalboard.clientSocket_config.Connected)
                             {
                                 evalboard.Disconnect_Board(evalboard.clientSocket_config);
-                                pictureBox1.Image = Properties.Resources.cerc_rouge;
+                                pictureBox1.Invoke((MethodInvoker)delegate { pictureBox1.Image = Properties.Resources.cerc_rouge; });
                                 UpdateBoard_status_label("");
                             }
                             // A fresh Socket replaces the old one so the next connect attempt
@@ -206,31 +206,38 @@ namespace IsolatedTransceiver_NewDesign
                             UpdateLVDS_Data_panel("");
                             UpdateCAN1_Data_panel("");
                             // Selected buses keep their selection and are recolored SteelBlue.
-                            if (rs485_chekbutton.Checked)
-                                rs485_chekbutton.BackColor = Color.SteelBlue;
-                            if (CAN0_Checkbutton.Checked)
-                                CAN0_Checkbutton.BackColor = Color.SteelBlue;
-                            if (I2C_checkBox.Checked)
-                                I2C_checkBox.BackColor = Color.SteelBlue;
-                            if (GPIO_Transceiver_checkBox.Checked)
-                                GPIO_Transceiver_checkBox.BackColor = Color.SteelBlue;
-                            if (RS232_checkBox.Checked)
-                                RS232_checkBox.BackColor = Color.SteelBlue;
-                            if (LVDS_checkBox.Checked)
-                                LVDS_checkBox.BackColor = Color.SteelBlue;
-                            if (SPI_checkBox.Checked)
-                                SPI_checkBox.BackColor = Color.SteelBlue;
-                            if (CAN1_checkBox.Checked)
-                                CAN1_checkBox.BackColor = Color.SteelBlue;
-                            RS232_checkBox.ForeColor = Color.Black;
-                            rs485_chekbutton.ForeColor = Color.Black;
-                            CAN0_Checkbutton.ForeColor = Color.Black;
-                            I2C_checkBox.ForeColor = Color.Black;
-                            LVDS_checkBox.ForeColor = Color.Black;
-                            SPI_checkBox.ForeColor = Color.Black;
+                            // Invoke runs the colour changes on the UI thread.
+                            Invoke((MethodInvoker)delegate
+                            {
+                                if (rs485_chekbutton.Checked)
+                                    rs485_chekbutton.BackColor = Color.SteelBlue;
+                                if (CAN0_Checkbutton.Checked)
+                                    CAN0_Checkbutton.BackColor = Color.SteelBlue;
+                                if (I2C_checkBox.Checked)
+                                    I2C_checkBox.BackColor = Color.SteelBlue;
+                                if (GPIO_Transceiver_checkBox.Checked)
+                                    GPIO_Transceiver_checkBox.BackColor = Color.SteelBlue;
+                                if (RS232_checkBox.Checked)
+                                    RS232_checkBox.BackColor = Color.SteelBlue;
+                                if (LVDS_checkBox.Checked)
+                                    LVDS_checkBox.BackColor = Color.SteelBlue;
+                                if (SPI_checkBox.Checked)
+                                    SPI_checkBox.BackColor = Color.SteelBlue;
+                                if (CAN1_checkBox.Checked)
+                                    CAN1_checkBox.BackColor = Color.SteelBlue;
+                                RS232_checkBox.ForeColor = Color.Black;
+                                rs485_chekbutton.ForeColor = Color.Black;
+                                CAN0_Checkbutton.ForeColor = Color.Black;
+                                I2C_checkBox.ForeColor = Color.Black;
+                                LVDS_checkBox.ForeColor = Color.Black;
+                                SPI_checkBox.ForeColor = Color.Black;
+                            });
                             UpdateDATAMenupanel("");
                             UpdateInitial_Menu_BoardConfigpanel("");
-                            EnableTransceiverslabel.Text = "";
+                            EnableTransceiverslabel.Invoke((MethodInvoker)delegate
+                            {
+                                EnableTransceiverslabel.Text = "";
+                            });
 
                             // Two notices are shown in sequence; the second appears only after the
                             // first is dismissed.
@@ -252,7 +259,7 @@ namespace IsolatedTransceiver_NewDesign
                         i_watch = 0;
                         state1 = 0;
                         UpdateBoard_status_label("");
-                        pictureBox1.Image = Properties.Resources.cerc_rouge;
+                        pictureBox1.Invoke((MethodInvoker)delegate { pictureBox1.Image = Properties.Resources.cerc_rouge; });
                         evalboard.clientSocket_config = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         UpdateBoard_Config_panel("");
                         if (user.clientSocket_RS485.Connected)
@@ -299,28 +306,32 @@ namespace IsolatedTransceiver_NewDesign
                         UpdateCAN0_DataTransferpanell("");
                         UpdateLVDS_Data_panel("");
                         UpdateCAN1_Data_panel("");
-                        if (rs485_chekbutton.Checked)
-                            rs485_chekbutton.BackColor = Color.SteelBlue;
-                        if (CAN0_Checkbutton.Checked)
-                            CAN0_Checkbutton.BackColor = Color.SteelBlue;
-                        if (I2C_checkBox.Checked)
-                            I2C_checkBox.BackColor = Color.SteelBlue;
-                        if (GPIO_Transceiver_checkBox.Checked)
-                            GPIO_Transceiver_checkBox.BackColor = Color.SteelBlue;
-                        if (RS232_checkBox.Checked)
-                            RS232_checkBox.BackColor = Color.SteelBlue;
-                        if (LVDS_checkBox.Checked)
-                            LVDS_checkBox.BackColor = Color.SteelBlue;
-                        if (SPI_checkBox.Checked)
-                            SPI_checkBox.BackColor = Color.SteelBlue;
-                        if (CAN1_checkBox.Checked)
-                            CAN1_checkBox.BackColor = Color.SteelBlue;
-                        RS232_checkBox.ForeColor = Color.Black;
-                        rs485_chekbutton.ForeColor = Color.Black;
-                        CAN0_Checkbutton.ForeColor = Color.Black;
-                        I2C_checkBox.ForeColor = Color.Black;
-                        LVDS_checkBox.ForeColor = Color.Black;
-                        SPI_checkBox.ForeColor = Color.Black;
+                        // Invoke runs the colour changes on the UI thread.
+                        Invoke((MethodInvoker)delegate
+                        {
+                            if (rs485_chekbutton.Checked)
+                                rs485_chekbutton.BackColor = Color.SteelBlue;
+                            if (CAN0_Checkbutton.Checked)
+                                CAN0_Checkbutton.BackColor = Color.SteelBlue;
+                            if (I2C_checkBox.Checked)
+                                I2C_checkBox.BackColor = Color.SteelBlue;
+                            if (GPIO_Transceiver_checkBox.Checked)
+                                GPIO_Transceiver_checkBox.BackColor = Color.SteelBlue;
+                            if (RS232_checkBox.Checked)
+                                RS232_checkBox.BackColor = Color.SteelBlue;
+                            if (LVDS_checkBox.Checked)
+                                LVDS_checkBox.BackColor = Color.SteelBlue;
+                            if (SPI_checkBox.Checked)
+                                SPI_checkBox.BackColor = Color.SteelBlue;
+                            if (CAN1_checkBox.Checked)
+                                CAN1_checkBox.BackColor = Color.SteelBlue;
+                            RS232_checkBox.ForeColor = Color.Black;
+                            rs485_chekbutton.ForeColor = Color.Black;
+                            CAN0_Checkbutton.ForeColor = Color.Black;
+                            I2C_checkBox.ForeColor = Color.Black;
+                            LVDS_checkBox.ForeColor = Color.Black;
+                            SPI_checkBox.ForeColor = Color.Black;
+                        });
                         UpdateDATAMenupanel("");
                         UpdateInitial_Menu_BoardConfigpanel("");
                         // Invoke runs the text change on the UI thread, because this loop runs on

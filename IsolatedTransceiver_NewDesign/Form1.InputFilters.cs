@@ -227,13 +227,11 @@ namespace IsolatedTransceiver_NewDesign
                                     long ParserSendingItemId = Convert.ToInt64(ParserSending[0], 16);
                                     try
                                     {
-                                        // The identifier must be 0..2047 or
-                                        // 0x08000000..0xffffffff. Data must be "R" or
-                                        // an even length from 2 to 16. The trailing length 5..8
-                                        // terms are OR'ed outside the range group, so any 5- to
-                                        // 8-character identifier with a ':' passes regardless of
-                                        // value or data length.
-                                        if ((((ParserSending[0] != "" && ParserSending[1] != "" && ParserSending[0].Length > 0) && ParserSending[0].Length < 9 && (((ParserSendingItemId >= 0 && ParserSendingItemId <= 2047) || (ParserSendingItemId >= 0x08000000 && ParserSendingItemId <= 0xffffffff)) && ((ParserSending[1].Length == 1 && (ParserSending[1] == "R")) || (ParserSending[1].Length == 2) || (ParserSending[1].Length == 4) || (ParserSending[1].Length == 6) || (ParserSending[1].Length == 8) || (ParserSending[1].Length == 10) || (ParserSending[1].Length == 12) || (ParserSending[1].Length == 14) || (ParserSending[1].Length == 16)) && ((ParserSending[0].Length == 3) || (ParserSending[0].Length == 4)))) || (ParserSending[0].Length == 5) || (ParserSending[0].Length == 6) || (ParserSending[0].Length == 7) || (ParserSending[0].Length == 8)) && (item.IndexOf(":") != -1))
+                                        // The identifier must be 3 to 8 characters and
+                                        // 0..2047 or 0x08000000..0xffffffff. Data must be "R"
+                                        // or an even length from 2 to 16, whatever the
+                                        // identifier's length.
+                                        if ((((ParserSending[0] != "" && ParserSending[1] != "" && ParserSending[0].Length > 0) && ParserSending[0].Length < 9 && (((ParserSendingItemId >= 0 && ParserSendingItemId <= 2047) || (ParserSendingItemId >= 0x08000000 && ParserSendingItemId <= 0xffffffff)) && ((ParserSending[1].Length == 1 && (ParserSending[1] == "R")) || (ParserSending[1].Length == 2) || (ParserSending[1].Length == 4) || (ParserSending[1].Length == 6) || (ParserSending[1].Length == 8) || (ParserSending[1].Length == 10) || (ParserSending[1].Length == 12) || (ParserSending[1].Length == 14) || (ParserSending[1].Length == 16)) && ((ParserSending[0].Length == 3) || (ParserSending[0].Length == 4) || (ParserSending[0].Length == 5) || (ParserSending[0].Length == 6) || (ParserSending[0].Length == 7) || (ParserSending[0].Length == 8))))) && (item.IndexOf(":") != -1))
                                         {
                                             // The command is written to a file next to the
                                             // executable and read back, so each send overwrites
@@ -241,9 +239,8 @@ namespace IsolatedTransceiver_NewDesign
                                             String ppath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (@"can_send_Cmd1.xml"));
                                             try
                                             {
-                                                // Any failure while writing is swallowed; the read
-                                                // below then uses whatever file is already on disk,
-                                                // or throws if none exists.
+                                                // A failure while writing ends the send, so no
+                                                // earlier file on disk is sent in its place.
                                                 XmlTextWriter writer = new XmlTextWriter(ppath, System.Text.Encoding.UTF8);
                                                 writer.WriteStartDocument(true);
                                                 writer.Formatting = System.Xml.Formatting.Indented;
@@ -255,7 +252,7 @@ namespace IsolatedTransceiver_NewDesign
                                                 writer.Close();
                                             }
                                             catch
-                                            { }
+                                            { return; }
                                             string nnewpath;
 
 

@@ -171,13 +171,14 @@ namespace IsolatedTransceiver_NewDesign
 		private void I2C_ONcheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			// Unchecking re-raises this handler, so the nested call performs the connect and the
-			// outer call finds the socket already connected and skips straight to the status
-			// check.
+			// status check, and the outer call returns.
 			if (I2C_ONcheckBox.Checked == true)
 			{
 				I2C_ONcheckBox.Checked = false;
 				I2C_ReceiveData_TextBox.Text = "";
 				I2C_ON_OFF_Var = 0;
+				// The call re-entered above has made the one connect attempt.
+				return;
 			}
 			// A new socket is made on each open because a closed Socket cannot be reconnected.
 			if (user.clientSocket_I2C.Connected == false)
@@ -364,6 +365,8 @@ namespace IsolatedTransceiver_NewDesign
 				LVDS_ONcheckBox.Checked = false;
 				LVDS_ReceiveData_textbox.Text = "";
 				LVDS_ON_OFF_Var = 0;
+				// The call re-entered above has made the one connect attempt.
+				return;
 			}
 			if (user.clientSocket_SPORT.Connected == false)
 			{
@@ -545,6 +548,8 @@ namespace IsolatedTransceiver_NewDesign
 				SPI_ONcheckBox.Checked = false;
 				SPI_ReceiveData_textBox.Text = "";
 				SPI_ON_OFF_Var = 0;
+				// The call re-entered above has made the one connect attempt.
+				return;
 			}
 			// The new socket is stored in user.clientSocket_SPI; the local name is reused from the
 			// LVDS handler but refers only to SPI.

@@ -35,6 +35,27 @@ namespace IsolatedTransceiver_NewDesign
             }
         }
 
+        /// <summary>
+        /// Runs one receive of a channel window unless another is already waiting on its socket
+        /// (busy is the window's flag). Then it throws, and the thread that asked ends as after a
+        /// failed receive, so the chunks that arrive are never shared out among several threads.
+        /// </summary>
+        internal static T ReceiveAlone<T>(ref int busy, Func<T> receive)
+        {
+            if (System.Threading.Interlocked.CompareExchange(ref busy, 1, 0) != 0)
+            {
+                throw new InvalidOperationException("a receive is already waiting on this socket");
+            }
+            try
+            {
+                return receive();
+            }
+            finally
+            {
+                System.Threading.Interlocked.Exchange(ref busy, 0);
+            }
+        }
+
         #region Embedded Version Reading
         public void EmbeddedVersion_Read_Function()
         {     

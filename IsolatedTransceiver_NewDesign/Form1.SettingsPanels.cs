@@ -328,13 +328,15 @@ namespace IsolatedTransceiver_NewDesign
         private void CAN0_ON_checkBox_CheckedChanged(object sender, EventArgs e)
         {
             // Checking the box immediately unchecks it again, so it acts like a button. Setting
-            // Checked to false raises this same handler a second time, and that nested call also
-            // runs the connect code below.
+            // Checked to false raises this same handler a second time, and that nested call runs
+            // the connect code below; this call then returns.
             if (CAN0_ON_checkBox.Checked)
             {
                 CAN0_ON_checkBox.Checked = false;
                 CAN_clienconfig_Status = 0;
                 CAN_ON_OFF_Var = 0; // CAN0 ON
+                // The call re-entered above has made the one connect attempt.
+                return;
 
                 }
             // A fresh socket replaces clientSocket_CAN only when it is not connected. The connect

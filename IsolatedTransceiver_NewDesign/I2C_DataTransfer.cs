@@ -50,6 +50,10 @@ namespace IsolatedTransceiver_NewDesign
         /// </summary>
         Form1 mainform = new Form1();
 
+        // Set while a receive waits on the channel's socket (Form1.ReceiveAlone), so a reader
+        // started beside it ends at once.
+        private int receiving;
+
         public calvoTor.Transceiver user = null;
         public calvoTor.Evaluation_Board evalboard = null;
 
@@ -645,14 +649,16 @@ namespace IsolatedTransceiver_NewDesign
                         byte[] msgreceived = new byte[10025];
                         try
                         {
-                            size = user.clientSocket_I2C.Receive(msgreceived);
+                            size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_I2C.Receive(msgreceived));
                         }
+                        // If Receive threw (a closed socket, or another receive already waits on
+                        // it), this thread ends here and nothing is shown or logged. A receive
+                        // of nothing (the board closed the link) appends an empty string, which
+                        // changes no text and so ends the receive chain.
                         catch
                         {
+                            return;
                         }
-                        // If Receive threw, size stays 0 and an empty string is appended; that
-                        // still fires TextChanged only if the text changes, so an empty result
-                        // ends the receive chain.
                         returndata = Encoding.ASCII.GetString(msgreceived, 0, size);
                         UpdateTextBox_i2c_200(returndata);
                         // The check box is read from the worker thread; the log goes to
@@ -1072,7 +1078,7 @@ namespace IsolatedTransceiver_NewDesign
                 int bufsize = 10025;
                 byte[] msgreceived = new byte[bufsize];
                 string returndata = System.Text.Encoding.ASCII.GetString(msgreceived, 0,
-                                                    user.clientSocket_I2C.Receive(msgreceived));
+                                                    Form1.ReceiveAlone(ref receiving, () => user.clientSocket_I2C.Receive(msgreceived)));
                 UpdateTextBox_i2c_200(returndata);
             }
             catch
@@ -1088,7 +1094,7 @@ namespace IsolatedTransceiver_NewDesign
             byte[] msgreceived = new byte[bufsize];
             try
             {
-                size = user.clientSocket_I2C.Receive(msgreceived);
+                size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_I2C.Receive(msgreceived));
                 // BitConverter gives "AA-BB-..." with three characters per byte, so cutting to
                 // size characters keeps only about a third of the received bytes before the dashes
                 // are removed.
@@ -1230,6 +1236,8 @@ namespace IsolatedTransceiver_NewDesign
             {
                 I2C_ONcheckBox.Checked = false;
                 I2C_RecData_TextBox.Text = "";
+                // The call re-entered above has made the one connect attempt.
+                return;
             }
             if (!user.clientSocket_I2C.Connected)
             { 

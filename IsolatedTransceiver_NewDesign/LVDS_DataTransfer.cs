@@ -54,6 +54,10 @@ namespace IsolatedTransceiver_NewDesign
         /// ToByteArray2 and createNode calls go to that instance.
         /// </summary>
         Form1 mainform = new Form1();
+
+        // Set while a receive waits on the channel's socket (Form1.ReceiveAlone), so a reader
+        // started beside it ends at once.
+        private int receiving;
         public string LVDS_Location = "log.txt";
         public string LVDS_ReceiveDataFormat = "ASCII";
 
@@ -690,7 +694,7 @@ namespace IsolatedTransceiver_NewDesign
                     {
 
                         byte[] data_transmitted = new byte[10025];
-                        int size = user.clientSocket_SPORT.Receive(data_transmitted);
+                        int size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPORT.Receive(data_transmitted));
                         String returndata;
                         String returndata4;
                         String returndata5;
@@ -1192,7 +1196,7 @@ namespace IsolatedTransceiver_NewDesign
                 int size = 0;
                 try
                 {
-                    size = user.clientSocket_SPORT.Receive(data_transmitted);
+                    size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPORT.Receive(data_transmitted));
                 }
                 catch
                 {
@@ -1224,7 +1228,7 @@ namespace IsolatedTransceiver_NewDesign
 
             try
             {
-                availabledata = user.clientSocket_SPORT.Receive(Availabledata);
+                availabledata = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPORT.Receive(Availabledata));
 
                 returndata = BitConverter.ToString(Availabledata, 0, availabledata);
                 returndata4 = returndata;
@@ -1333,9 +1337,11 @@ namespace IsolatedTransceiver_NewDesign
             if (LVDS_ONcheckBox.Checked == true)
             {
                 // Same re-entry as the OFF button: the nested call (Checked false) makes the
-                // connection. This call then finds the socket connected and skips reconnecting.
+                // connection. This call then returns.
                 LVDS_ONcheckBox.Checked = false;
                 LVDS_ReceiveData_textbox.Text = "";
+                // The call re-entered above has made the one connect attempt.
+                return;
             }
 
             if (this.user.clientSocket_SPORT.Connected == false)

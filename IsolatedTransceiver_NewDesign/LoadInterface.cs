@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -14,8 +15,8 @@ namespace IsolatedTransceiver_NewDesign
         public Form1 FORM = new Form1();
         /// <summary>
         /// With this constructor confLoadInterface stays null. Each pass in button2_Click then
-        /// throws on the first matching element, and that pass's catch swallows it. Nothing is
-        /// copied, and the dialog still closes.
+        /// throws on the first matching element, and that pass's catch notes it. Nothing is
+        /// copied, and the dialog closes after reporting the failure.
         /// </summary>
         public LoadInterface()
         {
@@ -73,11 +74,14 @@ namespace IsolatedTransceiver_NewDesign
             if (textBox1.Text != "")
             {
                 string path = textBox1.Text;
+                // Set by a pass that stops on a missing file, malformed XML or a bad value.
+                bool failed = false;
                 try
                 {
-                    // A missing or unreadable file makes this pass throw. The catch swallows the
-                    // exception, and the same happens again in every later pass.
-                    XmlTextReader RSReader = new XmlTextReader(path);
+                    // A missing or unreadable file makes this pass throw. The catch notes the
+                    // failure, and the same happens again in every later pass. The file is read
+                    // whole and closed at once, so a pass that throws leaves it free.
+                    XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                     // With no resolver, external DTDs and entities referenced by the file are not
                     // fetched while reading.
                     RSReader.XmlResolver = null;
@@ -202,12 +206,12 @@ namespace IsolatedTransceiver_NewDesign
                     }
                     RSReader.Close();
                 }
-                catch { }
+                catch { failed = true; }
                 // Second pass over the same file, for the RS232 elements only. It starts from the
                 // beginning again, so the order of sections inside the file does not matter.
                 try
                 {
-                    XmlTextReader RSReader = new XmlTextReader(path);
+                    XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                     RSReader.XmlResolver = null;
                     while (RSReader.Read())
                     {
@@ -309,13 +313,13 @@ namespace IsolatedTransceiver_NewDesign
                     }
                     RSReader.Close();
                 }
-                catch { }
+                catch { failed = true; }
                 
                     // CAN pass. This one is the most likely to stop early, because the error mask
                     // is parsed without its own catch.
                     try
                     {
-                        XmlTextReader RSReader = new XmlTextReader(path);
+                        XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                         RSReader.XmlResolver = null;
                         while (RSReader.Read())
                         {
@@ -345,12 +349,13 @@ namespace IsolatedTransceiver_NewDesign
                                         // blocks. The exception leaves the whole CAN pass, so CAN
                                         // elements later in the file are not loaded.
                                         int entero = int.Parse(Err_Maskc);
-                                        // The binary string is padded to nine digits, one per
-                                        // item (masks up to 511), so item k is taken from string
-                                        // index 8-k: 5 gives "000000101", which ticks items 0 and
-                                        // 2. Each item is set from its bit, so a 0 bit clears a
-                                        // tick shown before the load, as ConfigurationLoadInterface_Load does.
-                                        string Errmaskreaded = Convert.ToString(entero, 2).PadLeft(9, '0');
+                                        // The nine low bits, one per item, are padded to nine
+                                        // binary digits (higher bits are not shown), so item k
+                                        // is taken from string index 8-k: 5 gives "000000101",
+                                        // which ticks items 0 and 2. Each item is set from its
+                                        // bit, so a 0 bit clears a tick shown before the load, as
+                                        // ConfigurationLoadInterface_Load does.
+                                        string Errmaskreaded = Convert.ToString(entero & 511, 2).PadLeft(9, '0');
                                         try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(0, Errmaskreaded.Substring(8, 1) == "1"); } catch { }
                                         try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(1, Errmaskreaded.Substring(7, 1) == "1"); } catch { }
                                         try { confLoadInterface.ErrMaskListcheckedListBox00.SetItemChecked(2, Errmaskreaded.Substring(6, 1) == "1"); } catch { }
@@ -487,14 +492,14 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         RSReader.Close();
                     }
-                    catch { }
+                    catch { failed = true; }
                 
                 
                 
                  // SPI pass, with its own reader from the start of the file.
                  try
                     {
-                        XmlTextReader RSReader = new XmlTextReader(path);
+                        XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                         RSReader.XmlResolver = null;
                         while (RSReader.Read())
                         {
@@ -604,11 +609,11 @@ namespace IsolatedTransceiver_NewDesign
                         }
                         RSReader.Close();
                     }
-                    catch { }
+                    catch { failed = true; }
                  // LVDS pass.
                  try
                  {
-                     XmlTextReader RSReader = new XmlTextReader(path);
+                     XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                      RSReader.XmlResolver = null;
                      while (RSReader.Read())
                      {
@@ -713,11 +718,11 @@ namespace IsolatedTransceiver_NewDesign
                      }
                      RSReader.Close();
                  }
-                 catch { }
+                 catch { failed = true; }
                  // I2C pass.
                  try
                  {
-                     XmlTextReader RSReader = new XmlTextReader(path);
+                     XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                      RSReader.XmlResolver = null;
                      while (RSReader.Read())
                      {
@@ -785,12 +790,12 @@ namespace IsolatedTransceiver_NewDesign
                      RSReader.Close();
 
                  }
-                 catch{}
+                 catch{ failed = true; }
                  // GPIO pass. It covers six pin slots, each with enable, pin number, direction and
                  // value elements suffixed 1 to 6.
                  try
                  {
-                           XmlTextReader RSReader = new XmlTextReader(path);
+                           XmlTextReader RSReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(path)));
                            RSReader.XmlResolver = null;
                      while (RSReader.Read())
                       {
@@ -942,11 +947,16 @@ namespace IsolatedTransceiver_NewDesign
                                 }
                      RSReader.Close();
                  }
-                     catch{}
+                     catch{ failed = true; }
                
-                   // Reached after all seven passes whatever their outcome. The dialog closes even
-                   // if a pass failed, with no message, so a partial load looks the same to the
-                   // user as a full one.
+                   // Reached after all seven passes whatever their outcome. A pass that failed is
+                   // reported before the dialog closes, so a partial load is not taken for a full
+                   // one.
+                   if (failed)
+                   {
+                       MessageBox.Show("Error opening file", "File Error",
+                       MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                   }
                    Close();
                      
                 

@@ -15,6 +15,10 @@ namespace IsolatedTransceiver_NewDesign
         /// and the channel button colour are reached through this instance.
         /// </summary>
         public Form1 mainform = new Form1();
+
+        // Set while a receive waits on the channel's socket (Form1.ReceiveAlone), so a reader
+        // started beside it ends at once.
+        private int receiving;
         
         /// <summary>
         /// This is the default log path, relative to the working directory. Choosing a file with
@@ -269,7 +273,7 @@ namespace IsolatedTransceiver_NewDesign
         
         try
         {
-            size = user.clientSocket_RS232.Receive(receivedData);
+            size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_RS232.Receive(receivedData));
 
             if (RS232_ReceiveDataFormat_comboBox.Text == "HEX")
             {
@@ -654,8 +658,8 @@ user.clientSocket_RS232.Send(buffer_RS232);
 
         try
         {
-            // Changing the format starts another single-shot reader at once, alongside any read
-            // that is already waiting.
+            // Changing the format starts another single-shot reader at once; it ends at once if a
+            // read is already waiting.
             if (RS232_ReceiveDataFormat_comboBox.Text == "HEX")
             {
                 ctThreadcanread22 = new Thread(RS232_TR_ReadHex_Function);
@@ -716,7 +720,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
             byte[] receivedData = new byte[bufferSize];
             // Only the bytes that Receive reports are decoded. Each thread does one Receive and
             // ends, so a new read has to be started for each block that arrives.
-            String returndata = System.Text.Encoding.ASCII.GetString(receivedData, 0, user.clientSocket_RS232.Receive(receivedData));
+            String returndata = System.Text.Encoding.ASCII.GetString(receivedData, 0, Form1.ReceiveAlone(ref receiving, () => user.clientSocket_RS232.Receive(receivedData)));
             UpdateTextBox222(returndata);
         
         }
@@ -752,7 +756,7 @@ user.clientSocket_RS232.Send(buffer_RS232);
 
       try
         {
-            size = user.clientSocket_RS232.Receive(receivedData);
+            size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_RS232.Receive(receivedData));
 
 
             // This converts the size bytes received, with the same replace order as the HEX
@@ -1065,6 +1069,8 @@ user.clientSocket_RS232.Send(buffer_RS232);
         {
             RS232_ON_checkBox.Checked = false;
             RS232_RecData_textBox.Text = "";
+            // The call re-entered above has made the one connect attempt.
+            return;
         }
 
         if (!user.clientSocket_RS232.Connected)

@@ -22,6 +22,10 @@ namespace IsolatedTransceiver_NewDesign
         public string SPI_Location = "log.txt";
         Form1 mainform = new Form1();
 
+        // Set while a receive waits on the channel's socket (Form1.ReceiveAlone), so a reader
+        // started beside it ends at once.
+        private int receiving;
+
         public SPI_DataTransfer()
         {
             InitializeComponent();
@@ -458,7 +462,7 @@ namespace IsolatedTransceiver_NewDesign
                         // The receive buffer holds 10025 bytes. A longer reply arrives over
                         // several Receive calls, one chunk per chain step.
                         byte[] info = new byte[10025];
-                        int size = user.clientSocket_SPI.Receive(info);
+                        int size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPI.Receive(info));
                         if (SPI_ReceiveDataFormatcomboBox.Text == "HEX")
                         {
 
@@ -694,7 +698,7 @@ namespace IsolatedTransceiver_NewDesign
             {
                 int size = 10025;
                 byte[] info = new byte[size];
-                returndata = Encoding.ASCII.GetString(info, 0, user.clientSocket_SPI.Receive(info));
+                returndata = Encoding.ASCII.GetString(info, 0, Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPI.Receive(info)));
                 UpdateTextBox_spi222(returndata);
             }
             catch
@@ -714,7 +718,7 @@ namespace IsolatedTransceiver_NewDesign
             int rr = 0;
             try
             {
-                rr = user.clientSocket_SPI.Receive(info);
+                rr = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_SPI.Receive(info));
                 // Same rendering as the text-changed handler, for the rr bytes received.
                 returndata = BitConverter.ToString(info, 0, rr);
                 returndata2 = returndata;
@@ -730,14 +734,16 @@ namespace IsolatedTransceiver_NewDesign
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
             // The ON box is turned off again at once, so it works like a push button. Turning it
-            // off raises this handler a second time, and by then the socket is already connected,
-            // so nothing more happens.
+            // off raises this handler a second time, which makes the connection; this call then
+            // returns.
             if (SPI_ONcheckBox.Checked)
             {
                 SPI_ONcheckBox.Checked = false;
-                // Clearing the received text raises TextChanged, which can start a background read
-                // on the old socket before the reconnect below.
+                // Clearing the received text raises TextChanged, which starts a background read;
+                // it ends at once while another read already waits.
                 SPI_RecData_textBox.Text = ""; //Clears the received data on the screen
+                // The call re-entered above has made the one connect attempt.
+                return;
             }
             if (!user.clientSocket_SPI.Connected)
             {

@@ -527,6 +527,10 @@ namespace calvoTor
             {
                 if (clientSocket_config.Connected == true)
                 {
+                    // Each wait for a reply ends after a second, so a board that stays silent
+                    // leaves the attempt unanswered; the socket's own timeout is put back below.
+                    int receiveTimeout = clientSocket_config.ReceiveTimeout;
+                    clientSocket_config.ReceiveTimeout = 1000;
                     byte[] outStream = Encoding.ASCII.GetBytes(s);
                     clientSocket_config.Send(outStream);
                     Array.Clear(outStream, 0, outStream.Length - 1);
@@ -576,6 +580,7 @@ namespace calvoTor
                         }
                         catch { }
                     }
+                    clientSocket_config.ReceiveTimeout = receiveTimeout;
                 }
             }
             return Wd_Counter_Str;

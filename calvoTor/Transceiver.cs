@@ -339,17 +339,18 @@ namespace calvoTor
                     ex.Close();
                 }
                 catch
-                { }
+                { return; }
             }
-            catch { }
+            // A file that could not be written is not read back, so no earlier command is sent
+            // in its place.
+            catch { return; }
 
             //=============================================//
             //            Send Global Command 
             //=============================================//
 
             StringBuilder sb = new StringBuilder();
-            // The file is read back from disk, so if writing it failed above, this reader can
-            // throw. That exception is not caught here.
+            // The file is read back from disk; a reader that fails throws to the caller.
             using (XmlTextReader reader = new XmlTextReader(inputFilePath))
             {
                 XmlWriterSettings settings = new XmlWriterSettings();

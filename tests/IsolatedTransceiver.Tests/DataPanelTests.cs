@@ -366,6 +366,9 @@ namespace IsolatedTransceiver.Tests
                 StandIn.WaitFor(board, "8200 CAN_Data: 1A3:DD ACK");
                 program.Type("textBox8", "1A3:D\r");
                 Assert.True(program.WaitUntil(f => program.Boxes.Any(b => b.Contains("Line 2 is invalid"))));
+                // A long ID gets the same checks: odd data is refused.
+                program.Type("textBox8", "1A2B3C4D:D\r");
+                Assert.True(program.WaitUntil(f => program.Boxes.Any(b => b.Contains("Line 3 is invalid"))));
             }
         }
 
@@ -381,6 +384,8 @@ namespace IsolatedTransceiver.Tests
                 Assert.True(Shows(program, "I2C_ReceiveData_TextBox", "11223344"));
                 Assert.Equal("11223344", program.Read("I2C_ReceiveData_TextBox", c => c.Text));
                 Assert.DoesNotContain(program.Boxes, b => b.Contains("pair"));
+                // Each line is counted once by its own length.
+                Assert.Equal((8 / 1000.0).ToString(), program.Get(f => program.Field<string>("I2C_TX_DATA")));
             }
         }
     }

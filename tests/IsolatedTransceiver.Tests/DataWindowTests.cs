@@ -38,7 +38,7 @@ namespace IsolatedTransceiver.Tests
         private static readonly Channel CAN0 = new Channel
         {
             Index = 2, Bar = "CAN0_Checkbutton", Enable = "CAN_TransceiverEnable_checkBox00", Window = typeof(CAN0_DataTransfer),
-            SendBox = "textBox1", Send = "CAN0_SendDatabutton", ReceiveBox = "CAN0_Rec_textbox",
+            SendBox = "textBox1", Send = "CAN0_SendDatabutton", ReceiveBox = "CAN0_Rec_textbox", On = "CAN0_ON_checkBox",
         };
         private static readonly Channel LVDS = new Channel
         {
@@ -55,7 +55,7 @@ namespace IsolatedTransceiver.Tests
         private static readonly Channel I2C = new Channel
         {
             Index = 5, Bar = "I2C_checkBox", Enable = "I2C_TR_Enable_checkBox", Window = typeof(I2C_DataTransfer),
-            SendBox = "I2C_SendDatatextBox", Send = "button11", ReceiveBox = "I2C_RecData_TextBox",
+            SendBox = "I2C_SendDatatextBox", Send = "button11", ReceiveBox = "I2C_RecData_TextBox", On = "I2C_ONcheckBox",
         };
         private static readonly Channel[] Channels = { RS485, RS232, CAN0, LVDS, SPI, I2C };
 
@@ -189,6 +189,38 @@ namespace IsolatedTransceiver.Tests
             }
         }
 
+        /// <summary>
+        /// ON pressed while connected clears the receive box, which starts a receive; with one
+        /// already waiting on the socket it ends at once, so the threads the program holds stay
+        /// as many however often ON is pressed.
+        /// </summary>
+        [Theory]
+        [InlineData("CAN0")]
+        [InlineData("I2C")]
+        public void OnPressedWhileConnectedLeavesOneReceiveWaiting(string name)
+        {
+            Channel channel = Channels.First(c => c.Window.Name.StartsWith(name));
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                program.Do(() => program.Control("I2C_Mode_comboBox").Text = "Master");
+                program.Do(() => program.Control("I2C_WR_FlagcomboBox").Text = "Write");
+                Connect(program, channel, RS232);
+                Form window = Open(program, channel);
+                int threads = 0;
+                for (int round = 0; round < 8; round++)
+                {
+                    string data = channel == CAN0 ? (0x100 + round).ToString("X3") + ":AB" : "AB1" + round;
+                    Send(program, window, channel, data);
+                    Assert.Contains(data, Received(program, window, channel, data));
+                    Click(program, window, channel.On);
+                    Thread.Sleep(500);
+                    if (round == 0) threads = System.Diagnostics.Process.GetCurrentProcess().Threads.Count;
+                }
+                Assert.InRange(System.Diagnostics.Process.GetCurrentProcess().Threads.Count, 0, threads + 2);
+            }
+        }
+
         /// <summary>Log To File appends each block as received, not the reader's whole buffer.</summary>
         [Theory]
         [InlineData("RS485")]
@@ -231,6 +263,9 @@ namespace IsolatedTransceiver.Tests
                 Click(program, window, "CAN0_Auto_checkBox");
                 program.Type(Program.ControlOf(window, CAN0.SendBox), "1AB:CDEF\r");
                 StandIn.WaitFor(board, "9600 CAN_Data/CAN_ID1: CAN_ID1=1AB CAN_COMMAND1=CDEF");
+                // A long ID gets the same checks: odd data is refused.
+                program.Type(Program.ControlOf(window, CAN0.SendBox), "1A2B3C4D:D\r");
+                Assert.True(program.WaitUntil(f => program.Boxes.Contains("Invalid data format")));
 
                 program.ChooseFile(file);
                 Click(program, window, "LoadFILECan0");
@@ -242,6 +277,7 @@ namespace IsolatedTransceiver.Tests
                 Click(program, window, "LoadFILECan0");
                 Assert.Contains(" File Format Is Wrong", program.Boxes);
                 Assert.DoesNotContain(board.Log, l => l.Contains("CAN_ID1=FFF"));
+                Assert.DoesNotContain(board.Log, l => l.EndsWith("CAN_COMMAND1=D"));
             }
             File.Delete(file);
         }

@@ -152,7 +152,7 @@ namespace IsolatedTransceiver.Tests
             {
                 // The file chosen is the combined file Apply writes, which Apply then rewrites.
                 string chosen = Saved("Configuration_File.xml");
-                File.WriteAllText(chosen, "<root><RS485><RS485_Baud >38400</RS485_Baud ></RS485><CAN><CAN_Err_filter>1</CAN_Err_filter><CAN_Err_Mask>5</CAN_Err_Mask></CAN></root>");
+                File.WriteAllText(chosen, "<root><RS485><RS485_Baud >38400</RS485_Baud ></RS485><CAN><CAN_Err_filter>1</CAN_Err_filter><CAN_Err_Mask>517</CAN_Err_Mask></CAN></root>");
                 File.WriteAllText(Saved("CAN0.xml"), "<root><CAN><CAN_Err_filter>1</CAN_Err_filter><CAN_Err_Mask>258</CAN_Err_Mask></CAN></root>");
                 IAsyncResult shown;
                 ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
@@ -173,7 +173,8 @@ namespace IsolatedTransceiver.Tests
 
                     Closed(loadShown);
                     Assert.Equal("38400", program.Get(f => Program.ControlOf(dialog, "RS485_BaudRate_comboBox").Text));
-                    // Mask 5 ticks rows 0 and 2 only, as viewing the saved files decodes it.
+                    // Mask 517 ticks rows 0 and 2 only (bit 9 has no row), as viewing the saved
+                    // files decodes it.
                     Assert.Equal(new[] { 0, 2 }, Ticked(program, dialog));
 
                     // Applied at once, the loaded values are saved over the file they came from.
@@ -183,6 +184,61 @@ namespace IsolatedTransceiver.Tests
                     Assert.Equal("38400", Element(chosen, "RS485_Baud"));
                     Assert.Equal("5", Element(chosen, "CAN_Err_Mask"));
                 }
+            }
+        }
+
+        [Fact]
+        public void ALoadThatFailsSaysSoAndLeavesTheFileFree()
+        {
+            string chosen = Path.Combine(Path.GetTempPath(), "broken.xml");
+            File.WriteAllText(chosen, "<root><RS485><RS485_Baud>38400");
+            try
+            {
+                using (Program program = new Program())
+                {
+                    IAsyncResult shown;
+                    ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
+                    IAsyncResult loadShown = program.Begin(() => ((Button)Program.ControlOf(dialog, "button2")).PerformClick());
+                    LoadInterface load = program.Window<LoadInterface>();
+                    program.ChooseFile(chosen);
+                    program.Do(() => ((Button)Program.ControlOf(load, "button1")).PerformClick());
+                    using (new FinalizersHeld())
+                    {
+                        program.Do(() => ((Button)Program.ControlOf(load, "button2")).PerformClick());
+                        Closed(loadShown);
+                        Assert.Contains("Error opening file", program.Boxes);
+                        // The user can mend the file at once.
+                        File.WriteAllText(chosen, "<root/>");
+                    }
+                    program.Do(dialog.Close);
+                    Closed(shown);
+                }
+            }
+            finally
+            {
+                File.Delete(chosen);
+            }
+        }
+
+        /// <summary>A file of the configuration that cannot be written is reported, on Save as and on Apply.</summary>
+        [Fact]
+        public void ASaveThatCannotWriteItsFileSaysSo()
+        {
+            using (Program program = new Program())
+            {
+                IAsyncResult shown;
+                ConfigurationLoadInterface dialog = OpenConfiguration(program, out shown);
+                program.ChooseFile(Path.Combine(Path.GetTempPath(), "no such folder", "configuration.xml"));
+                program.Do(() => ((Button)Program.ControlOf(dialog, "SaveConfigbutton")).PerformClick());
+                Assert.Contains("Configuration Not Saved", program.Boxes);
+
+                program.Answer("save the configuration", DialogResult.Yes);
+                using (new FileStream(Saved("RS485.xml"), FileMode.OpenOrCreate, FileAccess.Read, FileShare.Read))
+                {
+                    program.Do(() => ((Button)Program.ControlOf(dialog, "button1")).PerformClick());
+                }
+                Closed(shown);
+                Assert.Equal(2, program.Boxes.Count(b => b == "Configuration Not Saved"));
             }
         }
 
