@@ -203,10 +203,16 @@ namespace IsolatedTransceiver.Tests
             using (Board board = StandIn.Start())
             using (Program program = new Program())
             {
-                program.Do(() => program.Control("I2C_Mode_comboBox").Text = "Master");
-                program.Do(() => program.Control("I2C_WR_FlagcomboBox").Text = "Write");
-                Connect(program, channel, RS232);
-                Form window = Open(program, channel);
+                Form window;
+                if (channel == I2C)
+                {
+                    window = OpenI2C(program, "Master", "Write");
+                }
+                else
+                {
+                    Connect(program, channel, RS232);
+                    window = Open(program, channel);
+                }
                 int threads = 0;
                 for (int round = 0; round < 8; round++)
                 {
