@@ -573,56 +573,57 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_RS485 = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RS485.xml");
-                    using (var reader_RS485 = new XmlTextReader(path))
+                    try
                     {
-                        // A null resolver stops the reader from fetching any external DTD or
-                        // entity the file names.
-                        reader_RS485.XmlResolver = null;
-                        var settings_RS485 = new XmlWriterSettings();
-                        settings_RS485.Indent = true;
-                        // The file is re-serialized into an indented string rather than sent as
-                        // raw bytes. Attributes are not copied, because only node names, text,
-                        // comments and instructions are written.
-                        using (XmlWriter writer_RS485 = XmlWriter.Create(stringBuilder_RS485, settings_RS485))
+                        using (var reader_RS485 = new XmlTextReader(path))
                         {
-                            while (reader_RS485.Read())
+                            // A null resolver stops the reader from fetching any external DTD or
+                            // entity the file names.
+                            reader_RS485.XmlResolver = null;
+                            var settings_RS485 = new XmlWriterSettings();
+                            settings_RS485.Indent = true;
+                            // The file is re-serialized into an indented string rather than sent as
+                            // raw bytes. Attributes are not copied, because only node names, text,
+                            // comments and instructions are written.
+                            using (XmlWriter writer_RS485 = XmlWriter.Create(stringBuilder_RS485, settings_RS485))
                             {
-                                switch (reader_RS485.NodeType)
+                                while (reader_RS485.Read())
                                 {
-                                    case XmlNodeType.Element:
-                                        writer_RS485.WriteStartElement(reader_RS485.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_RS485.WriteString(reader_RS485.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    // The XML declaration is re-emitted as a processing
-                                    // instruction named "xml". Whitespace-only nodes fall through
-                                    // the switch and are dropped, and the writer's own indentation
-                                    // replaces them.
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_RS485.WriteProcessingInstruction(reader_RS485.Name, reader_RS485.Value);
-                                        break;
+                                    switch (reader_RS485.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_RS485.WriteStartElement(reader_RS485.Name);
+                                            if (reader_RS485.IsEmptyElement) { writer_RS485.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_RS485.WriteString(reader_RS485.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        // The XML declaration is re-emitted as a processing
+                                        // instruction named "xml". Whitespace-only nodes fall through
+                                        // the switch and are dropped, and the writer's own indentation
+                                        // replaces them.
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_RS485.WriteProcessingInstruction(reader_RS485.Name, reader_RS485.Value);
+                                            break;
 
-                                    case XmlNodeType.Comment:
-                                        writer_RS485.WriteComment(reader_RS485.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        // WriteFullEndElement writes an explicit closing tag, so
-                                        // an element with no content still comes out as a start
-                                        // and end tag pair.
-                                        writer_RS485.WriteFullEndElement();
-                                        break;
+                                        case XmlNodeType.Comment:
+                                            writer_RS485.WriteComment(reader_RS485.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            // WriteFullEndElement writes an explicit closing tag, so
+                                            // an element with no content still comes out as a start
+                                            // and end tag pair.
+                                            writer_RS485.WriteFullEndElement();
+                                            break;
 
+                                    }
                                 }
                             }
                         }
-                    }
-                    // A missing or malformed RS485.xml throws here, outside any try. The exception
-                    // leaves this handler before the later interfaces are configured.
-                    string Transceiver_RS485 = stringBuilder_RS485.ToString();
-                    try
-                    {
+                        // A missing or malformed RS485.xml throws in this try, so only this send is
+                        // skipped and the later interfaces are still configured.
+                        string Transceiver_RS485 = stringBuilder_RS485.ToString();
                         // The success message depends only on the config socket still being
                         // connected after the send. It does not depend on any reply from the
                         // board.
@@ -660,42 +661,43 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_RS232 = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RS232.xml");
-                    using (var reader_RS232 = new XmlTextReader(path))
+                    try
                     {
-                        reader_RS232.XmlResolver = null;
-                        var settings_RS232 = new XmlWriterSettings();
-                        settings_RS232.Indent = true;
-                        using (XmlWriter writer_RS232 = XmlWriter.Create(stringBuilder_RS232, settings_RS232))
+                        using (var reader_RS232 = new XmlTextReader(path))
                         {
-                            while (reader_RS232.Read())
+                            reader_RS232.XmlResolver = null;
+                            var settings_RS232 = new XmlWriterSettings();
+                            settings_RS232.Indent = true;
+                            using (XmlWriter writer_RS232 = XmlWriter.Create(stringBuilder_RS232, settings_RS232))
                             {
-                                switch (reader_RS232.NodeType)
+                                while (reader_RS232.Read())
                                 {
-                                    case XmlNodeType.Element:
-                                        writer_RS232.WriteStartElement(reader_RS232.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_RS232.WriteString(reader_RS232.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_RS232.WriteProcessingInstruction(reader_RS232.Name, reader_RS232.Value);
-                                        break;
+                                    switch (reader_RS232.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_RS232.WriteStartElement(reader_RS232.Name);
+                                            if (reader_RS232.IsEmptyElement) { writer_RS232.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_RS232.WriteString(reader_RS232.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_RS232.WriteProcessingInstruction(reader_RS232.Name, reader_RS232.Value);
+                                            break;
 
-                                    case XmlNodeType.Comment:
-                                        writer_RS232.WriteComment(reader_RS232.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_RS232.WriteFullEndElement();
-                                        break;
+                                        case XmlNodeType.Comment:
+                                            writer_RS232.WriteComment(reader_RS232.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_RS232.WriteFullEndElement();
+                                            break;
 
+                                    }
                                 }
                             }
                         }
-                    }
-                    string Transceiver_RS232 = stringBuilder_RS232.ToString();
-                    try
-                    {
+                        string Transceiver_RS232 = stringBuilder_RS232.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_RS232);
                         if (evalboard.clientSocket_config.Connected)
                         {
@@ -729,42 +731,43 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_CAN = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CAN0.xml");
-                    using (var reader_CAN = new XmlTextReader(path))
+                    try
                     {
-                        reader_CAN.XmlResolver = null;
-                        var settings_CAN = new XmlWriterSettings();
-                        settings_CAN.Indent = true;
-                        using (XmlWriter writer_CAN = XmlWriter.Create(stringBuilder_CAN, settings_CAN))
+                        using (var reader_CAN = new XmlTextReader(path))
                         {
-                            while (reader_CAN.Read())
+                            reader_CAN.XmlResolver = null;
+                            var settings_CAN = new XmlWriterSettings();
+                            settings_CAN.Indent = true;
+                            using (XmlWriter writer_CAN = XmlWriter.Create(stringBuilder_CAN, settings_CAN))
                             {
-                                switch (reader_CAN.NodeType)
+                                while (reader_CAN.Read())
                                 {
-                                    case XmlNodeType.Element:
-                                        writer_CAN.WriteStartElement(reader_CAN.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_CAN.WriteString(reader_CAN.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_CAN.WriteProcessingInstruction(reader_CAN.Name, reader_CAN.Value);
-                                        break;
+                                    switch (reader_CAN.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_CAN.WriteStartElement(reader_CAN.Name);
+                                            if (reader_CAN.IsEmptyElement) { writer_CAN.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_CAN.WriteString(reader_CAN.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_CAN.WriteProcessingInstruction(reader_CAN.Name, reader_CAN.Value);
+                                            break;
 
-                                    case XmlNodeType.Comment:
-                                        writer_CAN.WriteComment(reader_CAN.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_CAN.WriteFullEndElement();
-                                        break;
+                                        case XmlNodeType.Comment:
+                                            writer_CAN.WriteComment(reader_CAN.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_CAN.WriteFullEndElement();
+                                            break;
 
+                                    }
                                 }
                             }
                         }
-                    }
-                    string Transceiver_CAN = stringBuilder_CAN.ToString();
-                    try
-                    {
+                        string Transceiver_CAN = stringBuilder_CAN.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_CAN);
                         if (evalboard.clientSocket_config.Connected)
                         {
@@ -796,43 +799,44 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_LVDS = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SPORT.xml");
-                    using (var reader_LVDS = new XmlTextReader(path))
-                    {
-                        reader_LVDS.XmlResolver = null;
-                        var settings_LVDS = new XmlWriterSettings();
-                        settings_LVDS.Indent = true;
-                        using (XmlWriter writer_LVDS = XmlWriter.Create(stringBuilder_LVDS, settings_LVDS))
-                        {
-                            while (reader_LVDS.Read())
-                            {
-                                switch (reader_LVDS.NodeType)
-                                {
-                                    case XmlNodeType.Element:
-                                        writer_LVDS.WriteStartElement(reader_LVDS.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_LVDS.WriteString(reader_LVDS.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_LVDS.WriteProcessingInstruction(reader_LVDS.Name, reader_LVDS.Value);
-                                        break;
-
-                                    case XmlNodeType.Comment:
-                                        writer_LVDS.WriteComment(reader_LVDS.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_LVDS.WriteFullEndElement();
-                                        break;
-
-                                }
-                            }
-
-                        }
-                    }
-                    string Transceiver_LVDS = stringBuilder_LVDS.ToString();
                     try
                     {
+                        using (var reader_LVDS = new XmlTextReader(path))
+                        {
+                            reader_LVDS.XmlResolver = null;
+                            var settings_LVDS = new XmlWriterSettings();
+                            settings_LVDS.Indent = true;
+                            using (XmlWriter writer_LVDS = XmlWriter.Create(stringBuilder_LVDS, settings_LVDS))
+                            {
+                                while (reader_LVDS.Read())
+                                {
+                                    switch (reader_LVDS.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_LVDS.WriteStartElement(reader_LVDS.Name);
+                                            if (reader_LVDS.IsEmptyElement) { writer_LVDS.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_LVDS.WriteString(reader_LVDS.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_LVDS.WriteProcessingInstruction(reader_LVDS.Name, reader_LVDS.Value);
+                                            break;
+
+                                        case XmlNodeType.Comment:
+                                            writer_LVDS.WriteComment(reader_LVDS.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_LVDS.WriteFullEndElement();
+                                            break;
+
+                                    }
+                                }
+
+                            }
+                        }
+                        string Transceiver_LVDS = stringBuilder_LVDS.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_LVDS);
                         if (evalboard.clientSocket_config.Connected)
                         {
@@ -862,43 +866,44 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_SPI = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SPI.xml");
-                    using (var reader_SPI = new XmlTextReader(path))
-                    {
-                        reader_SPI.XmlResolver = null;
-                        var settings_SPI = new XmlWriterSettings();
-                        settings_SPI.Indent = true;
-                        using (XmlWriter writer_SPI = XmlWriter.Create(stringBuilder_SPI, settings_SPI))
-                        {
-                            while (reader_SPI.Read())
-                            {
-                                switch (reader_SPI.NodeType)
-                                {
-                                    case XmlNodeType.Element:
-                                        writer_SPI.WriteStartElement(reader_SPI.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_SPI.WriteString(reader_SPI.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_SPI.WriteProcessingInstruction(reader_SPI.Name, reader_SPI.Value);
-                                        break;
-
-                                    case XmlNodeType.Comment:
-                                        writer_SPI.WriteComment(reader_SPI.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_SPI.WriteFullEndElement();
-                                        break;
-
-                                }
-                            }
-
-                        }
-                    }
-                    string Transceiver_SPI = stringBuilder_SPI.ToString();
                     try
                     {
+                        using (var reader_SPI = new XmlTextReader(path))
+                        {
+                            reader_SPI.XmlResolver = null;
+                            var settings_SPI = new XmlWriterSettings();
+                            settings_SPI.Indent = true;
+                            using (XmlWriter writer_SPI = XmlWriter.Create(stringBuilder_SPI, settings_SPI))
+                            {
+                                while (reader_SPI.Read())
+                                {
+                                    switch (reader_SPI.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_SPI.WriteStartElement(reader_SPI.Name);
+                                            if (reader_SPI.IsEmptyElement) { writer_SPI.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_SPI.WriteString(reader_SPI.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_SPI.WriteProcessingInstruction(reader_SPI.Name, reader_SPI.Value);
+                                            break;
+
+                                        case XmlNodeType.Comment:
+                                            writer_SPI.WriteComment(reader_SPI.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_SPI.WriteFullEndElement();
+                                            break;
+
+                                    }
+                                }
+
+                            }
+                        }
+                        string Transceiver_SPI = stringBuilder_SPI.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_SPI);
                         if (evalboard.clientSocket_config.Connected)
                         {
@@ -931,42 +936,43 @@ namespace IsolatedTransceiver_NewDesign
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "I2C.xml");
                     // These reader and writer names carry a CAN prefix, but they read I2C.xml into
                     // stringBuilder_I2C.
-                    using (var reader_CAN = new XmlTextReader(path))
+                    try
                     {
-                        reader_CAN.XmlResolver = null;
-                        var settings_CAN = new XmlWriterSettings();
-                        settings_CAN.Indent = true;
-                        using (XmlWriter writer_CAN = XmlWriter.Create(stringBuilder_I2C, settings_CAN))
+                        using (var reader_CAN = new XmlTextReader(path))
                         {
-                            while (reader_CAN.Read())
+                            reader_CAN.XmlResolver = null;
+                            var settings_CAN = new XmlWriterSettings();
+                            settings_CAN.Indent = true;
+                            using (XmlWriter writer_CAN = XmlWriter.Create(stringBuilder_I2C, settings_CAN))
                             {
-                                switch (reader_CAN.NodeType)
+                                while (reader_CAN.Read())
                                 {
-                                    case XmlNodeType.Element:
-                                        writer_CAN.WriteStartElement(reader_CAN.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_CAN.WriteString(reader_CAN.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_CAN.WriteProcessingInstruction(reader_CAN.Name, reader_CAN.Value);
-                                        break;
+                                    switch (reader_CAN.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_CAN.WriteStartElement(reader_CAN.Name);
+                                            if (reader_CAN.IsEmptyElement) { writer_CAN.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_CAN.WriteString(reader_CAN.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_CAN.WriteProcessingInstruction(reader_CAN.Name, reader_CAN.Value);
+                                            break;
 
-                                    case XmlNodeType.Comment:
-                                        writer_CAN.WriteComment(reader_CAN.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_CAN.WriteFullEndElement();
-                                        break;
+                                        case XmlNodeType.Comment:
+                                            writer_CAN.WriteComment(reader_CAN.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_CAN.WriteFullEndElement();
+                                            break;
 
+                                    }
                                 }
                             }
                         }
-                    }
-                    string Transceiver_I2C = stringBuilder_I2C.ToString();
-                    try
-                    {
+                        string Transceiver_I2C = stringBuilder_I2C.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_I2C);
                         if (evalboard.clientSocket_config.Connected)
                         {
@@ -997,43 +1003,44 @@ namespace IsolatedTransceiver_NewDesign
                     StringBuilder stringBuilder_gpio = new StringBuilder();
                     // Transforming Xml file into string format
                     path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GPIO.xml");
-                    using (var reader_GPIO = new XmlTextReader(path))
+                    try
                     {
-                        reader_GPIO.XmlResolver = null;
-                        var settings_GPIO = new XmlWriterSettings();
-                        settings_GPIO.Indent = true;
-                        using (XmlWriter writer_GPIO = XmlWriter.Create(stringBuilder_gpio, settings_GPIO))
+                        using (var reader_GPIO = new XmlTextReader(path))
                         {
-                            while (reader_GPIO.Read())
+                            reader_GPIO.XmlResolver = null;
+                            var settings_GPIO = new XmlWriterSettings();
+                            settings_GPIO.Indent = true;
+                            using (XmlWriter writer_GPIO = XmlWriter.Create(stringBuilder_gpio, settings_GPIO))
                             {
-                                switch (reader_GPIO.NodeType)
+                                while (reader_GPIO.Read())
                                 {
-                                    case XmlNodeType.Element:
-                                        writer_GPIO.WriteStartElement(reader_GPIO.Name);
-                                        break;
-                                    case XmlNodeType.Text:
-                                        writer_GPIO.WriteString(reader_GPIO.Value);
-                                        break;
-                                    case XmlNodeType.XmlDeclaration:
-                                    case XmlNodeType.ProcessingInstruction:
-                                        writer_GPIO.WriteProcessingInstruction(reader_GPIO.Name, reader_GPIO.Value);
-                                        break;
+                                    switch (reader_GPIO.NodeType)
+                                    {
+                                        case XmlNodeType.Element:
+                                            writer_GPIO.WriteStartElement(reader_GPIO.Name);
+                                            if (reader_GPIO.IsEmptyElement) { writer_GPIO.WriteFullEndElement(); }
+                                            break;
+                                        case XmlNodeType.Text:
+                                            writer_GPIO.WriteString(reader_GPIO.Value);
+                                            break;
+                                        case XmlNodeType.XmlDeclaration:
+                                        case XmlNodeType.ProcessingInstruction:
+                                            writer_GPIO.WriteProcessingInstruction(reader_GPIO.Name, reader_GPIO.Value);
+                                            break;
 
-                                    case XmlNodeType.Comment:
-                                        writer_GPIO.WriteComment(reader_GPIO.Value);
-                                        break;
-                                    case XmlNodeType.EndElement:
-                                        writer_GPIO.WriteFullEndElement();
-                                        break;
+                                        case XmlNodeType.Comment:
+                                            writer_GPIO.WriteComment(reader_GPIO.Value);
+                                            break;
+                                        case XmlNodeType.EndElement:
+                                            writer_GPIO.WriteFullEndElement();
+                                            break;
 
+                                    }
                                 }
                             }
                         }
-                    }
 
-                    string Transceiver_gpio = stringBuilder_gpio.ToString();
-                    try
-                    {
+                        string Transceiver_gpio = stringBuilder_gpio.ToString();
                         user.Send_Transceiver_Configuration(evalboard.clientSocket_config, Transceiver_gpio);
                         if (evalboard.clientSocket_config.Connected)
                         {

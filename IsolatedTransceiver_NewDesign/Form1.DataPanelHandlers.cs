@@ -205,22 +205,28 @@ namespace IsolatedTransceiver_NewDesign
                 if (I2C_WR_FlagcomboBox.Text == "Write")
                 {
                     // The value 8 is the backspace key, and 13 further down is Enter. Backspace
-                    // leaves AsciiVal at 0, so only the digit-or-control branch can accept it.
+                    // leaves AsciiVal at 0 and is handled on its own below.
                     if (e.KeyChar != 8)
                         AsciiVal = (Char.ToUpper(e.KeyChar));
-                    if (e.KeyChar != 13)
+                    if (e.KeyChar == 8)
                     {
-                        // Control characters such as backspace also pass here, so they are added
-                        // to the pending group and counted as sent characters even though they
-                        // change no hex digit.
+                        // Backspace deletes the box's last digit and the last held one; nothing
+                        // is sent or counted.
+                        if (!string.IsNullOrEmpty(I2C3FirstHexChar)) I2C3FirstHexChar = I2C3FirstHexChar.Remove(I2C3FirstHexChar.Length - 1);
+                    }
+                    else if (e.KeyChar != 13)
+                    {
+                        // Other control characters also pass here, so they are added to the
+                        // pending group and counted as sent characters even though they change
+                        // no hex digit.
                         if (Char.IsDigit(e.KeyChar) || Char.IsControl(e.KeyChar))
                         {
                             e.Handled = false;
-                            // The key has not been added to Text yet, so Length + 1 is the length
-                            // after this key. For a Write, the fourth character completes a group:
-                            // with 3 characters present, this key brings the length to 4 and the
-                            // group is sent.
-                            if (((I2C_SendDatatextBox.Text.Length + 1) % 4) != 0)
+                            // The key has not been added to Text yet, so the count after the last
+                            // line break, plus 1, is the line's length after this key. For a
+                            // Write, the fourth character completes a group: with 3 characters on
+                            // the line, this key brings it to 4 and the group is sent.
+                            if (((I2C_SendDatatextBox.Text.Length - I2C_SendDatatextBox.Text.LastIndexOf('\n')) % 4) != 0)
                             {
                                 I2C3FirstHexChar = I2C3FirstHexChar + e.KeyChar.ToString();
 
@@ -240,7 +246,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             e.KeyChar = (Char)AsciiVal;
                             e.Handled = false;
-                            if (((I2C_SendDatatextBox.Text.Length + 1) % 4) != 0)
+                            if (((I2C_SendDatatextBox.Text.Length - I2C_SendDatatextBox.Text.LastIndexOf('\n')) % 4) != 0)
                             {
                                 I2C3FirstHexChar = I2C3FirstHexChar + e.KeyChar.ToString();
 
@@ -271,7 +277,11 @@ namespace IsolatedTransceiver_NewDesign
                 {
                     if (e.KeyChar != 8)              // if it's not backspace, then assign the Key pressed to the variable
                         AsciiVal = (Char.ToUpper(e.KeyChar));
-                    if (e.KeyChar != 13)
+                    if (e.KeyChar == 8)
+                    {
+                        if (!string.IsNullOrEmpty(I2C3FirstHexChar)) I2C3FirstHexChar = I2C3FirstHexChar.Remove(I2C3FirstHexChar.Length - 1);
+                    }
+                    else if (e.KeyChar != 13)
                     {
                         if (Char.IsDigit(e.KeyChar) || Char.IsControl(e.KeyChar))
                         {

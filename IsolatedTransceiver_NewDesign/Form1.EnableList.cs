@@ -233,8 +233,7 @@ namespace IsolatedTransceiver_NewDesign
 					// the writer. Attributes are not carried over, because WriteStartElement
 					// receives only reader.Name. Whitespace nodes are dropped, and Indent rebuilds
 					// the layout. An empty element such as <a/> is reported as a single Element
-					// node with no EndElement, so the copy relies on the node builders writing
-					// every element with text or a full end tag.
+					// node with no EndElement, so the copy closes it at once.
 					using (XmlTextReader reader = new XmlTextReader(xmlPath))
 					using (XmlWriter writer = XmlWriter.Create(sb, new XmlWriterSettings { Indent = true }))
 					{
@@ -246,6 +245,7 @@ namespace IsolatedTransceiver_NewDesign
 								// element are lost in the copy.
 								case XmlNodeType.Element:
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 									
 								case XmlNodeType.Text:
@@ -497,6 +497,7 @@ namespace IsolatedTransceiver_NewDesign
 								{
 									case XmlNodeType.Element:
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 										
 									case XmlNodeType.Text:
@@ -835,6 +836,7 @@ namespace IsolatedTransceiver_NewDesign
 								{
 									case XmlNodeType.Element:
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 										
 									case XmlNodeType.Text:
@@ -937,9 +939,15 @@ namespace IsolatedTransceiver_NewDesign
 					string wordSize;
 					wordSize = string.Empty;
 					
-					// Word size is the combo text exactly as shown, with no check and no default.
-					// An empty combo sends an empty value, where RS485 would send 7.
-					wordSize = RS232_WordSize_comboBox.Text;
+					// Only "7" and "8" pass as word size; anything else, including an empty combo,
+					// sends "7", as for RS485.
+					if (RS232_WordSize_comboBox.Text == "7") {
+						wordSize = "7";
+					} else if (RS232_WordSize_comboBox.Text == "8") {
+						wordSize = "8";
+					} else {
+						wordSize = "7";
+					}
 					
 					string flowControl;
 					flowControl = string.Empty;
@@ -1054,6 +1062,7 @@ namespace IsolatedTransceiver_NewDesign
 							{
 								case XmlNodeType.Element:
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 									
 								case XmlNodeType.Text:
@@ -1159,8 +1168,14 @@ namespace IsolatedTransceiver_NewDesign
 						string wordSize;
 						wordSize = string.Empty;
 						
-						// The word size is again the raw combo text, and it may be empty.
-						wordSize = RS232_WordSize_comboBox.Text;
+						// Word size as above.
+						if (RS232_WordSize_comboBox.Text == "7") {
+							wordSize = "7";
+						} else if (RS232_WordSize_comboBox.Text == "8") {
+							wordSize = "8";
+						} else {
+							wordSize = "7";
+						}
 						
 						string flowControl;
 						flowControl = string.Empty;
@@ -1271,6 +1286,7 @@ namespace IsolatedTransceiver_NewDesign
 								{
 									case XmlNodeType.Element:
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 										
 									case XmlNodeType.Text:
@@ -1470,7 +1486,13 @@ namespace IsolatedTransceiver_NewDesign
 						string wordSize;
 						wordSize = string.Empty;
 						
-						wordSize = RS232_WordSize_comboBox.Text;
+						if (RS232_WordSize_comboBox.Text == "7") {
+							wordSize = "7";
+						} else if (RS232_WordSize_comboBox.Text == "8") {
+							wordSize = "8";
+						} else {
+							wordSize = "7";
+						}
 						
 						string flowControl;
 						flowControl = string.Empty;
@@ -1580,6 +1602,7 @@ namespace IsolatedTransceiver_NewDesign
 								{
 									case XmlNodeType.Element:
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 										
 									case XmlNodeType.Text:
@@ -2013,6 +2036,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:
@@ -2408,6 +2432,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -2887,6 +2912,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -3146,6 +3172,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:
@@ -3382,6 +3409,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -3699,6 +3727,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -3864,6 +3893,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:
@@ -4022,6 +4052,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -4264,6 +4295,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -4491,6 +4523,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:
@@ -4706,6 +4739,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -5018,6 +5052,7 @@ namespace IsolatedTransceiver_NewDesign
 									case XmlNodeType.Element:
 									{
 										writer.WriteStartElement(reader.Name);
+										if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 										break;
 									}
 									case XmlNodeType.Text:
@@ -5341,6 +5376,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:
@@ -5646,6 +5682,7 @@ namespace IsolatedTransceiver_NewDesign
 								case XmlNodeType.Element:
 								{
 									writer.WriteStartElement(reader.Name);
+									if (reader.IsEmptyElement) { writer.WriteFullEndElement(); }
 									break;
 								}
 								case XmlNodeType.Text:

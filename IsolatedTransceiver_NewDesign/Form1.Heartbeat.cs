@@ -38,6 +38,8 @@ namespace IsolatedTransceiver_NewDesign
                     // The file is rewritten on every pass, so the heartbeat always reflects the
                     // current createNode_Watch_Dog output. A failed write is swallowed by the
                     // empty catch, and the read below then uses whatever file is already on disk.
+                    // A read that fails too is swallowed by its own catch, and the pass goes on
+                    // with what was copied.
                     System.Xml.XmlTextWriter W1 = new System.Xml.XmlTextWriter(@xmlPath1, System.Text.Encoding.UTF8);	//we have to write the declaration
                     W1.WriteStartDocument(true);	//Write the settings to make it more readable -- light version of Formatting.Indented
                     W1.Formatting = System.Xml.Formatting.Indented;
@@ -60,42 +62,48 @@ namespace IsolatedTransceiver_NewDesign
                 // string, not the file, is what gets sent.
                 StringBuilder SB1 = new StringBuilder();
                 string xmlPath2 = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"WatchDog.xml");
-                using (XmlTextReader reader1 = new XmlTextReader(@xmlPath2))
+                try
                 {
-                    // With no resolver, DTDs and external entities are never fetched from disk or
-                    // network while the file is parsed.
-                    reader1.XmlResolver = null;
-                    using (XmlWriter W1 = XmlWriter.Create(SB1, new System.Xml.XmlWriterSettings() { Indent = true }))
+                    using (XmlTextReader reader1 = new XmlTextReader(@xmlPath2))
                     {
-                        // Loop through the reader and write it at the same time to
-                        // have indentation in the xml file
-                        while (reader1.Read())
+                        // With no resolver, DTDs and external entities are never fetched from disk or
+                        // network while the file is parsed.
+                        reader1.XmlResolver = null;
+                        using (XmlWriter W1 = XmlWriter.Create(SB1, new System.Xml.XmlWriterSettings() { Indent = true }))
                         {
-                            // Only these node types are copied. Whitespace and attributes are
-                            // dropped, and the writer's Indent setting supplies the layout.
-                            switch (reader1.NodeType)
+                            // Loop through the reader and write it at the same time to
+                            // have indentation in the xml file
+                            while (reader1.Read())
                             {
+                                // Only these node types are copied. Whitespace and attributes are
+                                // dropped, and the writer's Indent setting supplies the layout.
+                                switch (reader1.NodeType)
+                                {
                                 
-                                case XmlNodeType.Element:
-                                    W1.WriteStartElement(reader1.Name); break;
-                                case XmlNodeType.Text:
-                                    W1.WriteString(reader1.Value); break;
-                                // The declaration is re-emitted through
-                                // WriteProcessingInstruction, so it reaches the output as a
-                                // processing instruction named "xml".
-                                case XmlNodeType.XmlDeclaration:
-                                case XmlNodeType.ProcessingInstruction:
-                                    W1.WriteProcessingInstruction(reader1.Name, reader1.Value); break;
-                                case XmlNodeType.Comment:
-                                    W1.WriteComment(reader1.Value); break;
-                                case XmlNodeType.EndElement:
-                                    // The full end form always writes a closing tag, even for an
-                                    // element with no text.
-                                    W1.WriteFullEndElement(); break;
+                                    case XmlNodeType.Element:
+                                        W1.WriteStartElement(reader1.Name); break;
+                                    case XmlNodeType.Text:
+                                        W1.WriteString(reader1.Value); break;
+                                    // The declaration is re-emitted through
+                                    // WriteProcessingInstruction, so it reaches the output as a
+                                    // processing instruction named "xml".
+                                    case XmlNodeType.XmlDeclaration:
+                                    case XmlNodeType.ProcessingInstruction:
+                                        W1.WriteProcessingInstruction(reader1.Name, reader1.Value); break;
+                                    case XmlNodeType.Comment:
+                                        W1.WriteComment(reader1.Value); break;
+                                    case XmlNodeType.EndElement:
+                                        // The full end form always writes a closing tag, even for an
+                                        // element with no text.
+                                        W1.WriteFullEndElement(); break;
 
+                                }
                             }
                         }
                     }
+                }
+                catch
+                {
                 }
                 string xml = SB1.ToString();
                 using (TimedDialog dialog = new TimedDialog(10))

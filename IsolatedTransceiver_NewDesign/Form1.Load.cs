@@ -208,9 +208,10 @@ namespace IsolatedTransceiver_NewDesign
             else { uart1_stop_bit = "1"; }
             //Word Size
             string uart1_word_size = string.Empty;
-            // Unlike RS485, the word size here is copied straight from the combo box with no
-            // default, so an empty box writes an empty value.
-            uart1_word_size = RS232_WordSize_comboBox.Text;
+            // As for RS485, only "7" and "8" pass, and anything else writes "7".
+            if (RS232_WordSize_comboBox.Text == "7") { uart1_word_size = "7"; }
+            else if (RS232_WordSize_comboBox.Text == "8") { uart1_word_size = "8"; }
+            else { uart1_word_size = "7"; }
 
             //Flow_Control 1
             string uart1_flowControl = string.Empty;

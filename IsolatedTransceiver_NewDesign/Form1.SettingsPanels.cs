@@ -831,9 +831,10 @@ namespace IsolatedTransceiver_NewDesign
                 // Each ID text box holds a binary string that is converted to hex. For example,
                 // "10110" becomes 22, which prints as "016" with X3 or as "00000016" with X8.
                 // Convert.ToInt32 throws on an empty box, on any digit other than 0 or 1, and on
-                // more than 32 digits. Nothing here catches that, so the handler stops before the
-                // XML is written.
-                CAN1Filter1ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox65.Text, 2));
+                // more than 32 digits. As for CAN0, a box then asks for the field and the press
+                // stops there: nothing is written or sent.
+                try { CAN1Filter1ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox65.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -843,7 +844,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox69.Checked)// Normal ID enable
             {
-                FilterNormalID = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox58.Text, 2));
+                try { FilterNormalID = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox58.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else FilterNormalID = string.Format("{0:X8}", Convert.ToInt32("0", 2));
 
@@ -851,7 +853,8 @@ namespace IsolatedTransceiver_NewDesign
             // Filter_ID in CAN configuration Parameter 4 & 5. (CAN Filter 2)
             if (CAN1checkBox74.Checked)// Exetnded ID Enable for complete 29bit
             {
-                CAN1Mask1ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox64.Text, 2));
+                try { CAN1Mask1ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox64.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -859,7 +862,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox67.Checked)// Normal ID enable
             {
-                MaskNormalID_0 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox57.Text, 2));
+                try { MaskNormalID_0 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox57.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -872,7 +876,8 @@ namespace IsolatedTransceiver_NewDesign
             string MaskNormalID_1 = string.Empty;
             if (CAN1checkBox73.Checked)// Exetnded ID Enable for complete 29bit
             {
-                CAN1Filter2ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox63.Text, 2));
+                try { CAN1Filter2ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox63.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -880,7 +885,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox68.Checked)// Normal ID enable
             {
-                FilterNormalID_1 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox56.Text, 2));
+                try { FilterNormalID_1 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox56.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -891,7 +897,8 @@ namespace IsolatedTransceiver_NewDesign
             // Filter_ID in CAN configuration Parameter 8 & 9. (CAN Filter 4)
             if (CAN1checkBox72.Checked)// Exetnded ID Enable for complete 29bit
             {
-                CAN1Mask2ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox62.Text, 2));
+                try { CAN1Mask2ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox62.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -899,7 +906,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox66.Checked)// Normal ID enable
             {
-                MaskNormalID_1 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox55.Text, 2));
+                try { MaskNormalID_1 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox55.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -912,7 +920,8 @@ namespace IsolatedTransceiver_NewDesign
             string MaskNormalID_2 = string.Empty;
             if (CAN1checkBox71.Checked)// Exetnded ID Enable for complete 29bit
             {
-                CAN1Filter3ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox60.Text, 2));
+                try { CAN1Filter3ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox60.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -920,7 +929,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox63.Checked)// Normal ID enable
             {
-                FilterNormalID_2 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox54.Text, 2));
+                try { FilterNormalID_2 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox54.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -930,7 +940,8 @@ namespace IsolatedTransceiver_NewDesign
 
             if (CAN1checkBox70.Checked)// Exetnded ID Enable for complete 29bit
             {
-                CAN1Mask3ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox59.Text, 2));
+                try { CAN1Mask3ExtendedID = string.Format("{0:X3}", Convert.ToInt32(CAN1textBox59.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -938,7 +949,8 @@ namespace IsolatedTransceiver_NewDesign
             }
             if (CAN1checkBox10.Checked)// Normal ID enable
             {
-                MaskNormalID_2 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox53.Text, 2));
+                try { MaskNormalID_2 = string.Format("{0:X8}", Convert.ToInt32(CAN1textBox53.Text, 2)); }
+                catch { MessageBox.Show("you must fill the field"); return; }
             }
             else
             {
@@ -1101,6 +1113,7 @@ namespace IsolatedTransceiver_NewDesign
                         {
                             case XmlNodeType.Element:
                                 xw.WriteStartElement(reader.Name);
+                                if (reader.IsEmptyElement) { xw.WriteFullEndElement(); }
                                 break;
                             case XmlNodeType.Text:
                                 xw.WriteString(reader.Value);

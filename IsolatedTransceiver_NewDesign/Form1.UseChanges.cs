@@ -165,9 +165,10 @@ namespace IsolatedTransceiver_NewDesign
                 else { rs232_stop = "1"; }
 
                 rs232_character_size = string.Empty;
-                // Taken as raw text, with no 7/8 mapping or default, unlike the RS232 value for
-                // Configuration_File.xml.
-                rs232_character_size = RS232_WordSize_comboBox.Text;
+                // Mapped and defaulted as the RS232 value for Configuration_File.xml is.
+                if (RS232_WordSize_comboBox.Text == "7") { rs232_character_size = "7"; }
+                else if (RS232_WordSize_comboBox.Text == "8") { rs232_character_size = "8"; }
+                else { rs232_character_size = "7"; }
 
 
                 rs232_flow_control = string.Empty;
@@ -1853,6 +1854,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -1922,6 +1924,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -1983,6 +1986,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -2047,6 +2051,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -2110,6 +2115,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -2172,6 +2178,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);
@@ -2232,6 +2239,7 @@ namespace IsolatedTransceiver_NewDesign
                             {
                                 case XmlNodeType.Element:
                                     write.WriteStartElement(reader.Name);
+                                    if (reader.IsEmptyElement) { write.WriteFullEndElement(); }
                                     break;
                                 case XmlNodeType.Text:
                                     write.WriteString(reader.Value);

@@ -718,17 +718,24 @@ namespace IsolatedTransceiver_NewDesign
                         // A-F below.
                         ikey = char.ToUpper(e.KeyChar);
                     }
-                    if (e.KeyChar != (int)Keys.Enter)
+                    if (e.KeyChar == (int)Keys.Back)
                     {
-                        // Control keys pass through here too, so a backspace is appended to the
+                        // Backspace deletes the box's last digit and the last held one; nothing
+                        // is sent.
+                        if (!string.IsNullOrEmpty(I2C3FirstHexChar)) I2C3FirstHexChar = I2C3FirstHexChar.Remove(I2C3FirstHexChar.Length - 1);
+                    }
+                    else if (e.KeyChar != (int)Keys.Enter)
+                    {
+                        // Other control keys pass through here too, so they are appended to the
                         // partial group just like a digit.
                         if ((char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar)))
                         { 
                             e.Handled = false;
-                            // The length check uses the text length before this key is added. For
-                            // example, with 3 characters already typed, (3 + 1) % 4 == 0, so this
-                            // key completes a group of four and the group is sent.
-                            if (((I2C_SendDatatextBox.Text.Length + 1) % 4) != 0)
+                            // The length check uses the line's length before this key is added,
+                            // counted after the last line break. For example, with 3 characters
+                            // already typed on the line, (3 + 1) % 4 == 0, so this key completes a
+                            // group of four and the group is sent.
+                            if (((I2C_SendDatatextBox.Text.Length - I2C_SendDatatextBox.Text.LastIndexOf('\n')) % 4) != 0)
                             {
                                 I2C3FirstHexChar = I2C3FirstHexChar + e.KeyChar;
                             }
@@ -746,7 +753,7 @@ namespace IsolatedTransceiver_NewDesign
                         { 
                             e.KeyChar = (char)ikey;
                             e.Handled = false; 
-                            if (((I2C_SendDatatextBox.Text.Length + 1) % 4) != 0)
+                            if (((I2C_SendDatatextBox.Text.Length - I2C_SendDatatextBox.Text.LastIndexOf('\n')) % 4) != 0)
                             {
                                 I2C3FirstHexChar = I2C3FirstHexChar + e.KeyChar;
                             }
@@ -776,7 +783,11 @@ namespace IsolatedTransceiver_NewDesign
                     {
                         ikey = char.ToUpper(e.KeyChar);
                     }
-                    if (e.KeyChar != (int)Keys.Enter)
+                    if (e.KeyChar == (int)Keys.Back)
+                    {
+                        if (!string.IsNullOrEmpty(I2C3FirstHexChar)) I2C3FirstHexChar = I2C3FirstHexChar.Remove(I2C3FirstHexChar.Length - 1);
+                    }
+                    else if (e.KeyChar != (int)Keys.Enter)
                     {
                         if ((char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar)))
                         {
@@ -1095,11 +1106,10 @@ namespace IsolatedTransceiver_NewDesign
             try
             {
                 size = Form1.ReceiveAlone(ref receiving, () => user.clientSocket_I2C.Receive(msgreceived));
-                // BitConverter gives "AA-BB-..." with three characters per byte, so cutting to
-                // size characters keeps only about a third of the received bytes before the dashes
-                // are removed.
+                // BitConverter gives "AA-BB-..." with three characters per byte, less the last
+                // dash, so size bytes are size * 3 - 1 characters before the dashes are removed.
                 dataString2c = BitConverter.ToString(msgreceived, 0);
-                dataStringSub2c = dataString2c.Substring(0, size);
+                dataStringSub2c = dataString2c.Substring(0, Math.Max(0, size * 3 - 1));
                 returndata = dataStringSub2c.Replace("-", "");
                 UpdateTextBox_i2c_200(returndata);
             }

@@ -38,6 +38,7 @@ namespace IsolatedTransceiver.Tests
                 Tick(program, "RS232_TransceiverEnable_checkBox");
                 Type(program, "RS232_Interface_comboBox", "UART2");
                 Type(program, "RS232_StopBit_comboBox", "2");
+                Type(program, "RS232_WordSize_comboBox", "");
 
                 Tick(program, "CAN0_Checkbutton");
                 Tick(program, "CAN_TransceiverEnable_checkBox00");
@@ -82,7 +83,7 @@ namespace IsolatedTransceiver.Tests
                 Click(program, "UseChangesBoard_button");
 
                 StandIn.WaitFor(board, "root/RS485:", "RS485_Transceiver_en=1", "RS485_Baud=19200", "RS485_Parity=2");
-                StandIn.WaitFor(board, "root/RS232:", "RS232_Stop_Bits=2", "RS232_input_tr=2", "RS232_Interface=2");
+                StandIn.WaitFor(board, "root/RS232:", "RS232_Stop_Bits=2", "RS232_Word_size=7", "RS232_input_tr=2", "RS232_Interface=2");
                 StandIn.WaitFor(board, "root/CAN:", "CAN_Err_filter=1", "CAN_Err_Mask=9", "CAN_Mask2_Normal=005", "CAN_Bitrate=250000");
                 StandIn.WaitFor(board, "root/SPORT:", "LVDS_Transceiver_en=1", "LVDS_Word_size=16");
                 StandIn.WaitFor(board, "root/SPI:", "SPI_Operation_mode=0", "SPI_Channel=3", "SPI_Input_Tr=2", "SPI_Interface=2");
@@ -194,6 +195,12 @@ namespace IsolatedTransceiver.Tests
                 // closes and empties it again.
                 Tick(program, "CAN1checkBox66");
                 Assert.True(program.Read("CAN1textBox55", c => c.Enabled));
+                // Left empty, the ticked field is asked for and nothing is sent.
+                Click(program, "CAN1_UseChanges_button00");
+                Assert.Contains("you must fill the field", program.Boxes);
+                Assert.DoesNotContain(board.Log, l => l.Contains("root/CAN:"));
+                Tick(program, "CAN1_checkBox", false);
+                Tick(program, "CAN1_checkBox");
                 Type(program, "CAN1textBox55", "11");
                 Tick(program, "CAN1checkBox72");
                 Assert.False(program.Read("CAN1checkBox66", c => ((CheckBox)c).Checked));

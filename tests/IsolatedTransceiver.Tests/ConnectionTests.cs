@@ -92,6 +92,38 @@ namespace IsolatedTransceiver.Tests
         }
 
         [Fact]
+        public void ConnectSendsAnEmptyFieldInItsPlaceAndGoesOnPastAMissingSettingsFile()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                File.WriteAllText(Beside("RS485.xml"), "<root><RS485><RS485_Word_size /><RS485_Baud>9600</RS485_Baud></RS485></root>");
+                File.Delete(Beside("RS232.xml"));
+                program.Do(() => program.Control("Enter_IP_Address_textbox").Text = StandIn.Address);
+                foreach (string box in new[] { "rs485_chekbutton", "RS485_TR_EnablecheckBox", "RS232_checkBox", "RS232_TransceiverEnable_checkBox", "I2C_checkBox", "I2C_TR_Enable_checkBox" })
+                {
+                    Click(program, box);
+                }
+                Click(program, "Connect_ToBoard_checkBox");
+                StandIn.WaitFor(board, "9600 root/RS485: RS485_Word_size= RS485_Baud=9600");
+                StandIn.WaitFor(board, "9600 root/I2C:");
+            }
+        }
+
+        [Fact]
+        public void AHeartbeatFileThatCannotBeWrittenOrReadLeavesTheHeartbeatRunning()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            using (new FileStream(Beside("WatchDog.xml"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+            {
+                Connect(program);
+                Assert.True(program.WaitUntil(f => program.Field<int>("i_watch") == 1));
+                Assert.True(program.Field<Thread>("t1").IsAlive);
+            }
+        }
+
+        [Fact]
         public void AChannelThatRefusesTheConnectionIsShownOff()
         {
             // A board that answers on its configuration port only.

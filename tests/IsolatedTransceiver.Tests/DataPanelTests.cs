@@ -373,6 +373,20 @@ namespace IsolatedTransceiver.Tests
         }
 
         [Fact]
+        public void I2cAutoWriteSendsFourDigitsPerLineAndBackspaceTakesOneBack()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = Connect(board, "I2C_checkBox", "I2C_TR_Enable_checkBox", 9200))
+            {
+                Set(program, "I2C_WR_FlagcomboBox", "Write");
+                Tick(program, "I2C_Auto_checkBox");
+                program.Type("I2C_SendDatatextBox", "12\b345\r6789");
+                Assert.True(Shows(program, "I2C_ReceiveData_TextBox", "6789"));
+                Assert.Equal("13456789", program.Read("I2C_ReceiveData_TextBox", c => c.Text));
+            }
+        }
+
+        [Fact]
         public void I2cSendDataSendsEachLineOnce()
         {
             using (Board board = StandIn.Start())

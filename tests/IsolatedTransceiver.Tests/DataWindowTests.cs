@@ -328,6 +328,19 @@ namespace IsolatedTransceiver.Tests
         }
 
         [Fact]
+        public void I2cAutoWriteSendsFourDigitsPerLineAndBackspaceTakesOneBack()
+        {
+            using (Board board = StandIn.Start())
+            using (Program program = new Program())
+            {
+                Form window = OpenI2C(program, "Master", "Write");
+                Click(program, window, "I2C_Auto_checkBox");
+                program.Type(Program.ControlOf(window, I2C.SendBox), "12\b345\r6789");
+                Assert.Equal("13456789", Received(program, window, I2C, "6789"));
+            }
+        }
+
+        [Fact]
         public void I2cSendDataSendsEachLineByItsOwnLength()
         {
             using (Board board = StandIn.Start())

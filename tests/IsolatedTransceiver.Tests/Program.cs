@@ -141,8 +141,9 @@ namespace IsolatedTransceiver.Tests
         }
 
         /// <summary>
-        /// Types the characters into a text box as the keyboard would ('\r' is Enter): each one
-        /// goes through the box's KeyPress handlers and, unless they handle it, into the box.
+        /// Types the characters into a text box as the keyboard would ('\r' is Enter, '\b'
+        /// Backspace): each one goes through the box's KeyPress handlers and, unless they handle
+        /// it, into the box.
         /// </summary>
         public void Type(Control box, string keys)
         {
@@ -153,7 +154,11 @@ namespace IsolatedTransceiver.Tests
                 {
                     KeyPressEventArgs e = new KeyPressEventArgs(key);
                     onKeyPress.Invoke(box, new object[] { e });
-                    if (!e.Handled)
+                    if (!e.Handled && e.KeyChar == '\b')
+                    {
+                        box.Text = box.Text.Substring(0, Math.Max(0, box.Text.Length - 1));
+                    }
+                    else if (!e.Handled)
                     {
                         string typed = e.KeyChar == '\r' ? Environment.NewLine : e.KeyChar.ToString();
                         if (box is TextBoxBase text) text.AppendText(typed); else box.Text += typed;
